@@ -1,0 +1,32 @@
+using System;
+using System.Runtime.InteropServices;
+using RALNONO.Infrastructure.Exceptions;
+
+namespace RALNONO.SPiiPlusNET
+{
+    /// <summary>
+    /// Layout must match the native controller record; each string is a fixed inline buffer.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
+    public struct ACSC_CONTROLLER_INFO
+    {
+        public struct in_addr
+        {
+            /// <summary>
+            /// Declared as long, which is 64-bit in .NET, so it occupies eight bytes in the layout.
+            /// </summary>
+            public long s_addr;
+        }
+
+        public in_addr IpAddress;
+        /// <summary>
+        /// Each 100-character Ansi buffer is embedded inline, not passed as a pointer.
+        /// </summary>
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 100)]
+        public string SerialNumber;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 100)]
+        public string PartNumber;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 100)]
+        public string Version;
+    }
+}

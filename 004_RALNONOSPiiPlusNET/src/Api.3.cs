@@ -1,0 +1,816 @@
+using System;
+using System.Text;
+using System.Threading;
+using System.Collections.Generic;
+
+namespace RALNONO.SPiiPlusNET
+{
+    public partial class Api
+    {
+        // events (extended version)
+        public event BufferExtEventHandler PROGRAMEND_EXT
+        {
+            // Each extended event is backed by one of the fields that
+            // GeneralExtCallbackAsyncFunction reads. The field must match the interrupt case that
+            // reads it, or the subscribers of this event receive another interrupt's masks.
+            add { AddExtHandler(ref bf, value); }
+            remove { RemoveExtHandler(ref bf, value); }
+        }
+
+        public event DefaultAxisExtEventHandler SOFTWAREESTOP_EXT
+        {
+            add { AddExtHandler(ref bg, value); }
+            remove { RemoveExtHandler(ref bg, value); }
+        }
+
+        public event DefaultAxisExtEventHandler SYSTEMERROR_EXT
+        {
+            add { AddExtHandler(ref bh, value); }
+            remove { RemoveExtHandler(ref bh, value); }
+        }
+
+        public event AxisExtEventHandler TRIGGER_EXT
+        {
+            add { AddExtHandler(ref bi, value); }
+            remove { RemoveExtHandler(ref bi, value); }
+        }
+
+        public event AxisExtEventHandler MOTIONFAILURE_EXT
+        {
+            add { AddExtHandler(ref ay, value); }
+            remove { RemoveExtHandler(ref ay, value); }
+        }
+
+        public event AxisExtEventHandler MOTIONPHASECHANGE_EXT
+        {
+            add { AddExtHandler(ref az, value); }
+            remove { RemoveExtHandler(ref az, value); }
+        }
+
+        public event AxisExtEventHandler MOTIONSTART_EXT
+        {
+            add { AddExtHandler(ref ba, value); }
+            remove { RemoveExtHandler(ref ba, value); }
+        }
+
+        public event AxisExtEventHandler MOTORFAILURE_EXT
+        {
+            add { AddExtHandler(ref bb, value); }
+            remove { RemoveExtHandler(ref bb, value); }
+        }
+
+        public event DefaultAxisExtEventHandler NEWSEGM_EXT
+        {
+            add { AddExtHandler(ref bc, value); }
+            remove { RemoveExtHandler(ref bc, value); }
+        }
+
+        public event AxisExtEventHandler PEG_EXT
+        {
+            add { AddExtHandler(ref bd, value); }
+            remove { RemoveExtHandler(ref bd, value); }
+        }
+
+        public event AxisExtEventHandler PHYSICALMOTIONEND_EXT
+        {
+            add { AddExtHandler(ref be, value); }
+            remove { RemoveExtHandler(ref be, value); }
+        }
+
+        /// <summary>
+        /// Adds a subscriber without a lock. The combined delegate is published only if the field
+        /// still holds the value it was built from. Otherwise the loop retries with the newer
+        /// value, so concurrent add and remove calls never lose a subscriber. Delegates are
+        /// immutable, so readers that copied the old value keep a consistent list.
+        /// </summary>
+        private static void AddExtHandler<T>(ref T field, T value) where T : class
+        {
+            T current = field;
+            T previous;
+            do {
+                previous = current;
+                // Combining with a null previous value yields just the new delegate, so the first
+                // subscription needs no special case.
+                T combined = (T)(object)Delegate.Combine((Delegate)(object)previous, (Delegate)(object)value);
+                current = Interlocked.CompareExchange(ref field, combined, previous);
+            } while (!ReferenceEquals(current, previous));
+        }
+
+        /// <summary>
+        /// This mirrors AddExtHandler. Removing the last subscriber leaves the field null, which
+        /// the dispatcher treats as no subscribers. Removing a delegate that is not present leaves
+        /// the field unchanged.
+        /// </summary>
+        private static void RemoveExtHandler<T>(ref T field, T value) where T : class
+        {
+            T current = field;
+            T previous;
+            do {
+                previous = current;
+                T reduced = (T)(object)Delegate.Remove((Delegate)(object)previous, (Delegate)(object)value);
+                current = Interlocked.CompareExchange(ref field, reduced, previous);
+            } while (!ReferenceEquals(current, previous));
+        }
+
+        // general callback function
+        public int GeneralExtCallbackAsyncFunction(AXMASK_EXT param, IntPtr cardContext)
+        {
+            Delegate handler = null;
+            // The context is the interrupt flag passed by EnableEventExt, not a pointer. Each case
+            // copies the event field into a local once, so a handler removed on another thread
+            // between the null check and the invoke cannot null it out. Unknown values leave the
+            // handler null, and nothing is raised.
+            switch ((Interrupts)(int)cardContext) {
+                case Interrupts.ACSC_INTR_ACSPL_PROGRAM:
+                    handler = am;
+                    break;
+                case Interrupts.ACSC_INTR_COMMAND:
+                    handler = an;
+                    break;
+                case Interrupts.ACSC_INTR_COMM_CHANNEL_CLOSED:
+                    handler = ao;
+                    break;
+                case Interrupts.ACSC_INTR_CYCLE:
+                    handler = ap;
+                    break;
+                case Interrupts.ACSC_INTR_EMERGENCY:
+                    handler = aq;
+                    break;
+                case Interrupts.ACSC_INTR_ETHERCAT_ERROR:
+                    handler = ar;
+                    break;
+                case Interrupts.ACSC_INTR_INPUT:
+                    handler = at;
+                    break;
+                case Interrupts.ACSC_INTR_LOGICAL_MOTION_END:
+                    handler = au;
+                    break;
+                case Interrupts.ACSC_INTR_MARK1:
+                    handler = av;
+                    break;
+                case Interrupts.ACSC_INTR_MARK2:
+                    handler = aw;
+                    break;
+                case Interrupts.ACSC_INTR_MESSAGE:
+                    handler = ax;
+                    break;
+                case Interrupts.ACSC_INTR_MOTION_FAILURE:
+                    handler = ay;
+                    break;
+                case Interrupts.ACSC_INTR_MOTION_PHASE_CHANGE:
+                    handler = az;
+                    break;
+                case Interrupts.ACSC_INTR_MOTION_START:
+                    handler = ba;
+                    break;
+                case Interrupts.ACSC_INTR_MOTOR_FAILURE:
+                    handler = bb;
+                    break;
+                case Interrupts.ACSC_INTR_NEWSEGM:
+                    handler = bc;
+                    break;
+                case Interrupts.ACSC_INTR_PEG:
+                    handler = bd;
+                    break;
+                case Interrupts.ACSC_INTR_PHYSICAL_MOTION_END:
+                    handler = be;
+                    break;
+                case Interrupts.ACSC_INTR_PROGRAM_END:
+                    handler = bf;
+                    break;
+                case Interrupts.ACSC_INTR_SOFTWARE_ESTOP:
+                    handler = bg;
+                    break;
+                case Interrupts.ACSC_INTR_SYSTEM_ERROR:
+                    handler = bh;
+                    break;
+                case Interrupts.ACSC_INTR_TRIGGER:
+                    handler = bi;
+                    break;
+            }
+
+            if (handler != null) {
+                // The handler is selected by its delegate type, and each type gets its own mask
+                // wrapper built from the same raw param. A field holding a delegate of any other
+                // type falls through every case and is silently not invoked.
+                switch (handler) {
+                    case AxisExtEventHandler axisHandler:
+                        axisHandler(new AxisMasksStruct(param));
+                        break;
+
+                    case BufferExtEventHandler bufferHandler:
+                        bufferHandler(new BufferMasksStruct(param));
+                        break;
+
+                    case InputExtEventHandler inputHandler:
+                        inputHandler(new InputsMasksStruct(param));
+                        break;
+
+                    case DefaultAxisExtEventHandler defaultAxisMaskHandler:
+                        defaultAxisMaskHandler(new DefaultAxisMasksStruct(param));
+                        break;
+                }
+            }
+            // Always returns 0, whatever the handler did. An exception thrown by a subscriber is
+            // not caught here.
+            return 0;
+        }
+
+        /// <summary>
+        /// Installs one native callback for the given interrupt and routes it to
+        /// GeneralExtCallbackAsyncFunction. The flag value is also passed as the callback context,
+        /// and that context is what the dispatcher switches on to pick the event field. A flags
+        /// value that combines several interrupts matches no case there, so its events never fire.
+        /// Subscribe per interrupt instead.
+        /// </summary>
+        public void EnableEventExt(Interrupts flags)
+        {
+            // wrapper callback functions
+            var ext = new ACSC_USER_CALLBACK_FUNCTION_EXT(GeneralExtCallbackAsyncFunction);
+
+            try {
+                CheckError(PInvoke.InstallCallbackExt(bj, ext, (IntPtr)(int)flags, flags));
+                // The delegate is stored only after the native install succeeded. Keeping it in
+                // the dictionary holds a managed reference while native code keeps the function
+                // pointer, because the garbage collector would otherwise be free to reclaim it.
+                // Enabling the same flag again replaces the stored delegate with the new one.
+                al[flags] = ext;
+            }
+            catch (Exception ex) {
+                throw ConvertException(ex);
+            }
+        }
+
+        public void DisableEventExt(Interrupts flags)
+        {
+            try {
+                // The native callback is cleared first and the stored delegate is dropped only
+                // afterwards, so the delegate stays referenced for as long as native code may
+                // still call it. If the native call fails, CheckError throws and the entry stays
+                // in the dictionary.
+                CheckError(PInvoke.SetCallbackExt(bj, null, (IntPtr)(int)flags, flags));
+                // The guard keeps disabling an interrupt that was never enabled from touching the
+                // dictionary.
+                if (al.ContainsKey(flags))
+                    al.Remove(flags);
+            }
+            catch (Exception ex) {
+                throw ConvertException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Establishes communication with the controller over a serial port
+        /// </summary>
+        /// <param name="channel">communication channel</param>
+        /// <param name="rate">serial rate</param>
+        public void OpenCommSerial(int channel, int rate)
+        {
+            // The handle is overwritten with no check of the previous one, so opening twice
+            // replaces the earlier handle held by this instance. RegisterCOM runs only after the
+            // handle is set.
+            bj = PInvoke.OpenCommSerial(channel, rate);
+            RegisterCOM();
+        }
+
+        public void OpenCommEthernet(string address, int port)
+        {
+            bj = PInvoke.OpenCommEthernet(address, port);
+            RegisterCOM();
+        }
+
+        public void OpenCommEthernetTCP(string address, int port)
+        {
+            bj = PInvoke.OpenCommEthernetTCP(address, port);
+            RegisterCOM();
+        }
+
+        public void OpenCommEthernetUDP(string address, int port)
+        {
+            bj = PInvoke.OpenCommEthernetUDP(address, port);
+            RegisterCOM();
+        }
+
+        public void OpenCommPCI(int slotNumber)
+        {
+            bj = PInvoke.OpenCommPCI(slotNumber);
+            RegisterCOM();
+        }
+
+        ////////////////////////////////////////////////////////////////////////////
+        // *****  COMMAND AND DATA  *****
+
+        /// @brief Sends a text command or RalnonoPL+ program to the controller.
+        /// @param buf Text to send.
+        public void Send(string buf)
+        {
+            // The length is taken after recoding, so the count passed to native code matches the
+            // string actually sent.
+            buf = ReCodeStringIn(buf);
+            CheckError(PInvoke.Send(bj, buf, buf.Length, null));
+        }
+
+        public ACSC_WAITBLOCK SendAsync(string buf)
+        {
+            var block = new ACSC_WAITBLOCK();
+            buf = ReCodeStringIn(buf);
+            // The return code is not checked here. Only the wait block is returned to the caller.
+            PInvoke.Send(bj, buf, buf.Length, block);
+            return block;
+        }
+
+        /// @brief Reads data received from the controller.
+        /// @return Received data.
+        public string Receive()
+        {
+            var sb = new StringBuilder(1024);
+            int nBufSize = 0;
+            // The buffer holds at most 1024 characters per call. nBufSize is the count the native
+            // side reports as received.
+            CheckError(PInvoke.Receive(bj, sb, sb.Capacity, ref nBufSize, null));
+            // The result is trimmed to the reported size when the builder holds more. For example,
+            // a builder of length 10 with nBufSize 6 returns the first 6 characters. When the
+            // builder holds no more than nBufSize, the whole content is returned.
+            if (sb.Length <= nBufSize)
+                return sb.ToString();
+
+            return sb.ToString(0, nBufSize);
+        }
+
+        public ACSC_WAITBLOCK ReceiveAsync()
+        {
+            var block = new ACSC_WAITBLOCK();
+            int nBufSize = 0;
+            PInvoke.Receive(bj, null, 1024, ref nBufSize, block);
+            return block;
+        }
+
+        /// @brief Performs an immediate call to the command interpreter on the controller.
+        /// @param [in] outBuf Buffer with the text buffer to send.
+        public void Command(string outBuf)
+        {
+            outBuf = ReCodeStringIn(outBuf);
+            CheckError(PInvoke.Command(bj, outBuf, outBuf.Length, null));
+        }
+
+        public ACSC_WAITBLOCK CommandAsync(string outBuf)
+        {
+            var block = new ACSC_WAITBLOCK();
+            outBuf = ReCodeStringIn(outBuf);
+            PInvoke.Command(bj, outBuf, outBuf.Length, block);
+            return block;
+        }
+
+        public void CancelOperation(ACSC_WAITBLOCK wait)
+        {
+            CheckError(PInvoke.CancelOperation(bj, wait));
+        }
+
+        /// @brief Gets the error code of the last failed function.
+        /// @return returns the error code.
+        public int GetLastError()
+        {
+            return PInvoke.GetLastError();
+        }
+
+        /// @brief Gets the text description of an error code.
+        /// @param [in] errorCode error code from GetLastError.
+        public string GetErrorString(int errorCode)
+        {
+            var sb = new StringBuilder(1024);
+            int nBufSize = 0;
+            // Uses the same 1024-character buffer and the same trim rule as Receive.
+            CheckError(PInvoke.GetErrorString(bj, errorCode, sb, sb.Capacity, ref nBufSize));
+            if (sb.Length <= nBufSize)
+                return sb.ToString();
+
+            return sb.ToString(0, nBufSize);
+        }
+
+        ////////////////////////////////////////////////////////////////////////////
+        // *****  TIMEOUTS ITERATIONS AND COMMUNICATION OPTIONS  *****
+
+        /// @brief Sets the queue overflow timeout.
+        /// @param [in] timeout Queue overflow timeout.
+        public void SetQueueOverflowTimeout(int timeout)
+        {
+            CheckError(PInvoke.SetQueueOverflowTimeout(bj, timeout));
+        }
+
+        /// @brief Gets the queue overflow timeout.
+        /// @return Returns the queue overflow timeout.
+        public int GetQueueOverflowTimeout()
+        {
+            return PInvoke.GetQueueOverflowTimeout(bj);
+        }
+
+        /// @brief Sets an interval after which the function exits due to a timeout.
+        /// @param timeout Message buffer timeout.
+        public void SetTimeout(int timeout)
+        {
+            CheckError(PInvoke.SetTimeout(bj, timeout));
+        }
+        /// @brief Retrieves the timeout interval.
+        /// @return Returns the message buffer timeout.
+        public int GetTimeout()
+        {
+            return PInvoke.GetTimeout(bj);
+        }
+        /// @brief Gets the default timeout used for read and write operations.
+        /// @return Returns the default timeout for reading or writing operation.
+        public int GetDefaultTimeout()
+        {
+            return PInvoke.GetDefaultTimeout(bj);
+        }
+        ///@brief Sets the number of iterations attempting to read/send a message.
+        ///@param [in] iterations Number of iterations.
+        public void SetIterations(int iterations)
+        {
+            CheckError(PInvoke.SetIterations(bj, iterations));
+        }
+        ///@brief Sets various communication options.
+        ///@param [in] options Any combination of communication options.
+        public void SetCommOptions(CommOptions options)
+        {
+            CheckError(PInvoke.SetCommOptions(bj, options));
+        }
+        ///@brief Gets the current communication options.
+        ///@return the current options.
+        public CommOptions GetCommOptions()
+        {
+            // ACSC_NONE is only the starting value. It is returned only if the native call
+            // succeeds, because CheckError throws otherwise.
+            CommOptions options = CommOptions.ACSC_NONE;
+            CheckError(PInvoke.GetCommOptions(bj, ref options));
+            return options;
+        }
+
+        ////////////////////////////////////////////////////////////////////////////
+        // *****  BUFFERS  *****
+
+        /// @brief Clears breakpoints from selected lines or buffer.
+        /// @param [in] buffer ACSPL+ buffer to clear the breakpoints.
+        /// @param [in] line the line number of each breakpoint to be removed.
+        public void ClearBreakpoints(ProgramBuffer buffer, int line)
+        {
+            CheckError(PInvoke.ClearBreakpoints(bj, buffer, line, null));
+        }
+
+        public ACSC_WAITBLOCK ClearBreakpointsAsync(ProgramBuffer buffer, int line)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.ClearBreakpoints(bj, buffer, line, block);
+            return block;
+        }
+
+        /// @brief Sets breakpoint in selected line.
+        /// @param [in] buffer ACSPL+ buffer.
+        /// @param [in] line The line number to set the breakpoint.
+        public void SetBreakpoint(ProgramBuffer buffer, int line)
+        {
+            CheckError(PInvoke.SetBreakpoint(bj, buffer, line, null));
+        }
+
+        public ACSC_WAITBLOCK SetBreakpointAsync(ProgramBuffer buffer, int line)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.SetBreakpoint(bj, buffer, line, block);
+            return block;
+        }
+
+        /// @brief Returns the version number of the native library.
+        /// @return Current library version number.
+        public uint GetLibraryVersion()
+        {
+            return PInvoke.GetLibraryVersion();
+        }
+
+        public void LoadBuffer(ProgramBuffer buffer, string text)
+        {
+            // A null text is sent with length 0 rather than causing a NullReferenceException on
+            // Length. The same rule applies to the other buffer and log writes below.
+            CheckError(PInvoke.LoadBuffer(bj, buffer, text, text != null ? text.Length : 0, null));
+        }
+
+        public ACSC_WAITBLOCK LoadBufferAsync(ProgramBuffer buffer, string text)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.LoadBuffer(bj, buffer, text, text != null ? text.Length : 0, block);
+            return block;
+        }
+
+        public void LoadBufferIgnoreServiceLines(ProgramBuffer buffer, string text)
+        {
+            CheckError(PInvoke.LoadBufferIgnoreServiceLines(bj, buffer, text, text != null ? text.Length : 0, null));
+        }
+
+        public ACSC_WAITBLOCK LoadBufferIgnoreServiceLinesAsync(ProgramBuffer buffer, string text)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.LoadBufferIgnoreServiceLines(bj, buffer, text, text != null ? text.Length : 0, block);
+            return block;
+        }
+
+        /// @brief Loads program buffers from a file.
+        /// @param filename Path and name of the file.
+        public void LoadBuffersFromFile(string filename)
+        {
+            CheckError(PInvoke.LoadBuffersFromFile(bj, filename, null));
+        }
+
+        public ACSC_WAITBLOCK LoadBuffersFromFileAsync(string filename)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.LoadBuffersFromFile(bj, filename, block);
+            return block;
+        }
+
+        public void AppendBuffer(ProgramBuffer buffer, string text)
+        {
+            CheckError(PInvoke.AppendBuffer(bj, buffer, text, text != null ? text.Length : 0, null));
+        }
+
+        public ACSC_WAITBLOCK AppendBufferAsync(ProgramBuffer buffer, string text)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.AppendBuffer(bj, buffer, text, text != null ? text.Length : 0, block);
+            return block;
+        }
+
+        public void DownloadBuffer(ProgramBuffer buffer, string text)
+        {
+            CheckError(PInvoke.DownloadBuffer(bj, buffer, text, text != null ? text.Length : 0, null));
+        }
+
+        public ACSC_WAITBLOCK DownloadBufferAsync(ProgramBuffer buffer, string text)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.DownloadBuffer(bj, buffer, text, text != null ? text.Length : 0, block);
+            return block;
+        }
+
+        public void ClearBuffer(ProgramBuffer buffer, int fromLine, int toLine)
+        {
+            CheckError(PInvoke.ClearBuffer(bj, buffer, fromLine, toLine, null));
+        }
+
+        public ACSC_WAITBLOCK ClearBufferAsync(ProgramBuffer buffer, int fromLine, int toLine)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.ClearBuffer(bj, buffer, fromLine, toLine, block);
+            return block;
+        }
+
+        public void CompileBuffer(ProgramBuffer buffer)
+        {
+            CheckError(PInvoke.CompileBuffer(bj, buffer, null));
+        }
+
+        public ACSC_WAITBLOCK CompileBufferAsync(ProgramBuffer buffer)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.CompileBuffer(bj, buffer, block);
+            return block;
+        }
+
+        public void RunBuffer(ProgramBuffer buffer, string label)
+        {
+            CheckError(PInvoke.RunBuffer(bj, buffer, label, null));
+        }
+
+        public ACSC_WAITBLOCK RunBufferAsync(ProgramBuffer buffer, string label)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.RunBuffer(bj, buffer, label, block);
+            return block;
+        }
+
+        public void StopBuffer(ProgramBuffer buffer)
+        {
+            CheckError(PInvoke.StopBuffer(bj, buffer, null));
+        }
+
+        public ACSC_WAITBLOCK StopBufferAsync(ProgramBuffer buffer)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.StopBuffer(bj, buffer, block);
+            return block;
+        }
+
+        public void SuspendBuffer(ProgramBuffer buffer)
+        {
+            CheckError(PInvoke.SuspendBuffer(bj, buffer, null));
+        }
+
+        public ACSC_WAITBLOCK SuspendBufferAsync(ProgramBuffer buffer)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.SuspendBuffer(bj, buffer, block);
+            return block;
+        }
+
+        private void ReadInteger(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, int[] value)
+        {
+            CheckError(PInvoke.ReadInteger(bj, nBuf, var, from1, to1, from2, to2, value, null));
+        }
+
+        private ACSC_WAITBLOCK ReadIntegerAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, int[] value)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.ReadInteger(bj, nBuf, var, from1, to1, from2, to2, value, block);
+            return block;
+        }
+
+        private void WriteInteger(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, int[] value)
+        {
+            CheckError(PInvoke.WriteInteger(bj, nBuf, var, from1, to1, from2, to2, value, null));
+        }
+
+        private ACSC_WAITBLOCK WriteIntegerAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, int[] value)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.WriteInteger(bj, nBuf, var, from1, to1, from2, to2, value, block);
+            return block;
+        }
+
+        private void ReadReal(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, double[] value)
+        {
+            CheckError(PInvoke.ReadReal(bj, nBuf, var, from1, to1, from2, to2, value, null));
+        }
+
+        private ACSC_WAITBLOCK ReadRealAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, double[] value)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.ReadReal(bj, nBuf, var, from1, to1, from2, to2, value, block);
+            return block;
+        }
+
+        private void WriteReal(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, double[] value)
+        {
+            CheckError(PInvoke.WriteReal(bj, nBuf, var, from1, to1, from2, to2, value, null));
+        }
+
+        private ACSC_WAITBLOCK WriteRealAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, double[] value)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.WriteReal(bj, nBuf, var, from1, to1, from2, to2, value, block);
+            return block;
+        }
+
+        public void ReadString(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, string strings, ushort stringSize)
+        {
+            CheckError(PInvoke.ReadString(bj, nBuf, var, from1, to1, from2, to2, strings, stringSize, null));
+        }
+
+        public ACSC_WAITBLOCK ReadStringAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, string strings, ushort stringSize)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.ReadString(bj, nBuf, var, from1, to1, from2, to2, strings, stringSize, block);
+            return block;
+        }
+
+        public void WriteString(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, string strings, ushort stringSize)
+        {
+            CheckError(PInvoke.WriteString(bj, nBuf, var, from1, to1, from2, to2, strings, stringSize, null));
+        }
+
+        public ACSC_WAITBLOCK WriteStringAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, string strings, ushort stringSize)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.WriteString(bj, nBuf, var, from1, to1, from2, to2, strings, stringSize, block);
+            return block;
+        }
+
+        ////////////////////////////////////////////////////////////////////////////
+        // *****  LOG AND DEBUG  *****
+
+        public void CaptureComm()
+        {
+            CheckError(PInvoke.CaptureComm(bj));
+        }
+
+        public void ReleaseComm()
+        {
+            CheckError(PInvoke.ReleaseComm(bj));
+        }
+        ///@brief OpenLogFile opens the LOG file where communication exchanges are accumulated.
+        /// @param fileName Path and name of file to open.
+        public void OpenLogFile(string fileName)
+        {
+            CheckError(PInvoke.OpenLogFile(bj, fileName));
+        }
+
+        public void OpenSCLogFile(string fileName)
+        {
+            CheckError(PInvoke.OpenSCLogFile(bj, fileName));
+        }
+        ///@brief CloseLogFile closes the LOG file.
+        public void CloseLogFile()
+        {
+            CheckError(PInvoke.CloseLogFile(bj));
+        }
+
+        public void CloseSCLogFile()
+        {
+            CheckError(PInvoke.CloseSCLogFile(bj));
+        }
+        ///@brief WriteLogFile writes a line in the LOG file.
+        /// @param [in] buf text to write into LOG file
+        public void WriteLogFile(string buf)
+        {
+            CheckError(PInvoke.WriteLogFile(bj, buf, buf != null ? buf.Length : 0));
+        }
+
+        public void WriteSCLogFile(string buf)
+        {
+            CheckError(PInvoke.WriteSCLogFile(bj, buf, buf != null ? buf.Length : 0));
+        }
+        ///@brief FlushLogFile flush log file, where all communication exchanges are accumulated.
+        /// @param [in] filename Path and name of file to flush.
+        public void FlushLogFile(string filename)
+        {
+            // Unlike the other log calls, this one takes no communication handle. It acts by file
+            // name only.
+            CheckError(PInvoke.FlushLogFile(filename));
+        }
+
+        public void FlushSCLogFile(string filename, bool bClear)
+        {
+            CheckError(PInvoke.FlushSCLogFile(filename, bClear));
+        }
+        ///@brief Gets the LOG buffer, where all communication exchanges are accumulated.
+        ///@return Accumulated log data.
+        public string GetLogData()
+        {
+            // The capacity is 2,000,000 characters, so a single call can return a large
+            // accumulated log. The result is trimmed to nBufSize the same way as in Receive.
+            var sb = new StringBuilder(2000000);
+            int nBufSize = 0;
+            CheckError(PInvoke.GetLogData(bj, sb, sb.Capacity, ref nBufSize, null));
+            if (sb.Length <= nBufSize)
+                return sb.ToString();
+
+            return sb.ToString(0, nBufSize);
+        }
+
+        public ACSC_WAITBLOCK GetLogDataAsync()
+        {
+            var block = new ACSC_WAITBLOCK();
+            int nBufSize = 0;
+            PInvoke.GetLogData(bj, null, 1024, ref nBufSize, block);
+            return block;
+        }
+
+        ////////////////////////////////////////////////////////////////////////////
+        // *****  SETUP AND FEEDBACK  *****
+
+        ///@brief This function sets the commanded velocity for the specified axis.
+        /// @param [in] axis Axis index.
+        ///@param [in] velocity Velocity command.
+        public void SetVelocity(Axis axis, double velocity)
+        {
+            CheckError(PInvoke.SetVelocity(bj, axis, velocity, null));
+        }
+
+        public ACSC_WAITBLOCK SetVelocityAsync(Axis axis, double velocity)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.SetVelocity(bj, axis, velocity, block);
+            return block;
+        }
+        ///@brief Reads the current velocity setting for the specified axis.
+        /// @param [in] axis Axis index.
+        ///@return Current velocity command for the specified axis.
+        public double GetVelocity(Axis axis)
+        {
+            double velocity = 0;
+            // The value 0 is returned only if the native read succeeds, since CheckError throws on
+            // failure.
+            CheckError(PInvoke.GetVelocity(bj, axis, ref velocity, null));
+            return velocity;
+        }
+
+        public ACSC_WAITBLOCK GetVelocityAsync(Axis axis)
+        {
+            var block = new ACSC_WAITBLOCK();
+            double velocity = 0;
+            // The velocity local is not returned. The caller gets only the wait block.
+            PInvoke.GetVelocity(bj, axis, ref velocity, block);
+            return block;
+        }
+        ///@brief This function sets the commanded acceleration for the specified axis.
+        /// @param [in] axis Axis index.
+        ///@param [in] acceleration Acceleration command.
+        public void SetAcceleration(Axis axis, double acceleration)
+        {
+            CheckError(PInvoke.SetAcceleration(bj, axis, acceleration, null));
+        }
+        public ACSC_WAITBLOCK SetAccelerationAsync(Axis axis, double acceleration)
+        {
+            var block = new ACSC_WAITBLOCK();
+            PInvoke.SetAcceleration(bj, axis, acceleration, block);
+            return block;
+        }
+    }
+
+}

@@ -1,0 +1,81 @@
+using System;
+
+namespace RALNONO.SPiiPlusNET
+{
+    [Flags]
+    public enum AxisMasks64To128 : ulong
+	{
+		ACSC_NONE = 0,
+
+		ACSC_ALL = ulong.MaxValue,
+
+		// refer to axes in the range of 64-127 inclusively
+		ACSC_MASK_AXIS_64 = 1ul << 0,
+		ACSC_MASK_AXIS_65 = 1ul << 1,
+		ACSC_MASK_AXIS_66 = 1ul << 2,
+		ACSC_MASK_AXIS_67 = 1ul << 3,
+		ACSC_MASK_AXIS_68 = 1ul << 4,
+		ACSC_MASK_AXIS_69 = 1ul << 5,
+		ACSC_MASK_AXIS_70 = 1ul << 6,
+		ACSC_MASK_AXIS_71 = 1ul << 7,
+		ACSC_MASK_AXIS_72 = 1ul << 8,
+		ACSC_MASK_AXIS_73 = 1ul << 9,
+		ACSC_MASK_AXIS_74 = 1ul << 10,
+		ACSC_MASK_AXIS_75 = 1ul << 11,
+		ACSC_MASK_AXIS_76 = 1ul << 12,
+		ACSC_MASK_AXIS_77 = 1ul << 13,
+		ACSC_MASK_AXIS_78 = 1ul << 14,
+		ACSC_MASK_AXIS_79 = 1ul << 15,
+		ACSC_MASK_AXIS_80 = 1ul << 16,
+		ACSC_MASK_AXIS_81 = 1ul << 17,
+		ACSC_MASK_AXIS_82 = 1ul << 18,
+		ACSC_MASK_AXIS_83 = 1ul << 19,
+		ACSC_MASK_AXIS_84 = 1ul << 20,
+		ACSC_MASK_AXIS_85 = 1ul << 21,
+		ACSC_MASK_AXIS_86 = 1ul << 22,
+		ACSC_MASK_AXIS_87 = 1ul << 23,
+		ACSC_MASK_AXIS_88 = 1ul << 24,
+		ACSC_MASK_AXIS_89 = 1ul << 25,
+		ACSC_MASK_AXIS_90 = 1ul << 26,
+		ACSC_MASK_AXIS_91 = 1ul << 27,
+		ACSC_MASK_AXIS_92 = 1ul << 28,
+		ACSC_MASK_AXIS_93 = 1ul << 29,
+		ACSC_MASK_AXIS_94 = 1ul << 30,
+		ACSC_MASK_AXIS_95 = 1ul << 31,
+		ACSC_MASK_AXIS_96 = 1ul << 32,
+		ACSC_MASK_AXIS_97 = 1ul << 33,
+		ACSC_MASK_AXIS_98 = 1ul << 34,
+		ACSC_MASK_AXIS_99 = 1ul << 35,
+		ACSC_MASK_AXIS_100 = 1ul << 36,
+		ACSC_MASK_AXIS_101 = 1ul << 37,
+		ACSC_MASK_AXIS_102 = 1ul << 38,
+		ACSC_MASK_AXIS_103 = 1ul << 39,
+		ACSC_MASK_AXIS_104 = 1ul << 40,
+		ACSC_MASK_AXIS_105 = 1ul << 41,
+		ACSC_MASK_AXIS_106 = 1ul << 42,
+		ACSC_MASK_AXIS_107 = 1ul << 43,
+		ACSC_MASK_AXIS_108 = 1ul << 44,
+		ACSC_MASK_AXIS_109 = 1ul << 45,
+		ACSC_MASK_AXIS_110 = 1ul << 46,
+		ACSC_MASK_AXIS_111 = 1ul << 47,
+		ACSC_MASK_AXIS_112 = 1ul << 48,
+		ACSC_MASK_AXIS_113 = 1ul << 49,
+		ACSC_MASK_AXIS_114 = 1ul << 50,
+		ACSC_MASK_AXIS_115 = 1ul << 51,
+		ACSC_MASK_AXIS_116 = 1ul << 52,
+		ACSC_MASK_AXIS_117 = 1ul << 53,
+		ACSC_MASK_AXIS_118 = 1ul << 54,
+		ACSC_MASK_AXIS_119 = 1ul << 55,
+		ACSC_MASK_AXIS_120 = 1ul << 56,
+		ACSC_MASK_AXIS_121 = 1ul << 57,
+		ACSC_MASK_AXIS_122 = 1ul << 58,
+		ACSC_MASK_AXIS_123 = 1ul << 59,
+		ACSC_MASK_AXIS_124 = 1ul << 60,
+		ACSC_MASK_AXIS_125 = 1ul << 61,
+		ACSC_MASK_AXIS_126 = 1ul << 62,
+		/// <summary>
+		/// Axis 127 uses the highest bit, 1ul &lt;&lt; 63.
+		/// </summary>
+		ACSC_MASK_AXIS_127 = 1ul << 63,
+	}
+}

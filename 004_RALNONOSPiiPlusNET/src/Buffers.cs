@@ -1,0 +1,82 @@
+namespace RALNONO.SPiiPlusNET
+{
+    public enum Buffers
+	{
+		/// <summary>
+		/// Sentinel set to -1 so that ACSC_BUFFER_n numbering starts at 0.
+		/// </summary>
+		ACSC_NONE = -1,
+
+		// refer to buffers in the range of 0-63 inclusively
+		ACSC_BUFFER_0,
+		/// <summary>
+		/// ACSC_BUFFER_n equals n, which is also its bit index in BufferMasks.
+		/// </summary>
+		ACSC_BUFFER_1,
+		ACSC_BUFFER_2,
+		ACSC_BUFFER_3,
+		ACSC_BUFFER_4,
+		ACSC_BUFFER_5,
+		ACSC_BUFFER_6,
+		ACSC_BUFFER_7,
+		ACSC_BUFFER_8,
+		ACSC_BUFFER_9,
+		ACSC_BUFFER_10,
+		ACSC_BUFFER_11,
+		ACSC_BUFFER_12,
+		ACSC_BUFFER_13,
+		ACSC_BUFFER_14,
+		ACSC_BUFFER_15,
+		ACSC_BUFFER_16,
+		ACSC_BUFFER_17,
+		ACSC_BUFFER_18,
+		ACSC_BUFFER_19,
+		ACSC_BUFFER_20,
+		ACSC_BUFFER_21,
+		ACSC_BUFFER_22,
+		ACSC_BUFFER_23,
+		ACSC_BUFFER_24,
+		ACSC_BUFFER_25,
+		ACSC_BUFFER_26,
+		ACSC_BUFFER_27,
+		ACSC_BUFFER_28,
+		ACSC_BUFFER_29,
+		ACSC_BUFFER_30,
+		ACSC_BUFFER_31,
+		ACSC_BUFFER_32,
+		ACSC_BUFFER_33,
+		ACSC_BUFFER_34,
+		ACSC_BUFFER_35,
+		ACSC_BUFFER_36,
+		ACSC_BUFFER_37,
+		ACSC_BUFFER_38,
+		ACSC_BUFFER_39,
+		ACSC_BUFFER_40,
+		ACSC_BUFFER_41,
+		ACSC_BUFFER_42,
+		ACSC_BUFFER_43,
+		ACSC_BUFFER_44,
+		ACSC_BUFFER_45,
+		ACSC_BUFFER_46,
+		ACSC_BUFFER_47,
+		ACSC_BUFFER_48,
+		ACSC_BUFFER_49,
+		ACSC_BUFFER_50,
+		ACSC_BUFFER_51,
+		ACSC_BUFFER_52,
+		ACSC_BUFFER_53,
+		ACSC_BUFFER_54,
+		ACSC_BUFFER_55,
+		ACSC_BUFFER_56,
+		ACSC_BUFFER_57,
+		ACSC_BUFFER_58,
+		ACSC_BUFFER_59,
+		ACSC_BUFFER_60,
+		ACSC_BUFFER_61,
+		ACSC_BUFFER_62,
+		/// <summary>
+		/// 64 buffers, matching the 64 bits of BufferMasks.
+		/// </summary>
+		ACSC_BUFFER_63
+	}
+}
