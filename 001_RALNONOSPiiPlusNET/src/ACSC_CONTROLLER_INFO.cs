@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using RALNONO.Infrastructure.Exceptions;
 
 namespace RALNONO.SPiiPlusNET
 {

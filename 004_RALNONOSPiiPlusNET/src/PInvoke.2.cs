@@ -19,9 +19,9 @@ namespace RALNONO.SPiiPlusNET
             // The same bitness rule applies as for every wrapper: only a 4-byte pointer selects
             // _x86.
             if (IntPtr.Size == 4) // 32-bit system
-				return RawTransaction_x86(handle, outBuf, outCount, ref reply, wait);
+				return acsc_RawTransaction_x86(handle, outBuf, outCount, ref reply, wait);
 
-			return RawTransaction_x64(handle, outBuf, outCount, ref reply, wait);
+			return acsc_RawTransaction_x64(handle, outBuf, outCount, ref reply, wait);
         }
 
 		//
@@ -31,9 +31,9 @@ namespace RALNONO.SPiiPlusNET
 											int rate)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return OpenCommSerial_x86(channel, rate);
+				return acsc_OpenCommSerial_x86(channel, rate);
 
-			return OpenCommSerial_x64(channel, rate);
+			return acsc_OpenCommSerial_x64(channel, rate);
         }
 
 		/// <summary>
@@ -44,9 +44,9 @@ namespace RALNONO.SPiiPlusNET
 											int port)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return OpenCommEthernet_x86(address, port);
+				return acsc_OpenCommEthernet_x86(address, port);
 
-			return OpenCommEthernet_x64(address, port);
+			return acsc_OpenCommEthernet_x64(address, port);
 		}
 
 		/// <summary>
@@ -56,9 +56,9 @@ namespace RALNONO.SPiiPlusNET
 												int port)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return OpenCommEthernetTCP_x86(address, port);
+				return acsc_OpenCommEthernetTCP_x86(address, port);
 
-			return OpenCommEthernetTCP_x64(address, port);	
+			return acsc_OpenCommEthernetTCP_x64(address, port);	
         }
 
 		/// <summary>
@@ -68,9 +68,9 @@ namespace RALNONO.SPiiPlusNET
 												int port)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return OpenCommEthernetUDP_x86(address, port);
+				return acsc_OpenCommEthernetUDP_x86(address, port);
 
-			return OpenCommEthernetUDP_x64(address, port);
+			return acsc_OpenCommEthernetUDP_x64(address, port);
         }
 
         /// <summary>
@@ -79,9 +79,9 @@ namespace RALNONO.SPiiPlusNET
         public static IntPtr OpenCommPCI(int slotNumber)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return OpenCommPCI_x86(slotNumber);
+				return acsc_OpenCommPCI_x86(slotNumber);
 
-			return OpenCommPCI_x64(slotNumber);
+			return acsc_OpenCommPCI_x64(slotNumber);
         }
 
 		/// <summary>
@@ -91,9 +91,9 @@ namespace RALNONO.SPiiPlusNET
 		public static int CloseComm(IntPtr handle)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return CloseComm_x86(handle);
+				return acsc_CloseComm_x86(handle);
 
-			return CloseComm_x64(handle);
+			return acsc_CloseComm_x64(handle);
         }
 
 		/// <summary>
@@ -105,9 +105,9 @@ namespace RALNONO.SPiiPlusNET
 								ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return Send_x86(handle, buf, count, wait);
+				return acsc_Send_x86(handle, buf, count, wait);
 
-			return Send_x64(handle, buf, count, wait);
+			return acsc_Send_x64(handle, buf, count, wait);
         }
 
 		/// <summary>
@@ -120,9 +120,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return Receive_x86(handle, buf, count, ref received, wait);
+				return acsc_Receive_x86(handle, buf, count, ref received, wait);
 
-			return Receive_x64(handle, buf, count, ref received, wait);
+			return acsc_Receive_x64(handle, buf, count, ref received, wait);
         }
 
 		//
@@ -134,9 +134,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return Command_x86(handle, outBuf, outCount, wait);
+				return acsc_Command_x86(handle, outBuf, outCount, wait);
 
-			return Command_x64(handle, outBuf, outCount, wait);
+			return acsc_Command_x64(handle, outBuf, outCount, wait);
         }
 
 		//
@@ -146,9 +146,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return CancelOperation_x86(handle, wait);
+				return acsc_CancelOperation_x86(handle, wait);
 
-			return CancelOperation_x64(handle, wait);
+			return acsc_CancelOperation_x64(handle, wait);
 
 		}
 
@@ -158,9 +158,9 @@ namespace RALNONO.SPiiPlusNET
 		public static int GetLastError()
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetLastError_x86();
+				return acsc_GetLastError_x86();
 
-			return GetLastError_x64();
+			return acsc_GetLastError_x64();
         }
 
 		/// <summary>
@@ -173,9 +173,9 @@ namespace RALNONO.SPiiPlusNET
 										ref int received)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetErrorString_x86(handle, errorCode, errorStr, count, ref received);
+				return acsc_GetErrorString_x86(handle, errorCode, errorStr, count, ref received);
 
-			return GetErrorString_x64(handle, errorCode, errorStr, count, ref received);
+			return acsc_GetErrorString_x64(handle, errorCode, errorStr, count, ref received);
         }
 
 		//
@@ -185,17 +185,17 @@ namespace RALNONO.SPiiPlusNET
 												int timeout)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return SetQueueOverflowTimeout_x86(handle, timeout);
+				return acsc_SetQueueOverflowTimeout_x86(handle, timeout);
 
-			return SetQueueOverflowTimeout_x64(handle, timeout);
+			return acsc_SetQueueOverflowTimeout_x64(handle, timeout);
         }
 
 		public static int GetQueueOverflowTimeout(IntPtr handle)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetQueueOverflowTimeout_x86(handle);
+				return acsc_GetQueueOverflowTimeout_x86(handle);
 
-			return GetQueueOverflowTimeout_x64(handle);
+			return acsc_GetQueueOverflowTimeout_x64(handle);
         }
 
 		/// <summary>
@@ -206,25 +206,25 @@ namespace RALNONO.SPiiPlusNET
 									int timeout)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return SetTimeout_x86(handle, timeout);
+				return acsc_SetTimeout_x86(handle, timeout);
 
-			return SetTimeout_x64(handle, timeout);
+			return acsc_SetTimeout_x64(handle, timeout);
         }
 
 		public static int GetTimeout(IntPtr handle)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetTimeout_x86(handle);
+				return acsc_GetTimeout_x86(handle);
 
-			return GetTimeout_x64(handle);
+			return acsc_GetTimeout_x64(handle);
         }
 
 		public static int GetDefaultTimeout(IntPtr handle)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetDefaultTimeout_x86(handle);
+				return acsc_GetDefaultTimeout_x86(handle);
 
-			return GetDefaultTimeout_x64(handle);
+			return acsc_GetDefaultTimeout_x64(handle);
         }
 
 		/// <summary>
@@ -234,18 +234,18 @@ namespace RALNONO.SPiiPlusNET
 										int iterations)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return SetIterations_x86(handle, iterations);
+				return acsc_SetIterations_x86(handle, iterations);
 
-			return SetIterations_x64(handle, iterations);
+			return acsc_SetIterations_x64(handle, iterations);
         }
 
 		public static int SetCommOptions(IntPtr handle, 
 										CommOptions options)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return SetCommOptions_x86(handle, options);
+				return acsc_SetCommOptions_x86(handle, options);
 
-			return SetCommOptions_x64(handle, options);
+			return acsc_SetCommOptions_x64(handle, options);
         }
 
 		/// <summary>
@@ -255,9 +255,9 @@ namespace RALNONO.SPiiPlusNET
 										ref CommOptions options)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetCommOptions_x86(handle, ref options);
+				return acsc_GetCommOptions_x86(handle, ref options);
 
-			return GetCommOptions_x64(handle, ref options);
+			return acsc_GetCommOptions_x64(handle, ref options);
         }
     }
 }

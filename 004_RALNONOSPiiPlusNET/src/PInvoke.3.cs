@@ -16,9 +16,9 @@ namespace RALNONO.SPiiPlusNET
 											ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return ClearBreakpoints_x86(handle, buffer, line, wait);
+				return acsc_ClearBreakpoints_x86(handle, buffer, line, wait);
 
-			return ClearBreakpoints_x64(handle, buffer, line, wait);
+			return acsc_ClearBreakpoints_x64(handle, buffer, line, wait);
 		}
 
 		/// <summary>
@@ -30,9 +30,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return SetBreakpoint_x86(handle, buffer, line, wait);
+				return acsc_SetBreakpoint_x86(handle, buffer, line, wait);
 
-			return SetBreakpoint_x64(handle, buffer, line, wait);
+			return acsc_SetBreakpoint_x64(handle, buffer, line, wait);
         }
 
 		/// <summary>
@@ -47,9 +47,9 @@ namespace RALNONO.SPiiPlusNET
 											ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetBreakpointsList_x86(handle, buffer, ref arrayIn, arraySize, ref replySize, wait);
+				return acsc_GetBreakpointsList_x86(handle, buffer, ref arrayIn, arraySize, ref replySize, wait);
 
-			return GetBreakpointsList_x64(handle, buffer, ref arrayIn, arraySize, ref replySize, wait);
+			return acsc_GetBreakpointsList_x64(handle, buffer, ref arrayIn, arraySize, ref replySize, wait);
         }
 
 		//
@@ -59,9 +59,9 @@ namespace RALNONO.SPiiPlusNET
 		public static uint GetLibraryVersion()
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetLibraryVersion_x86();
+				return acsc_GetLibraryVersion_x86();
 
-			return GetLibraryVersion_x64();
+			return acsc_GetLibraryVersion_x64();
         }
 
 		//
@@ -74,9 +74,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return LoadBuffer_x86(handle, buffer, text, count, wait);
+				return acsc_LoadBuffer_x86(handle, buffer, text, count, wait);
 
-			return LoadBuffer_x64(handle, buffer, text, count, wait);
+			return acsc_LoadBuffer_x64(handle, buffer, text, count, wait);
         }
 
 		/// <summary>
@@ -89,9 +89,9 @@ namespace RALNONO.SPiiPlusNET
 													ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return LoadBufferIgnoreServiceLines_x86(handle, buffer, text, count, wait);
+				return acsc_LoadBufferIgnoreServiceLines_x86(handle, buffer, text, count, wait);
 
-			return LoadBufferIgnoreServiceLines_x64(handle, buffer, text, count, wait);
+			return acsc_LoadBufferIgnoreServiceLines_x64(handle, buffer, text, count, wait);
         }
 
 		/// <summary>
@@ -102,9 +102,9 @@ namespace RALNONO.SPiiPlusNET
 											ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return LoadBuffersFromFile_x86(handle, filename, wait);
+				return acsc_LoadBuffersFromFile_x86(handle, filename, wait);
 
-			return LoadBuffersFromFile_x64(handle, filename, wait);
+			return acsc_LoadBuffersFromFile_x64(handle, filename, wait);
         }
 
 		/// <summary>
@@ -118,9 +118,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return AppendBuffer_x86(handle, buffer, text, count, wait);
+				return acsc_AppendBuffer_x86(handle, buffer, text, count, wait);
 
-			return AppendBuffer_x64(handle, buffer, text, count, wait);
+			return acsc_AppendBuffer_x64(handle, buffer, text, count, wait);
         }
 
 		public static int DownloadBuffer(IntPtr handle,
@@ -130,9 +130,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return DownloadBuffer_x86(handle, buffer, text, count, wait);
+				return acsc_DownloadBuffer_x86(handle, buffer, text, count, wait);
 
-			return DownloadBuffer_x64(handle, buffer, text, count, wait);
+			return acsc_DownloadBuffer_x64(handle, buffer, text, count, wait);
         }
 
 		//
@@ -145,9 +145,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return ClearBuffer_x86(handle, buffer, fromLine, toLine, wait);
+				return acsc_ClearBuffer_x86(handle, buffer, fromLine, toLine, wait);
 
-			return ClearBuffer_x64(handle, buffer, fromLine, toLine, wait);
+			return acsc_ClearBuffer_x64(handle, buffer, fromLine, toLine, wait);
         }
 
 		//
@@ -158,9 +158,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return CompileBuffer_x86(handle, buffer, wait);
+				return acsc_CompileBuffer_x86(handle, buffer, wait);
 
-			return CompileBuffer_x64(handle, buffer, wait);
+			return acsc_CompileBuffer_x64(handle, buffer, wait);
         }
 
 		/// <summary>
@@ -172,9 +172,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return RunBuffer_x86(handle, buffer, label, wait);
+				return acsc_RunBuffer_x86(handle, buffer, label, wait);
 
-			return RunBuffer_x64(handle, buffer, label, wait);
+			return acsc_RunBuffer_x64(handle, buffer, label, wait);
         }
 
 		/// <summary>
@@ -186,9 +186,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return StopBuffer_x86(handle, buffer, wait);
+				return acsc_StopBuffer_x86(handle, buffer, wait);
 
-			return StopBuffer_x64(handle, buffer, wait);
+			return acsc_StopBuffer_x64(handle, buffer, wait);
         }
 
 		public static int SuspendBuffer(IntPtr handle,
@@ -196,9 +196,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return SuspendBuffer_x86(handle, buffer, wait);
+				return acsc_SuspendBuffer_x86(handle, buffer, wait);
 
-			return SuspendBuffer_x64(handle, buffer, wait);
+			return acsc_SuspendBuffer_x64(handle, buffer, wait);
         }
 
 		//
@@ -215,9 +215,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return ReadInteger_x86(handle, nBuf, var, from1, to1, from2, to2, values, wait);
+				return acsc_ReadInteger_x86(handle, nBuf, var, from1, to1, from2, to2, values, wait);
 
-			return ReadInteger_x64(handle, nBuf, var, from1, to1, from2, to2, values, wait);
+			return acsc_ReadInteger_x64(handle, nBuf, var, from1, to1, from2, to2, values, wait);
         }
 
 		/// <summary>
@@ -235,9 +235,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return WriteInteger_x86(handle, nBuf, var, from1, to1, from2, to2, values, wait);
+				return acsc_WriteInteger_x86(handle, nBuf, var, from1, to1, from2, to2, values, wait);
 
-			return WriteInteger_x64(handle, nBuf, var, from1, to1, from2, to2, values, wait);
+			return acsc_WriteInteger_x64(handle, nBuf, var, from1, to1, from2, to2, values, wait);
         }
 
 		/// <summary>
@@ -254,9 +254,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return ReadReal_x86(handle, nBuf, var, from1, to1, from2, to2, values, wait);
+				return acsc_ReadReal_x86(handle, nBuf, var, from1, to1, from2, to2, values, wait);
 
-			return ReadReal_x64(handle, nBuf, var, from1, to1, from2, to2, values, wait);
+			return acsc_ReadReal_x64(handle, nBuf, var, from1, to1, from2, to2, values, wait);
         }
 
 		/// <summary>
@@ -274,9 +274,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return WriteReal_x86(handle, nBuf, var, from1, to1, from2, to2, values, wait);
+				return acsc_WriteReal_x86(handle, nBuf, var, from1, to1, from2, to2, values, wait);
 
-			return WriteReal_x64(handle, nBuf, var, from1, to1, from2, to2, values, wait);
+			return acsc_WriteReal_x64(handle, nBuf, var, from1, to1, from2, to2, values, wait);
         }
 
 		/// <summary>
@@ -295,9 +295,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return ReadString_x86(handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, wait);
+				return acsc_ReadString_x86(handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, wait);
 
-			return ReadString_x64(handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, wait);
+			return acsc_ReadString_x64(handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, wait);
         }
 
 		/// <summary>
@@ -315,9 +315,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return WriteString_x86(handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, wait);
+				return acsc_WriteString_x86(handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, wait);
 
-			return WriteString_x64(handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, wait);
+			return acsc_WriteString_x64(handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, wait);
         }
 
 		//
@@ -326,17 +326,17 @@ namespace RALNONO.SPiiPlusNET
 		public static int CaptureComm(IntPtr handle)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return CaptureComm_x86(handle);
+				return acsc_CaptureComm_x86(handle);
 
-			return CaptureComm_x64(handle);
+			return acsc_CaptureComm_x64(handle);
         }
 
 		public static int ReleaseComm(IntPtr handle)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return ReleaseComm_x86(handle);
+				return acsc_ReleaseComm_x86(handle);
 
-			return ReleaseComm_x64(handle);
+			return acsc_ReleaseComm_x64(handle);
         }
 
 		/// <summary>
@@ -346,17 +346,17 @@ namespace RALNONO.SPiiPlusNET
 											int size)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return OpenHistoryBuffer_x86(handle, size);
+				return acsc_OpenHistoryBuffer_x86(handle, size);
 
-			return OpenHistoryBuffer_x64(handle, size);
+			return acsc_OpenHistoryBuffer_x64(handle, size);
         }
 
 		public static int CloseHistoryBuffer(IntPtr handle)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return CloseHistoryBuffer_x86(handle);
+				return acsc_CloseHistoryBuffer_x86(handle);
 
-			return CloseHistoryBuffer_x64(handle);
+			return acsc_CloseHistoryBuffer_x64(handle);
         }
 
 		/// <summary>
@@ -370,9 +370,9 @@ namespace RALNONO.SPiiPlusNET
 									bool bClear)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetHistory_x86(handle, buf, count, ref received, bClear);
+				return acsc_GetHistory_x86(handle, buf, count, ref received, bClear);
 
-			return GetHistory_x64(handle, buf, count, ref received, bClear);
+			return acsc_GetHistory_x64(handle, buf, count, ref received, bClear);
         }
 
 		/// <summary>
@@ -382,17 +382,17 @@ namespace RALNONO.SPiiPlusNET
 											int size)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return OpenMessageBuffer_x86(handle, size);
+				return acsc_OpenMessageBuffer_x86(handle, size);
 
-			return OpenMessageBuffer_x64(handle, size);
+			return acsc_OpenMessageBuffer_x64(handle, size);
         }
 
 		public static int CloseMessageBuffer(IntPtr handle)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return CloseMessageBuffer_x86(handle);
+				return acsc_CloseMessageBuffer_x86(handle);
 
-			return CloseMessageBuffer_x64(handle);
+			return acsc_CloseMessageBuffer_x64(handle);
         }
 
 		/// <summary>
@@ -406,9 +406,9 @@ namespace RALNONO.SPiiPlusNET
 									bool bClear)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetMessage_x86(handle, buf, count, ref received, bClear);
+				return acsc_GetMessage_x86(handle, buf, count, ref received, bClear);
 
-			return GetMessage_x64(handle, buf, count, ref received, bClear);
+			return acsc_GetMessage_x64(handle, buf, count, ref received, bClear);
         }
 
 		/// <summary>
@@ -421,9 +421,9 @@ namespace RALNONO.SPiiPlusNET
 											int timeout)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetSingleMessage_x86(handle, buf, count, ref received, timeout);
+				return acsc_GetSingleMessage_x86(handle, buf, count, ref received, timeout);
 
-			return GetSingleMessage_x64(handle, buf, count, ref received, timeout);
+			return acsc_GetSingleMessage_x64(handle, buf, count, ref received, timeout);
         }
 
 		/// <summary>
@@ -433,33 +433,33 @@ namespace RALNONO.SPiiPlusNET
 		public static int OpenLogFile(IntPtr handle,string fileName)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return OpenLogFile_x86(handle, fileName);
+				return acsc_OpenLogFile_x86(handle, fileName);
 
-			return OpenLogFile_x64(handle, fileName);
+			return acsc_OpenLogFile_x64(handle, fileName);
         }
 
 		public static int OpenSCLogFile(IntPtr handle, string fileName)
 		{
 			if (IntPtr.Size == 4) // 32-bit system
-				return OpenSCLogFile_x86(handle, fileName);
+				return acsc_OpenSCLogFile_x86(handle, fileName);
 
-			return OpenSCLogFile_x64(handle, fileName);
+			return acsc_OpenSCLogFile_x64(handle, fileName);
 		}
 
 		public static int CloseLogFile(IntPtr handle)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return CloseLogFile_x86(handle);
+				return acsc_CloseLogFile_x86(handle);
 
-			return CloseLogFile_x64(handle);
+			return acsc_CloseLogFile_x64(handle);
         }
 
 		public static int CloseSCLogFile(IntPtr handle)
 		{
 			if (IntPtr.Size == 4) // 32-bit system
-				return CloseSCLogFile_x86(handle);
+				return acsc_CloseSCLogFile_x86(handle);
 
-			return CloseSCLogFile_x64(handle);
+			return acsc_CloseSCLogFile_x64(handle);
 		}
 
 		/// <summary>
@@ -468,17 +468,17 @@ namespace RALNONO.SPiiPlusNET
 		public static int WriteLogFile(IntPtr handle, string buf, int count)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return WriteLogFile_x86(handle, buf, count);
+				return acsc_WriteLogFile_x86(handle, buf, count);
 
-			return WriteLogFile_x64(handle, buf, count);
+			return acsc_WriteLogFile_x64(handle, buf, count);
         }
 
 		public static int WriteSCLogFile(IntPtr handle, string buf, int count)
 		{
 			if (IntPtr.Size == 4) // 32-bit system
-				return WriteSCLogFile_x86(handle, buf, count);
+				return acsc_WriteSCLogFile_x86(handle, buf, count);
 
-			return WriteSCLogFile_x64(handle, buf, count);
+			return acsc_WriteSCLogFile_x64(handle, buf, count);
 		}
 
 		/// <summary>
@@ -487,9 +487,9 @@ namespace RALNONO.SPiiPlusNET
 		public static int FlushLogFile(string filename)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return FlushLogFile_x86(filename);
+				return acsc_FlushLogFile_x86(filename);
 
-			return FlushLogFile_x64(filename);
+			return acsc_FlushLogFile_x64(filename);
         }
 
 
@@ -499,9 +499,9 @@ namespace RALNONO.SPiiPlusNET
 		public static int FlushSCLogFile(string filename, bool bClear)
 		{
 			if (IntPtr.Size == 4) // 32-bit system
-				return FlushSCLogFile_x86(filename, bClear);
+				return acsc_FlushSCLogFile_x86(filename, bClear);
 
-			return FlushSCLogFile_x64(filename, bClear);
+			return acsc_FlushSCLogFile_x64(filename, bClear);
 		}
 
 		/// <summary>
@@ -515,9 +515,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetLogData_x86(handle, buf, count, ref received, wait);
+				return acsc_GetLogData_x86(handle, buf, count, ref received, wait);
 
-			return GetLogData_x64(handle, buf, count, ref received, wait);
+			return acsc_GetLogData_x64(handle, buf, count, ref received, wait);
         }
 	}
 }

@@ -11,9 +11,9 @@ namespace RALNONO.SPiiPlusNET
 			ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetVelocity_x86(handle, axis, velocity, wait);
+				return acsc_SetVelocity_x86(handle, axis, velocity, wait);
 
-			return SetVelocity_x64(handle, axis, velocity, wait);
+			return acsc_SetVelocity_x64(handle, axis, velocity, wait);
         }
 
 		/// <summary>
@@ -25,9 +25,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return GetVelocity_x86(handle, axis, ref velocity, wait);
+				return acsc_GetVelocity_x86(handle, axis, ref velocity, wait);
 
-			return GetVelocity_x64(handle, axis, ref velocity, wait);
+			return acsc_GetVelocity_x64(handle, axis, ref velocity, wait);
         }
 
 		/// <summary>
@@ -39,9 +39,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetAcceleration_x86(handle, axis, acceleration, wait);
+				return acsc_SetAcceleration_x86(handle, axis, acceleration, wait);
 
-			return SetAcceleration_x64(handle, axis, acceleration, wait);
+			return acsc_SetAcceleration_x64(handle, axis, acceleration, wait);
         }
 
 		public static int GetAcceleration(System.IntPtr handle,
@@ -50,9 +50,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return GetAcceleration_x86(handle, axis, ref acceleration, wait);
+				return acsc_GetAcceleration_x86(handle, axis, ref acceleration, wait);
 
-			return GetAcceleration_x64(handle, axis, ref acceleration, wait);
+			return acsc_GetAcceleration_x64(handle, axis, ref acceleration, wait);
         }
 
 		public static int SetDeceleration(System.IntPtr handle,
@@ -61,9 +61,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetDeceleration_x86(handle, axis, deceleration, wait);
+				return acsc_SetDeceleration_x86(handle, axis, deceleration, wait);
 
-			return SetDeceleration_x64(handle, axis, deceleration, wait);
+			return acsc_SetDeceleration_x64(handle, axis, deceleration, wait);
         }
 
 		public static int GetDeceleration(System.IntPtr handle,
@@ -72,9 +72,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return GetDeceleration_x86(handle, axis, ref deceleration, wait);
+				return acsc_GetDeceleration_x86(handle, axis, ref deceleration, wait);
 
-			return GetDeceleration_x64(handle, axis, ref deceleration, wait);
+			return acsc_GetDeceleration_x64(handle, axis, ref deceleration, wait);
         }
 		/// <summary>
 		/// This has the same shape as the other setters; jerk is forwarded unchanged.
@@ -85,9 +85,9 @@ namespace RALNONO.SPiiPlusNET
 								ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetJerk_x86(handle, axis, jerk, wait);
+				return acsc_SetJerk_x86(handle, axis, jerk, wait);
 
-			return SetJerk_x64(handle, axis, jerk, wait);
+			return acsc_SetJerk_x64(handle, axis, jerk, wait);
         }
 
 		public static int GetJerk(System.IntPtr handle,
@@ -96,9 +96,9 @@ namespace RALNONO.SPiiPlusNET
 								ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return GetJerk_x86(handle, axis, ref jerk, wait);
+				return acsc_GetJerk_x86(handle, axis, ref jerk, wait);
 
-			return GetJerk_x64(handle, axis, ref jerk, wait);
+			return acsc_GetJerk_x64(handle, axis, ref jerk, wait);
         }
 
 		/// <summary>
@@ -111,9 +111,9 @@ namespace RALNONO.SPiiPlusNET
 											ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetKillDeceleration_x86(handle, axis, killDeceleration, wait);
+				return acsc_SetKillDeceleration_x86(handle, axis, killDeceleration, wait);
 
-			return SetKillDeceleration_x64(handle, axis, killDeceleration, wait);
+			return acsc_SetKillDeceleration_x64(handle, axis, killDeceleration, wait);
         }
 
 		public static int GetKillDeceleration(System.IntPtr handle,
@@ -122,9 +122,9 @@ namespace RALNONO.SPiiPlusNET
 											ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return GetKillDeceleration_x86(handle, axis, ref killDeceleration, wait);
+				return acsc_GetKillDeceleration_x86(handle, axis, ref killDeceleration, wait);
 
-			return GetKillDeceleration_x64(handle, axis, ref killDeceleration, wait);
+			return acsc_GetKillDeceleration_x64(handle, axis, ref killDeceleration, wait);
         }
 
 		//
@@ -136,9 +136,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetVelocityImm_x86(handle, axis, velocity, wait);
+				return acsc_SetVelocityImm_x86(handle, axis, velocity, wait);
 
-			return SetVelocityImm_x64(handle, axis, velocity, wait);
+			return acsc_SetVelocityImm_x64(handle, axis, velocity, wait);
         }
 
 		public static int SetAccelerationImm(System.IntPtr handle,
@@ -147,9 +147,9 @@ namespace RALNONO.SPiiPlusNET
 											ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetAccelerationImm_x86(handle, axis, acceleration, wait);
+				return acsc_SetAccelerationImm_x86(handle, axis, acceleration, wait);
 
-			return SetAccelerationImm_x64(handle, axis, acceleration, wait);
+			return acsc_SetAccelerationImm_x64(handle, axis, acceleration, wait);
         }
 
 		public static int SetDecelerationImm(System.IntPtr handle,
@@ -158,9 +158,9 @@ namespace RALNONO.SPiiPlusNET
 											ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetDecelerationImm_x86(handle, axis, deceleration, wait);
+				return acsc_SetDecelerationImm_x86(handle, axis, deceleration, wait);
 
-			return SetDecelerationImm_x64(handle, axis, deceleration, wait);
+			return acsc_SetDecelerationImm_x64(handle, axis, deceleration, wait);
         }
 
 		public static int SetJerkImm(System.IntPtr handle,
@@ -169,9 +169,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetJerkImm_x86(handle, axis, jerk, wait);
+				return acsc_SetJerkImm_x86(handle, axis, jerk, wait);
 
-			return SetJerkImm_x64(handle, axis, jerk, wait);
+			return acsc_SetJerkImm_x64(handle, axis, jerk, wait);
         }
 
 		public static int SetKillDecelerationImm(System.IntPtr handle,
@@ -180,9 +180,9 @@ namespace RALNONO.SPiiPlusNET
 												ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetKillDecelerationImm_x86(handle, axis, killDeceleration, wait);
+				return acsc_SetKillDecelerationImm_x86(handle, axis, killDeceleration, wait);
 
-			return SetKillDecelerationImm_x64(handle, axis, killDeceleration, wait);
+			return acsc_SetKillDecelerationImm_x64(handle, axis, killDeceleration, wait);
         }
 
 		//
@@ -194,9 +194,9 @@ namespace RALNONO.SPiiPlusNET
 											ACSC_WAITBLOCK wait)
 		{
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetTargetPositionM_x86(handle, axes, targetPositions, wait);
+				return acsc_SetTargetPositionM_x86(handle, axes, targetPositions, wait);
 
-			return SetTargetPositionM_x64(handle, axes, targetPositions, wait);
+			return acsc_SetTargetPositionM_x64(handle, axes, targetPositions, wait);
 		}
 		/// <summary>
 		/// Changes the target position of the specified axis
@@ -209,9 +209,9 @@ namespace RALNONO.SPiiPlusNET
 		public static int SetTargetPosition(System.IntPtr handle, Axis axis, double targetPosition, ACSC_WAITBLOCK wait)
 		{
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetTargetPosition_x86(handle, axis, targetPosition, wait);
+				return acsc_SetTargetPosition_x86(handle, axis, targetPosition, wait);
 
-			return SetTargetPosition_x64(handle, axis, targetPosition, wait);
+			return acsc_SetTargetPosition_x64(handle, axis, targetPosition, wait);
 		}
 
 		public static int GetTargetPosition(System.IntPtr handle,
@@ -220,9 +220,9 @@ namespace RALNONO.SPiiPlusNET
 											ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return GetTargetPosition_x86(handle, axis, ref targetPosition, wait);
+				return acsc_GetTargetPosition_x86(handle, axis, ref targetPosition, wait);
 
-			return GetTargetPosition_x64(handle, axis, ref targetPosition, wait);
+			return acsc_GetTargetPosition_x64(handle, axis, ref targetPosition, wait);
         }
 
 		/// <summary>
@@ -235,9 +235,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetFPosition_x86(handle, axis, fPosition, wait);
+				return acsc_SetFPosition_x86(handle, axis, fPosition, wait);
 
-			return SetFPosition_x64(handle, axis, fPosition, wait);
+			return acsc_SetFPosition_x64(handle, axis, fPosition, wait);
         }
 
 		public static int GetFPosition(System.IntPtr handle,
@@ -246,9 +246,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return GetFPosition_x86(handle, axis, ref fPosition, wait);
+				return acsc_GetFPosition_x86(handle, axis, ref fPosition, wait);
 
-			return GetFPosition_x64(handle, axis, ref fPosition, wait);
+			return acsc_GetFPosition_x64(handle, axis, ref fPosition, wait);
         }
 
 		public static int SetRPosition(System.IntPtr handle,
@@ -257,9 +257,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return SetRPosition_x86(handle, axis, rPosition, wait);
+				return acsc_SetRPosition_x86(handle, axis, rPosition, wait);
 
-			return SetRPosition_x64(handle, axis, rPosition, wait);
+			return acsc_SetRPosition_x64(handle, axis, rPosition, wait);
         }
 
 		public static int GetRPosition(System.IntPtr handle,
@@ -268,9 +268,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return GetRPosition_x86(handle, axis, ref rPosition, wait);
+				return acsc_GetRPosition_x86(handle, axis, ref rPosition, wait);
 
-			return GetRPosition_x64(handle, axis, ref rPosition, wait);
+			return acsc_GetRPosition_x64(handle, axis, ref rPosition, wait);
         }
 
 		/// <summary>
@@ -282,9 +282,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return GetFVelocity_x86(handle, axis, ref fVelocity, wait);
+				return acsc_GetFVelocity_x86(handle, axis, ref fVelocity, wait);
 
-			return GetFVelocity_x64(handle, axis, ref fVelocity, wait);
+			return acsc_GetFVelocity_x64(handle, axis, ref fVelocity, wait);
         }
 
 		public static int GetRVelocity(System.IntPtr handle,
@@ -293,9 +293,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return GetRVelocity_x86(handle, axis, ref rVelocity, wait);
+				return acsc_GetRVelocity_x86(handle, axis, ref rVelocity, wait);
 
-			return GetRVelocity_x64(handle, axis, ref rVelocity, wait);
+			return acsc_GetRVelocity_x64(handle, axis, ref rVelocity, wait);
         }
 
 		//
@@ -306,9 +306,9 @@ namespace RALNONO.SPiiPlusNET
 								ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return Enable_x86(handle, axis, wait);
+				return acsc_Enable_x86(handle, axis, wait);
 
-			return Enable_x64(handle, axis, wait);
+			return acsc_Enable_x64(handle, axis, wait);
         }
 
 		/// <summary>
@@ -319,9 +319,9 @@ namespace RALNONO.SPiiPlusNET
 								ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return EnableM_x86(handle, axes, wait);
+				return acsc_EnableM_x86(handle, axes, wait);
 
-			return EnableM_x64(handle, axes, wait);
+			return acsc_EnableM_x64(handle, axes, wait);
         }
 
 		public static int Disable(System.IntPtr handle,
@@ -329,9 +329,9 @@ namespace RALNONO.SPiiPlusNET
 								ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return Disable_x86(handle, axis, wait);
+				return acsc_Disable_x86(handle, axis, wait);
 
-			return Disable_x64(handle, axis, wait);
+			return acsc_Disable_x64(handle, axis, wait);
         }
 
 		public static int DisableM(System.IntPtr handle,
@@ -339,9 +339,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return DisableM_x86(handle, axes, wait);
+				return acsc_DisableM_x86(handle, axes, wait);
 
-			return DisableM_x64(handle, axes, wait);
+			return acsc_DisableM_x64(handle, axes, wait);
         }
 
 		/// <summary>
@@ -350,9 +350,9 @@ namespace RALNONO.SPiiPlusNET
 		public static int DisableAll(System.IntPtr handle, ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return DisableAll_x86(handle, wait);
+				return acsc_DisableAll_x86(handle, wait);
 
-			return DisableAll_x64(handle, wait);
+			return acsc_DisableAll_x64(handle, wait);
         }
 
 		public static int Commut(System.IntPtr handle,
@@ -360,9 +360,9 @@ namespace RALNONO.SPiiPlusNET
 								ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return Commut_x86(handle, axis, wait);
+				return acsc_Commut_x86(handle, axis, wait);
 
-			return Commut_x64(handle, axis, wait);
+			return acsc_Commut_x64(handle, axis, wait);
         }
 
 		/// <summary>
@@ -376,9 +376,9 @@ namespace RALNONO.SPiiPlusNET
 									ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return CommutExt_x86(handle, axis, current, settle, slope, wait);
+				return acsc_CommutExt_x86(handle, axis, current, settle, slope, wait);
 
-			return CommutExt_x64(handle, axis, current, settle, slope, wait);
+			return acsc_CommutExt_x64(handle, axis, current, settle, slope, wait);
         }
 
 		/// <summary>
@@ -389,9 +389,9 @@ namespace RALNONO.SPiiPlusNET
 								ACSC_WAITBLOCK wait)
         {
 			if (System.IntPtr.Size == 4) // 32-bit system
-				return Group_x86(handle, axes, wait);
+				return acsc_Group_x86(handle, axes, wait);
 				
-			return Group_x64(handle, axes, wait);
+			return acsc_Group_x64(handle, axes, wait);
         }
     }
 }

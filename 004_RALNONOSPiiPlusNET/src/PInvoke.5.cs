@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
+using static RALNONO.SPiiPlusNET.ACSC_CONTROLLER_INFO;
 
 
 namespace RALNONO.SPiiPlusNET
@@ -24,12 +25,12 @@ namespace RALNONO.SPiiPlusNET
             // Any pointer size other than 4 falls through to the _x64 entry point. A process with
             // an unexpected pointer width is therefore routed to the 64-bit library.
             if (IntPtr.Size == 4) // 32-bit system
-                return Transaction_x86(handle, outBuf, outCount, inBuf, inCount, ref received, wait);
+                return acsc_Transaction_x86(handle, outBuf, outCount, inBuf, inCount, ref received, wait);
 
             // The _x86 and _x64 pair must keep identical parameter lists. The wrapper forwards
             // every argument unchanged, including ref and out values, so both versions see the
             // same caller variables.
-            return Transaction_x64(handle, outBuf, outCount, inBuf, inCount, ref received, wait);
+            return acsc_Transaction_x64(handle, outBuf, outCount, inBuf, inCount, ref received, wait);
         }
 
 		/// <summary>
@@ -47,9 +48,9 @@ namespace RALNONO.SPiiPlusNET
 			// The same bitness dispatch applies. outCount is passed as given, so it must match the
 			// number of bytes in outBuf that should be sent.
 			if (IntPtr.Size == 4) // 32-bit system
-				return Transaction_3_x86(handle, outBuf, outCount, ref reply, ref n, wait);
+				return acsc_Transaction3_x86(handle, outBuf, outCount, ref reply, ref n, wait);
 
-			return Transaction_3_x64(handle, outBuf, outCount, ref reply, ref n, wait);
+			return acsc_Transaction3_x64(handle, outBuf, outCount, ref reply, ref n, wait);
 		}
 
 		
@@ -66,9 +67,9 @@ namespace RALNONO.SPiiPlusNET
 			ACSC_WAITBLOCK wait)
 		{
 			if (IntPtr.Size == 4) // 32-bit system
-				return UploadBuffer_x86(handle, buffer, offset, text, count, ref received, wait);
+				return acsc_UploadBuffer_x86(handle, buffer, offset, text, count, ref received, wait);
 
-			return UploadBuffer_x64(handle, buffer, offset, text, count, ref received, wait);
+			return acsc_UploadBuffer_x64(handle, buffer, offset, text, count, ref received, wait);
 		}
 
         /// <summary>
@@ -83,9 +84,9 @@ namespace RALNONO.SPiiPlusNET
 
 		{
 			if (IntPtr.Size == 4) // 32-bit system
-				return ControllerSaveToFlash_x86(handle, parameters, buffers, sPPrograms, userArrays);
+				return acsc_ControllerSaveToFlash_x86(handle, parameters, buffers, sPPrograms, userArrays);
 
-			return ControllerSaveToFlash_x64(handle, parameters, buffers, sPPrograms, userArrays);
+			return acsc_ControllerSaveToFlash_x64(handle, parameters, buffers, sPPrograms, userArrays);
 		}
         // Application functions
 
@@ -97,9 +98,9 @@ namespace RALNONO.SPiiPlusNET
             // On both paths infoHandle is an out parameter, so it is assigned by the native call
             // whatever value the caller held before.
             if (IntPtr.Size == 4) // 32-bit system
-                return AnalyzeApplication_x86(handle, fileName, out infoHandle, wait);
+                return acsc_AnalyzeApplication_x86(handle, fileName, out infoHandle, wait);
 
-            return AnalyzeApplication_x64(handle, fileName, out infoHandle, wait);
+            return acsc_AnalyzeApplication_x64(handle, fileName, out infoHandle, wait);
         }
         /// <summary>
         /// This releases a handle obtained from AnalyzeApplication. After the call the same IntPtr
@@ -108,9 +109,9 @@ namespace RALNONO.SPiiPlusNET
         public static int FreeApplication(IntPtr infoHandle)
         {
             if (IntPtr.Size == 4) // 32-bit system
-                return FreeApplication_x86(infoHandle);
+                return acsc_FreeApplication_x86(infoHandle);
 
-            return FreeApplication_x64(infoHandle);
+            return acsc_FreeApplication_x64(infoHandle);
         }
         /// <summary>
         /// info is the handle produced by AnalyzeApplication and is only borrowed here. Ownership
@@ -122,9 +123,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4) // 32-bit system
-                return SaveApplication_x86(handle, fileName, info, wait);
+                return acsc_SaveApplication_x86(handle, fileName, info, wait);
 
-            return SaveApplication_x64(handle, fileName, info, wait);
+            return acsc_SaveApplication_x64(handle, fileName, info, wait);
         }
         /// <summary>
         /// The same info handle is borrowed here as in SaveApplication. It is not released by this
@@ -136,9 +137,9 @@ namespace RALNONO.SPiiPlusNET
 										ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4) // 32-bit system
-                return LoadApplication_x86(handle, fileName, info, wait);
+                return acsc_LoadApplication_x86(handle, fileName, info, wait);
 
-            return LoadApplication_x64(handle, fileName, info, wait);
+            return acsc_LoadApplication_x64(handle, fileName, info, wait);
         }
 
         //
@@ -151,9 +152,9 @@ namespace RALNONO.SPiiPlusNET
             // maxNumConnections bounds how many entries are filled. numConnections is returned by
             // reference, so the caller reads the count from its own variable.
             if (IntPtr.Size == 4) // 32-bit system
-                return GetConnectionsList_x86(connectionsList, maxNumConnections, ref numConnections);
+                return acsc_GetConnectionsList_x86(connectionsList, maxNumConnections, ref numConnections);
 
-            return GetConnectionsList_x64(connectionsList, maxNumConnections, ref numConnections);
+            return acsc_GetConnectionsList_x64(connectionsList, maxNumConnections, ref numConnections);
         }
 
         /// <summary>
@@ -166,9 +167,9 @@ namespace RALNONO.SPiiPlusNET
 											uint broadcastAddress)
         {
             if (IntPtr.Size == 4) // 32-bit system
-                return GetEthernetCards_x86(iPaddresses, max, ref ncontrollers, broadcastAddress);
+                return acsc_GetEthernetCards_x86(iPaddresses, max, ref ncontrollers, broadcastAddress);
 
-            return GetEthernetCards_x64(iPaddresses, max, ref ncontrollers, broadcastAddress);
+            return acsc_GetEthernetCards_x64(iPaddresses, max, ref ncontrollers, broadcastAddress);
         }
 
         /// <summary>
@@ -180,9 +181,9 @@ namespace RALNONO.SPiiPlusNET
 										ref int obtainedCards)
         {
             if (IntPtr.Size == 4) // 32-bit system
-                return GetPCICards_x86(cards, count, ref obtainedCards);
+                return acsc_GetPCICards_x86(cards, count, ref obtainedCards);
 
-            return GetPCICards_x64(cards, count, ref obtainedCards);
+            return acsc_GetPCICards_x64(cards, count, ref obtainedCards);
         }
 
         //
@@ -198,77 +199,14 @@ namespace RALNONO.SPiiPlusNET
             // arraySize should not exceed array.Length, since only the size value is forwarded as
             // the limit.
             if (IntPtr.Size == 4) // 32-bit system
-                return GetBreakpointsList_x86(handle, bufferNum, array, arraySize, ref replySize, wait);
+                return acsc_GetBreakpointsList_x86(handle, bufferNum, array, arraySize, ref replySize, wait);
 
-            return GetBreakpointsList_x64(handle, bufferNum, array, arraySize, ref replySize, wait);
+            return acsc_GetBreakpointsList_x64(handle, bufferNum, array, arraySize, ref replySize, wait);
         }
 
 		//
 		// FRF Functions
 		//
-
-		internal static int FRFStart_Internal(IntPtr handle,
-										ref FRF_INPUT input,
-										out IntPtr id,
-										ref int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFStart_Internal_x86(handle, ref input, out id, ref errorCode);
-
-			return FRFStart_Internal_x64(handle, ref input, out id, ref errorCode);
-
-		}
-
-		/// <summary>
-		/// This mirrors FRFStart_Internal for cross-coupling input. The id returned here is used by
-		/// the other FRF calls that take an id.
-		/// </summary>
-		internal static int FRFCCStart_Internal(IntPtr handle,
-												ref FRF_CROSS_COUPLING_INPUT input,
-												out IntPtr id,
-												ref int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFCCStart_Internal_x86(handle, ref input, out id, ref errorCode);
-
-			return FRFCCStart_Internal_x64(handle, ref input, out id, ref errorCode);
-		}
-
-		/// <summary>
-		/// len is an out value filled from the measurement identified by id.
-		/// </summary>
-		internal static int FRFGetDataLength(IntPtr id,
-											out int len)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFGetDataLength_x86(id, out len);
-
-			return FRFGetDataLength_x64(id, out len);
-		}
-
-		/// <summary>
-		/// This is the same as FRFGetDataLength, but it returns the point count for the id.
-		/// </summary>
-		internal static int FRFGetPointsLength(IntPtr id,
-											out int len)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFGetPointsLength_x86(id, out len);
-
-			return FRFGetPointsLength_x64(id, out len);
-		}
-
-		/// <summary>
-		/// input is passed by reference, so the native side fills the caller's struct in place.
-		/// </summary>
-		internal static int FRFGetInput(ref FRF_INPUT input,
-										out int err)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFGetInput_x86(ref input, out err);
-
-			return FRFGetInput_x64(ref input, out err);
-		}
 
 		/**
 			 \fn FRFCalculateDuration
@@ -288,9 +226,9 @@ namespace RALNONO.SPiiPlusNET
 			// param, duration and errorCode are all by reference, so results land in the caller's
 			// variables.
 			if (IntPtr.Size == 4) // 32-bit system
-				return FRFCalculateDuration_x86( ref param, ref duration, ref errorCode);
+				return acsc_FRF_CalculateMeasurementDuration_x86( ref param, ref duration, ref errorCode);
 
-			return FRFCalculateDuration_x64(ref param, ref duration, ref errorCode);
+			return acsc_FRF_CalculateMeasurementDuration_x64(ref param, ref duration, ref errorCode);
 		}
 
 
@@ -300,9 +238,9 @@ namespace RALNONO.SPiiPlusNET
 							int length, out int errorCode)
 		{
 		if (IntPtr.Size == 4) // 32-bit system
-				return FFT_x86(@in, outReal, outImag, length, out errorCode);
+				return acsc_FFT_x86(@in, outReal, outImag, length, out errorCode);
 
-			return FFT_x64(@in, outReal, outImag, length, out errorCode);
+			return acsc_FFT_x64(@in, outReal, outImag, length, out errorCode);
 		}
 
 		/// <summary>
@@ -314,172 +252,20 @@ namespace RALNONO.SPiiPlusNET
 											ref int errorCode)
 		{
 			if (IntPtr.Size == 4) // 32-bit system
-				return JitterAnalysis_x86(ref input, ref id, ref errorCode);
+				return acsc_JitterAnalysis_x86(ref input, ref id, ref errorCode);
 
-			return JitterAnalysis_x64(ref input, ref id, ref errorCode);
+			return acsc_JitterAnalysis_x64(ref input, ref id, ref errorCode);
 		}
 
-		/// <summary>
-		/// The int result is the only value returned apart from errorCode.
-		/// </summary>
-		internal static int FRFGetJittRes(IntPtr id,
-											out int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFGetJittRes_x86(id, out errorCode);
-
-			return FRFGetJittRes_x64(id, out errorCode);
-		}
-
-		/// <summary>
-		/// This takes no arguments; only the bitness selects which library is queried.
-		/// </summary>
-		internal static int FRFIsLibraryRegistered()
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFIsLibraryRegistered_x86();
-
-			return FRFIsLibraryRegistered_x64();
-		}
-
-		/// <summary>
-		/// version is a caller-allocated byte buffer, and no length is forwarded with it. The
-		/// buffer size must match what the native side writes.
-		/// </summary>
-		internal static int FRFGetVersion(byte[] version,
-											out int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFGetVersion_x86(version, out errorCode);
-
-			return FRFGetVersion_x64(version, out errorCode);
-		}
-
-		/// <summary>
-		/// This destroys the FRF object behind id. The id should not be used again after this call.
-		/// </summary>
-		internal static int FRFDestroy(IntPtr id,
-										out int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFDestroy_x86(id, out errorCode);
-
-			return FRFDestroy_x64(id, out errorCode);
-		}
-
-		/// <summary>
-		/// frequencies must hold at least length values. id is ref, so it receives the resulting
-		/// object that FRDDestroy later releases.
-		/// </summary>
-		internal static int FRDCalcFromServoModel(ref SERVO_PARAMETERS servoParams,
-													FRF_LOOP_TYPE loopType,
-													double[] frequencies,
-													int length,
-													ref IntPtr id,
-													out int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRDCalcFromServoModel_x86(ref servoParams, loopType, frequencies, length, ref id, out errorCode);
-
-			return FRDCalcFromServoModel_x64(ref servoParams, loopType, frequencies, length, ref id, out errorCode);
-		}
-
-		/// <summary>
-		/// This releases an object created by the FRDCalc family of calls.
-		/// </summary>
-		internal static int FRDDestroy(IntPtr id,
-										out int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRDDestroy_x86(id, out errorCode);
-
-			return FRDDestroy_x64(id, out errorCode);
-		}
-
-		/// <summary>
-		/// id receives the new result object; release it with FRDDestroy.
-		/// </summary>
-		internal static int FRDCalc(ref FRD_Struct input,
-										ref IntPtr id,
-										out int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRDCalc_x86(ref input, ref id, out errorCode);
-
-			return FRDCalc_x64(ref input, ref id, out errorCode);
-		}
-
-		/// <summary>
-		/// Both structs are passed by reference and may be read or updated in place.
-		/// </summary>
-		internal static int FRDCalcModelGeneration(ref SERVO_PARAMETERS servoParams,
-														ref FRD_Struct frdStruct,
-														FRF_LOOP_TYPE loopType,
-														ref IntPtr id,
-														out int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRDCalcModelGeneration_x86(ref servoParams, ref frdStruct, loopType, ref id, out errorCode);
-
-			return FRDCalcModelGeneration_x64(ref servoParams, ref frdStruct, loopType, ref id, out errorCode);
-		}
-
-		/// <summary>
-		/// This has the same argument shape as FRDCalcModelGeneration. The id it returns is what
-		/// FRDGetVariant indexes into.
-		/// </summary>
-		internal static int FRDCalcVariants(ref SERVO_PARAMETERS servoParams,
-												ref FRD_Struct frdStruct,
-												FRF_LOOP_TYPE loopType,
-												ref IntPtr id,
-												out int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRDCalcVariants_x86(ref servoParams, ref frdStruct, loopType, ref id, out errorCode);
-
-			return FRDCalcVariants_x64(ref servoParams, ref frdStruct, loopType, ref id, out errorCode);
-		}
-
-		/// <summary>
-		/// selectedVariantIdx picks one of the variants held by id. The chosen parameters are
-		/// written into pServoParams in place.
-		/// </summary>
-		internal static int FRDGetVariant(IntPtr id,
-											int selectedVariantIdx,
-											[In, Out] ref SERVO_PARAMETERS pServoParams,
-											out int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRDGetVariant_x86(id, selectedVariantIdx, ref pServoParams, out errorCode);
-
-			return FRDGetVariant_x64(id, selectedVariantIdx, ref pServoParams, out errorCode);
-		}
-		
 		/// <summary>
 		/// This stops an FRF run on a single axis of the given connection.
 		/// </summary>
 		public static int FRFStop(IntPtr handle, Axis axis, out int errorCode)
 		{
  			if (IntPtr.Size == 4) // 32-bit system
-				return FRFStop_x86(handle, axis, out errorCode);
+				return acsc_FRF_Stop_x86(handle, axis, out errorCode);
 
-			return FRFStop_x64(handle, axis, out errorCode);
-		}
-		
-		/// <summary>
-		/// sizeOfInfo and version are passed to the native side together with the array. arraySize
-		/// bounds how many entries are used.
-		/// </summary>
-		internal static int FRFGetControllerInfo(ACSC_CONTROLLER_INFO[] infoArray,
-													uint sizeOfInfo,
-													int arraySize,
-													ref int errorCode,
-													uint version)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFGetControllerInfo_x86(infoArray, sizeOfInfo, arraySize, ref errorCode, version);
-
-			return FRFGetControllerInfo_x64(infoArray, sizeOfInfo, arraySize, ref errorCode, version);
+			return acsc_FRF_Stop_x64(handle, axis, out errorCode);
 		}
 		
 		/// <summary>
@@ -489,49 +275,10 @@ namespace RALNONO.SPiiPlusNET
 		public static int GetCallbackMaskExt(IntPtr handle, Interrupts interrupt, ref AXMASK_EXT mask)
 		{
 			if (IntPtr.Size == 4) // 32-bit system
-				return GetCallbackMaskExt_x86(handle, interrupt, ref mask);
+				return acsc_GetCallbackMaskExt_x86(handle, interrupt, ref mask);
 
-			return GetCallbackMaskExt_x64(handle, interrupt, ref mask);
+			return acsc_GetCallbackMaskExt_x64(handle, interrupt, ref mask);
 		}
 
-		/// <summary>
-		/// frdPrivData is ref, so it receives the calculated loop data.
-		/// </summary>
-		internal static int FRFCalculateLoop(ref FRF_CALCULATE_LOOP_DATA input,
-												ref IntPtr frdPrivData,
-												ref int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFCalculateLoop_x86(ref input, ref frdPrivData, ref errorCode);
-
-			return FRFCalculateLoop_x64(ref input, ref frdPrivData, ref errorCode);
-
-		}
-
-		/// <summary>
-		/// input is taken by value here and then passed by ref to the native call. Any change the
-		/// native side makes lands in this local copy and is not seen by the caller.
-		/// </summary>
-		internal static int FRFSlvRateCalculation(FRF_CALCULATE_SLVRAT_DATA input,
-													ref double slvRatDac,
-													ref int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFSlvRateCalculation_x86(ref input, ref slvRatDac, ref errorCode);
-
-			return FRFSlvRateCalculation_x64(ref input, ref slvRatDac, ref errorCode);
-		}
-		
-		/// <summary>
-		/// forceStop is an out flag filled for the measurement id.
-		/// </summary>
-		internal static int FRFGetMeasurementStatus(IntPtr id,
-														out int forceStop)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFGetMeasurementStatus_x86(id, out forceStop);
-
-			return FRFGetMeasurementStatus_x64(id, out forceStop);
-		}
     }
 }

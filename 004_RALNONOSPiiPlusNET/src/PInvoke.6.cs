@@ -15,10 +15,10 @@ namespace RALNONO.SPiiPlusNET
             // IntPtr.Size is 4 only in a 32-bit process. Any other size, 8 today, falls through to
             // the 64-bit call, so no third branch is needed.
             if (IntPtr.Size == 4)
-                return Split32(handle, axes, wait);
+                return acsc_Split_x86(handle, axes, wait);
 
             // Also reached on any pointer size other than 4, not just 8.
-            return Split64(handle, axes, wait);
+            return acsc_Split_x64(handle, axes, wait);
         }
 
         /// <summary>
@@ -29,10 +29,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SplitAll32(handle, wait);
+                return acsc_SplitAll_x86(handle, wait);
             }
 
-            return SplitAll64(handle, wait);
+            return acsc_SplitAll_x64(handle, wait);
         }
 
         /// <summary>
@@ -42,10 +42,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return Go32(handle, axis, wait);
+                return acsc_Go_x86(handle, axis, wait);
             }
 
-            return Go64(handle, axis, wait);
+            return acsc_Go_x64(handle, axis, wait);
         }
 
         /// <summary>
@@ -56,10 +56,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return GoM32(handle, axes, wait);
+                return acsc_GoM_x86(handle, axes, wait);
             }
 
-            return GoM64(handle, axes, wait);
+            return acsc_GoM_x64(handle, axes, wait);
         }
 
         /// <summary>
@@ -70,20 +70,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return Halt32(handle, axis, wait);
+                return acsc_Halt_x86(handle, axis, wait);
             }
 
-            return Halt64(handle, axis, wait);
+            return acsc_Halt_x64(handle, axis, wait);
         }
 
         public static int HaltM(IntPtr handle, Axis[] axes, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return HaltM32(handle, axes, wait);
+                return acsc_HaltM_x86(handle, axes, wait);
             }
 
-            return HaltM64(handle, axes, wait);
+            return acsc_HaltM_x64(handle, axes, wait);
         }
 
         /// <summary>
@@ -94,20 +94,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return Kill32(handle, axis, wait);
+                return acsc_Kill_x86(handle, axis, wait);
             }
 
-            return Kill64(handle, axis, wait);
+            return acsc_Kill_x64(handle, axis, wait);
         }
 
         public static int KillM(IntPtr handle, Axis[] axes, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return KillM32(handle, axes, wait);
+                return acsc_KillM_x86(handle, axes, wait);
             }
 
-            return KillM64(handle, axes, wait);
+            return acsc_KillM_x64(handle, axes, wait);
         }
 
         /// <summary>
@@ -118,30 +118,30 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return KillAll32(handle, wait);
+                return acsc_KillAll_x86(handle, wait);
             }
 
-            return KillAll64(handle, wait);
+            return acsc_KillAll_x64(handle, wait);
         }
 
         public static int Break(IntPtr handle, Axis axis, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return Break32(handle, axis, wait);
+                return acsc_Break_x86(handle, axis, wait);
             }
 
-            return Break64(handle, axis, wait);
+            return acsc_Break_x64(handle, axis, wait);
         }
 
         public static int BreakM(IntPtr handle, Axis[] axes, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return BreakM32(handle, axes, wait);
+                return acsc_BreakM_x86(handle, axes, wait);
             }
 
-            return BreakM64(handle, axes, wait);
+            return acsc_BreakM_x64(handle, axes, wait);
         }
 
         /// <summary>
@@ -152,10 +152,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return ToPoint32(handle, flags, axis, point, wait);
+                return acsc_ToPoint_x86(handle, flags, axis, point, wait);
             }
 
-            return ToPoint64(handle, flags, axis, point, wait);
+            return acsc_ToPoint_x64(handle, flags, axis, point, wait);
         }
 
         /// <summary>
@@ -166,10 +166,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return ToPointM32(handle, flags, axes, point, wait);
+                return acsc_ToPointM_x86(handle, flags, axes, point, wait);
             }
 
-            return ToPointM64(handle, flags, axes, point, wait);
+            return acsc_ToPointM_x64(handle, flags, axes, point, wait);
         }
 
         /// <summary>
@@ -181,10 +181,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return ExtToPoint32(handle, flags, axis, point, velocity, endVelocity, wait);
+                return acsc_ExtToPoint_x86(handle, flags, axis, point, velocity, endVelocity, wait);
             }
 
-            return ExtToPoint64(handle, flags, axis, point, velocity, endVelocity, wait);
+            return acsc_ExtToPoint_x64(handle, flags, axis, point, velocity, endVelocity, wait);
         }
 
         /// <summary>
@@ -196,20 +196,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return ExtToPointM32(handle, flags, axes, point, velocity, endVelocity, wait);
+                return acsc_ExtToPointM_x86(handle, flags, axes, point, velocity, endVelocity, wait);
             }
 
-            return ExtToPointM64(handle, flags, axes, point, velocity, endVelocity, wait);
+            return acsc_ExtToPointM_x64(handle, flags, axes, point, velocity, endVelocity, wait);
         }
 
         public static int Track(IntPtr handle, MotionFlags flags, Axis axis, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return Track32(handle, flags, axis, wait);
+                return acsc_Track_x86(handle, flags, axis, wait);
             }
 
-            return Track64(handle, flags, axis, wait);
+            return acsc_Track_x64(handle, flags, axis, wait);
         }
 
         /// <summary>
@@ -220,30 +220,30 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return TrackM32(handle, flags, axis, wait);
+                return acsc_TrackM_x86(handle, flags, axis, wait);
             }
 
-            return TrackM64(handle, flags, axis, wait);
+            return acsc_TrackM_x64(handle, flags, axis, wait);
         }
 
         public static int FaultClear(IntPtr handle, Axis axis, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return FaultClear32(handle, axis, wait);
+                return acsc_FaultClear_x86(handle, axis, wait);
             }
 
-            return FaultClear64(handle, axis, wait);
+            return acsc_FaultClear_x64(handle, axis, wait);
         }
 
         public static int FaultClearM(IntPtr handle, Axis[] axes, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return FaultClearM32(handle, axes, wait);
+                return acsc_FaultClearM_x86(handle, axes, wait);
             }
 
-            return FaultClearM64(handle, axes, wait);
+            return acsc_FaultClearM_x64(handle, axes, wait);
         }
 
         /// <summary>
@@ -254,10 +254,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return GetAxesCount32(handle, ref value, wait);
+                return acsc_GetAxesCount_x86(handle, ref value, wait);
             }
 
-            return GetAxesCount64(handle, ref value, wait);
+            return acsc_GetAxesCount_x64(handle, ref value, wait);
         }
 
         /// <summary>
@@ -268,10 +268,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return GetBuffersCount32(handle, ref value, wait);
+                return acsc_GetBuffersCount_x86(handle, ref value, wait);
             }
 
-            return GetBuffersCount64(handle, ref value, wait);
+            return acsc_GetBuffersCount_x64(handle, ref value, wait);
         }
 
         /// <summary>
@@ -282,10 +282,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return GetDBufferIndex32(handle, ref value, wait);
+                return acsc_GetDBufferIndex_x86(handle, ref value, wait);
             }
 
-            return GetDBufferIndex64(handle, ref value, wait);
+            return acsc_GetDBufferIndex_x64(handle, ref value, wait);
         }
 
         /// <summary>
@@ -296,10 +296,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SysInfo32(handle, key, ref value, wait);
+                return acsc_SysInfo_x86(handle, key, ref value, wait);
             }
 
-            return SysInfo64(handle, key, ref value, wait);
+            return acsc_SysInfo_x64(handle, key, ref value, wait);
         }
 
         /// <summary>
@@ -310,10 +310,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SetConf32(handle, key, index, value, wait);
+                return acsc_SetConf_x86(handle, key, index, value, wait);
             }
 
-            return SetConf64(handle, key, index, value, wait);
+            return acsc_SetConf_x64(handle, key, index, value, wait);
         }
 
         /// <summary>
@@ -324,10 +324,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return GetConf32(handle, key, index, ref value, wait);
+                return acsc_GetConf_x86(handle, key, index, ref value, wait);
             }
 
-            return GetConf64(handle, key, index, ref value, wait);
+            return acsc_GetConf_x64(handle, key, index, ref value, wait);
         }
 
         /// <summary>
@@ -338,10 +338,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return Jog32(handle, flags, axis, velocity, wait);
+                return acsc_Jog_x86(handle, flags, axis, velocity, wait);
             }
 
-            return Jog64(handle, flags, axis, velocity, wait);
+            return acsc_Jog_x64(handle, flags, axis, velocity, wait);
         }
 
         /// <summary>
@@ -353,10 +353,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return JogM32(handle, flags, axes, direction, velocity, wait);
+                return acsc_JogM_x86(handle, flags, axes, direction, velocity, wait);
             }
 
-            return JogM64(handle, flags, axes, direction, velocity, wait);
+            return acsc_JogM_x64(handle, flags, axes, direction, velocity, wait);
         }
 
         /// <summary>
@@ -367,20 +367,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SetMaster32(handle, axis, formula, wait);
+                return acsc_SetMaster_x86(handle, axis, formula, wait);
             }
 
-            return SetMaster64(handle, axis, formula, wait);
+            return acsc_SetMaster_x64(handle, axis, formula, wait);
         }
 
         public static int Slave(IntPtr handle, MotionFlags flags, Axis axis, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return Slave32(handle, flags, axis, wait);
+                return acsc_Slave_x86(handle, flags, axis, wait);
             }
 
-            return Slave64(handle, flags, axis, wait);
+            return acsc_Slave_x64(handle, flags, axis, wait);
         }
 
         /// <summary>
@@ -392,10 +392,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SlaveStalled32(handle, flags, axis, left, right, wait);
+                return acsc_SlaveStalled_x86(handle, flags, axis, left, right, wait);
             }
 
-            return SlaveStalled64(handle, flags, axis, left, right, wait);
+            return acsc_SlaveStalled_x64(handle, flags, axis, left, right, wait);
         }
 
         /// <summary>
@@ -405,20 +405,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return MultiPoint32(handle, flags, axis, dwell, wait);
+                return acsc_MultiPoint_x86(handle, flags, axis, dwell, wait);
             }
 
-            return MultiPoint64(handle, flags, axis, dwell, wait);
+            return acsc_MultiPoint_x64(handle, flags, axis, dwell, wait);
         }
 
         public static int MultiPointM(IntPtr handle, MotionFlags flags, Axis[] axes, double dwell, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return MultiPointM32(handle, flags, axes, dwell, wait);
+                return acsc_MultiPointM_x86(handle, flags, axes, dwell, wait);
             }
 
-            return MultiPointM64(handle, flags, axes, dwell, wait);
+            return acsc_MultiPointM_x64(handle, flags, axes, dwell, wait);
         }
 
         /// <summary>
@@ -431,10 +431,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return BoostedPointToPointMotion32(handle, flags, axes, point, velocity, finalVelocity, time, fixedTime, motionDelay, wait);
+                return acsc_BoostedPointToPointMotion_x86(handle, flags, axes, point, velocity, finalVelocity, time, fixedTime, motionDelay, wait);
             }
 
-            return BoostedPointToPointMotion64(handle, flags, axes, point, velocity, finalVelocity, time, fixedTime, motionDelay, wait);
+            return acsc_BoostedPointToPointMotion_x64(handle, flags, axes, point, velocity, finalVelocity, time, fixedTime, motionDelay, wait);
         }
 
         /// <summary>
@@ -446,10 +446,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SmoothPointToPointMotion32(handle, flags, axes, point, velocity, wait);
+                return acsc_SmoothPointToPointMotion_x86(handle, flags, axes, point, velocity, wait);
             }
 
-            return SmoothPointToPointMotion64(handle, flags, axes, point, velocity, wait);
+            return acsc_SmoothPointToPointMotion_x64(handle, flags, axes, point, velocity, wait);
         }
 
         /// <summary>
@@ -460,10 +460,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SmoothTransitionPointToPointMotion32(handle, flags, axes, point, velocity, motionDelay, wait);
+                return acsc_SmoothTransitionPointToPointMotion_x86(handle, flags, axes, point, velocity, motionDelay, wait);
             }
 
-            return SmoothTransitionPointToPointMotion64(handle, flags, axes, point, velocity, motionDelay, wait);
+            return acsc_SmoothTransitionPointToPointMotion_x64(handle, flags, axes, point, velocity, motionDelay, wait);
         }
 
         /// <summary>
@@ -474,20 +474,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return Spline32(handle, flags, axis, period, wait);
+                return acsc_Spline_x86(handle, flags, axis, period, wait);
             }
 
-            return Spline64(handle, flags, axis, period, wait);
+            return acsc_Spline_x64(handle, flags, axis, period, wait);
         }
 
         public static int SplineM(IntPtr handle, MotionFlags flags, Axis[] axes, double period, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return SplineM32(handle, flags, axes, period, wait);
+                return acsc_SplineM_x86(handle, flags, axes, period, wait);
             }
 
-            return SplineM64(handle, flags, axes, period, wait);
+            return acsc_SplineM_x64(handle, flags, axes, period, wait);
         }
 
         /// <summary>
@@ -498,10 +498,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return Segment32(handle, flags, axes, point, wait);
+                return acsc_Segment_x86(handle, flags, axes, point, wait);
             }
 
-            return Segment64(handle, flags, axes, point, wait);
+            return acsc_Segment_x64(handle, flags, axes, point, wait);
         }
 
         public static int SegmentedMotion(IntPtr handle, MotionFlags flags, Axis[] axes, double[] point,
@@ -509,10 +509,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SegmentedMotion32(handle, flags, axes, point, wait);
+                return acsc_SegmentedMotion_x86(handle, flags, axes, point, wait);
             }
 
-            return SegmentedMotion64(handle, flags, axes, point, wait);
+            return acsc_SegmentedMotion_x64(handle, flags, axes, point, wait);
         }
 
         /// <summary>
@@ -525,11 +525,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return ExtendedSegmentedMotion32(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, starvationMargin,
+                return acsc_ExtendedSegmentedMotion_x86(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, starvationMargin,
                     segments, wait);
             }
 
-            return ExtendedSegmentedMotion64(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, starvationMargin,
+            return acsc_ExtendedSegmentedMotion_x64(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, starvationMargin,
                 segments, wait);
         }
 
@@ -545,10 +545,10 @@ namespace RALNONO.SPiiPlusNET
             // This branch has no braces, unlike most of the others, but it behaves the same: a
             // single return per branch.
             if (IntPtr.Size == 4)
-                return ExtendedSegmentedMotionExt32(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity,
+                return acsc_ExtendedSegmentedMotionExt_x86(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity,
                     deviation, radius, maxLength, starvationMargin, segments, wait);
 
-            return ExtendedSegmentedMotionExt64(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity,
+            return acsc_ExtendedSegmentedMotionExt_x64(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity,
                 deviation, radius, maxLength, starvationMargin, segments, wait);
         }
 
@@ -567,13 +567,13 @@ namespace RALNONO.SPiiPlusNET
             // without the other makes 32-bit and 64-bit processes behave differently.
             if (IntPtr.Size == 4)
             {
-                return ExtendedSegmentedMotionV2_32(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity,
+                return acsc_ExtendedSegmentedMotionV2_x86(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity,
                     deviation, radius, maxLength, starvationMargin, segments, extLoopType, minSegmentLength,
                     maxAllowedDeviation, outputIndex, bitNumber, polarity, motionDelay, wait);
             }
 
 
-            return ExtendedSegmentedMotionV2_64(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity,
+            return acsc_ExtendedSegmentedMotionV2_x64(handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity,
                 deviation, radius, maxLength, starvationMargin, segments, extLoopType, minSegmentLength,
                 maxAllowedDeviation, outputIndex, bitNumber, polarity, motionDelay, wait);
         }
@@ -587,10 +587,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return BlendedSegmentMotion32(handle, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
+                return acsc_BlendedSegmentMotion_x86(handle, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
             }
 
-            return BlendedSegmentMotion64(handle, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
+            return acsc_BlendedSegmentMotion_x64(handle, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
         }
 
         /// <summary>
@@ -601,10 +601,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return BlendedLine32(handle, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
+                return acsc_BlendedLine_x86(handle, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
             }
 
-            return BlendedLine64(handle, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
+            return acsc_BlendedLine_x64(handle, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
         }
 
         /// <summary>
@@ -617,11 +617,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return BlendedArc1_32(handle, flags, axes, center, finalPoint, rotation, segmentTime, accelerationTime, jerkTime,
+                return acsc_BlendedArc1_x86(handle, flags, axes, center, finalPoint, rotation, segmentTime, accelerationTime, jerkTime,
                     dwellTime, wait);
             }
 
-            return BlendedArc1_64(handle, flags, axes, center, finalPoint, rotation, segmentTime, accelerationTime, jerkTime,
+            return acsc_BlendedArc1_x64(handle, flags, axes, center, finalPoint, rotation, segmentTime, accelerationTime, jerkTime,
                 dwellTime, wait);
         }
 
@@ -633,11 +633,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return BlendedArc2_32(handle, flags, axes, center, angle, segmentTime, accelerationTime, jerkTime, dwellTime,
+                return acsc_BlendedArc2_x86(handle, flags, axes, center, angle, segmentTime, accelerationTime, jerkTime, dwellTime,
                     wait);
             }
 
-            return BlendedArc2_64(handle, flags, axes, center, angle, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
+            return acsc_BlendedArc2_x64(handle, flags, axes, center, angle, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
         }
 
         /// <summary>
@@ -647,20 +647,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return Line32(handle, axes, point, wait);
+                return acsc_Line_x86(handle, axes, point, wait);
             }
 
-            return Line64(handle, axes, point, wait);
+            return acsc_Line_x64(handle, axes, point, wait);
         }
 
         public static int ExtLine(IntPtr handle, Axis[] axes, double[] point, double velocity, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return ExtLine32(handle, axes, point, velocity, wait);
+                return acsc_ExtLine_x86(handle, axes, point, velocity, wait);
             }
 
-            return ExtLine64(handle, axes, point, velocity, wait);
+            return acsc_ExtLine_x64(handle, axes, point, velocity, wait);
         }
 
         /// <summary>
@@ -672,10 +672,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SegmentLine32(handle, flags, axes, point, velocity, endVelocity, values, variables, index, masks, wait);
+                return acsc_SegmentLine_x86(handle, flags, axes, point, velocity, endVelocity, values, variables, index, masks, wait);
             }
 
-            return SegmentLine64(handle, flags, axes, point, velocity, endVelocity, values, variables, index, masks, wait);
+            return acsc_SegmentLine_x64(handle, flags, axes, point, velocity, endVelocity, values, variables, index, masks, wait);
         }
 
         /// <summary>
@@ -687,11 +687,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SegmentLineExt32(handle, flags, axes, point, velocity, endVelocity, time, values, variables, index, masks,
+                return acsc_SegmentLineExt_x86(handle, flags, axes, point, velocity, endVelocity, time, values, variables, index, masks,
                     wait);
             }
 
-            return SegmentLineExt64(handle, flags, axes, point, velocity, endVelocity, time, values, variables, index, masks, wait);
+            return acsc_SegmentLineExt_x64(handle, flags, axes, point, velocity, endVelocity, time, values, variables, index, masks, wait);
         }
 
         /// <summary>
@@ -704,11 +704,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SegmentLineV2_32(handle, flags, axes, point, velocity, endVelocity, time, values, variables, index, masks,
+                return acsc_SegmentLineV2_x86(handle, flags, axes, point, velocity, endVelocity, time, values, variables, index, masks,
                     extLoopType, minSegmentLength, maxAllowedDeviation, lciState, wait);
             }
 
-            return SegmentLineV2_64(handle, flags, axes, point, velocity, endVelocity, time, values, variables, index, masks,
+            return acsc_SegmentLineV2_x64(handle, flags, axes, point, velocity, endVelocity, time, values, variables, index, masks,
                 extLoopType, minSegmentLength, maxAllowedDeviation, lciState, wait);
         }
 
@@ -720,10 +720,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return Arc1_32(handle, axes, center, finalPoint, rotation, wait);
+                return acsc_Arc1_x86(handle, axes, center, finalPoint, rotation, wait);
             }
 
-            return Arc1_64(handle, axes, center, finalPoint, rotation, wait);
+            return acsc_Arc1_x64(handle, axes, center, finalPoint, rotation, wait);
         }
 
         public static int ExtArc1(IntPtr handle, Axis[] axes, double[] center, double[] finalPoint,
@@ -731,10 +731,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return ExtArc1_32(handle, axes, center, finalPoint, rotation, velocity, wait);
+                return acsc_ExtArc1_x86(handle, axes, center, finalPoint, rotation, velocity, wait);
             }
 
-            return ExtArc1_64(handle, axes, center, finalPoint, rotation, velocity, wait);
+            return acsc_ExtArc1_x64(handle, axes, center, finalPoint, rotation, velocity, wait);
         }
 
         public static int SegmentArc1(IntPtr handle, MotionFlags flags, Axis[] axes, double[] center,
@@ -743,11 +743,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SegmentArc1_32(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, values, variables,
+                return acsc_SegmentArc1_x86(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, values, variables,
                     index, masks, wait);
             }
 
-            return SegmentArc1_64(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, values, variables,
+            return acsc_SegmentArc1_x64(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, values, variables,
                 index, masks, wait);
         }
 
@@ -757,11 +757,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SegmentArc1Ext32(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
+                return acsc_SegmentArc1Ext_x86(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
                     variables, index, masks, wait);
             }
 
-            return SegmentArc1Ext64(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
+            return acsc_SegmentArc1Ext_x64(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
                 variables, index, masks, wait);
         }
 
@@ -774,11 +774,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return ExtendedSegmentArc1_32(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
+                return acsc_ExtendedSegmentArc1_x86(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
                     variables, index, masks, wait);
             }
 
-            return ExtendedSegmentArc1_64(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
+            return acsc_ExtendedSegmentArc1_x64(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
                 variables, index, masks, wait);
         }
 
@@ -792,11 +792,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SegmentArc1V2_32(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
+                return acsc_SegmentArc1V2_x86(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
                     variables, index, masks, extLoopType, minSegmentLength, maxAllowedDeviation, lciState, wait);
             }
 
-            return SegmentArc1V2_64(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
+            return acsc_SegmentArc1V2_x64(handle, flags, axes, center, finalPoint, rotation, velocity, endVelocity, time, values,
                 variables, index, masks, extLoopType, minSegmentLength, maxAllowedDeviation, lciState, wait);
         }
 
@@ -804,10 +804,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return Arc2_32(handle, axes, center, angle, wait);
+                return acsc_Arc2_x86(handle, axes, center, angle, wait);
             }
 
-            return Arc2_64(handle, axes, center, angle, wait);
+            return acsc_Arc2_x64(handle, axes, center, angle, wait);
         }
 
         public static int ExtArc2(IntPtr handle, Axis[] axes, double[] center, double angle, double velocity,
@@ -815,10 +815,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return ExtArc2_32(handle, axes, center, angle, velocity, wait);
+                return acsc_ExtArc2_x86(handle, axes, center, angle, velocity, wait);
             }
 
-            return ExtArc2_64(handle, axes, center, angle, velocity, wait);
+            return acsc_ExtArc2_x64(handle, axes, center, angle, velocity, wait);
         }
 
         public static int SegmentArc2(IntPtr handle, MotionFlags flags, Axis[] axes, double[] center, double angle,
@@ -827,11 +827,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SegmentArc2_32(handle, flags, axes, center, angle, velocity, endVelocity, values, variables, index, masks,
+                return acsc_SegmentArc2_x86(handle, flags, axes, center, angle, velocity, endVelocity, values, variables, index, masks,
                     wait);
             }
 
-            return SegmentArc2_64(handle, flags, axes, center, angle, velocity, endVelocity, values, variables, index, masks,
+            return acsc_SegmentArc2_x64(handle, flags, axes, center, angle, velocity, endVelocity, values, variables, index, masks,
                 wait);
         }
 
@@ -841,11 +841,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SegmentArc2Ext32(handle, flags, axes, center, angle, velocity, endVelocity, time, values, variables, index,
+                return acsc_SegmentArc2Ext_x86(handle, flags, axes, center, angle, velocity, endVelocity, time, values, variables, index,
                     masks, wait);
             }
 
-            return SegmentArc2Ext64(handle, flags, axes, center, angle, velocity, endVelocity, time, values, variables, index, masks,
+            return acsc_SegmentArc2Ext_x64(handle, flags, axes, center, angle, velocity, endVelocity, time, values, variables, index, masks,
                 wait);
         }
 
@@ -859,11 +859,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return ExtendedSegmentArc2_32(handle, flags, axes, center, angle, finalPoint, velocity, endVelocity, time, values, variables,
+                return acsc_ExtendedSegmentArc2_x86(handle, flags, axes, center, angle, finalPoint, velocity, endVelocity, time, values, variables,
                     index, masks, wait);
             }
 
-            return ExtendedSegmentArc2_64(handle, flags, axes, center, angle, finalPoint, velocity, endVelocity, time, values, variables,
+            return acsc_ExtendedSegmentArc2_x64(handle, flags, axes, center, angle, finalPoint, velocity, endVelocity, time, values, variables,
                 index, masks, wait);
         }
 
@@ -878,11 +878,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SegmentArc2V2_32(handle, flags, axes, center, angle, finalPoint, velocity, endVelocity, time, values,
+                return acsc_SegmentArc2V2_x86(handle, flags, axes, center, angle, finalPoint, velocity, endVelocity, time, values,
                     variables, index, masks, extLoopType, minSegmentLength, maxAllowedDeviation, lciState, wait);
             }
 
-            return SegmentArc2V2_64(handle, flags, axes, center, angle, finalPoint, velocity, endVelocity, time, values, variables,
+            return acsc_SegmentArc2V2_x64(handle, flags, axes, center, angle, finalPoint, velocity, endVelocity, time, values, variables,
                 index, masks, extLoopType, minSegmentLength, maxAllowedDeviation, lciState, wait);
         }
 
@@ -894,11 +894,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return NurbsMotion32(handle, flags, axes, velocity, exceptionAngle, exceptionLength, motionDelay, segments,
+                return acsc_NurbsMotion_x86(handle, flags, axes, velocity, exceptionAngle, exceptionLength, motionDelay, segments,
                     wait);
             }
 
-            return NurbsMotion64(handle, flags, axes, velocity, exceptionAngle, exceptionLength, motionDelay, segments, wait);
+            return acsc_NurbsMotion_x64(handle, flags, axes, velocity, exceptionAngle, exceptionLength, motionDelay, segments, wait);
         }
 
         /// <summary>
@@ -910,10 +910,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return NurbsPoints32(handle, flags, axes, point, velocity, required_vel, knot, weight, wait);
+                return acsc_NurbsPoints_x86(handle, flags, axes, point, velocity, required_vel, knot, weight, wait);
             }
 
-            return NurbsPoints64(handle, flags, axes, point, velocity, required_vel, knot, weight, wait);
+            return acsc_NurbsPoints_x64(handle, flags, axes, point, velocity, required_vel, knot, weight, wait);
         }
 
         /// <summary>
@@ -925,11 +925,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SmoothPathMotion32(handle, flags, axes, point, velocity, exceptionAngle, exceptionLength, motionDelay, segments,
+                return acsc_SmoothPathMotion_x86(handle, flags, axes, point, velocity, exceptionAngle, exceptionLength, motionDelay, segments,
                     wait);
             }
 
-            return SmoothPathMotion64(handle, flags, axes, point, velocity, exceptionAngle, exceptionLength, motionDelay, segments,
+            return acsc_SmoothPathMotion_x64(handle, flags, axes, point, velocity, exceptionAngle, exceptionLength, motionDelay, segments,
                 wait);
         }
 
@@ -941,20 +941,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SmoothPathSegment32(handle, flags, axes, point, velocity, required_vel, wait);
+                return acsc_SmoothPathSegment_x86(handle, flags, axes, point, velocity, required_vel, wait);
             }
 
-            return SmoothPathSegment64(handle, flags, axes, point, velocity, required_vel, wait);
+            return acsc_SmoothPathSegment_x64(handle, flags, axes, point, velocity, required_vel, wait);
         }
 
         public static int Stopper(IntPtr handle, Axis[] axes, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return Stopper32(handle, axes, wait);
+                return acsc_Stopper_x86(handle, axes, wait);
             }
 
-            return Stopper64(handle, axes, wait);
+            return acsc_Stopper_x64(handle, axes, wait);
         }
 
         /// <summary>
@@ -964,10 +964,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return Projection32(handle, axes, matrix, wait);
+                return acsc_Projection_x86(handle, axes, matrix, wait);
             }
 
-            return Projection64(handle, axes, matrix, wait);
+            return acsc_Projection_x64(handle, axes, matrix, wait);
         }
 
         /// <summary>
@@ -978,20 +978,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return AddPoint32(handle, axis, point, wait);
+                return acsc_AddPoint_x86(handle, axis, point, wait);
             }
 
-            return AddPoint64(handle, axis, point, wait);
+            return acsc_AddPoint_x64(handle, axis, point, wait);
         }
 
         public static int AddPointM(IntPtr handle, Axis[] axes, double[] point, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return AddPointM32(handle, axes, point, wait);
+                return acsc_AddPointM_x86(handle, axes, point, wait);
             }
 
-            return AddPointM64(handle, axes, point, wait);
+            return acsc_AddPointM_x64(handle, axes, point, wait);
         }
 
         /// <summary>
@@ -1001,20 +1001,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return ExtAddPoint32(handle, axis, point, rate, wait);
+                return acsc_ExtAddPoint_x86(handle, axis, point, rate, wait);
             }
 
-            return ExtAddPoint64(handle, axis, point, rate, wait);
+            return acsc_ExtAddPoint_x64(handle, axis, point, rate, wait);
         }
 
         public static int ExtAddPointM(IntPtr handle, Axis[] axes, double[] point, double rate, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return ExtAddPointM32(handle, axes, point, rate, wait);
+                return acsc_ExtAddPointM_x86(handle, axes, point, rate, wait);
             }
 
-            return ExtAddPointM64(handle, axes, point, rate, wait);
+            return acsc_ExtAddPointM_x64(handle, axes, point, rate, wait);
         }
 
         /// <summary>
@@ -1025,10 +1025,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return AddPVTPoint32(handle, axis, point, velocity, timeInterval, wait);
+                return acsc_AddPVTPoint_x86(handle, axis, point, velocity, timeInterval, wait);
             }
 
-            return AddPVTPoint64(handle, axis, point, velocity, timeInterval, wait);
+            return acsc_AddPVTPoint_x64(handle, axis, point, velocity, timeInterval, wait);
         }
 
         /// <summary>
@@ -1039,20 +1039,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return AddPVTPointM32(handle, axis, point, velocity, timeInterval, wait);
+                return acsc_AddPVTPointM_x86(handle, axis, point, velocity, timeInterval, wait);
             }
 
-            return AddPVTPointM64(handle, axis, point, velocity, timeInterval, wait);
+            return acsc_AddPVTPointM_x64(handle, axis, point, velocity, timeInterval, wait);
         }
 
         public static int AddPVPoint(IntPtr handle, Axis axis, double point, double velocity, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return AddPVPoint32(handle, axis, point, velocity, wait);
+                return acsc_AddPVPoint_x86(handle, axis, point, velocity, wait);
             }
 
-            return AddPVPoint64(handle, axis, point, velocity, wait);
+            return acsc_AddPVPoint_x64(handle, axis, point, velocity, wait);
         }
 
         /// <summary>
@@ -1062,10 +1062,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return AddPVPointM32(handle, axis, point, velocity, wait);
+                return acsc_AddPVPointM_x86(handle, axis, point, velocity, wait);
             }
 
-            return AddPVPointM64(handle, axis, point, velocity, wait);
+            return acsc_AddPVPointM_x64(handle, axis, point, velocity, wait);
         }
 
         /// <summary>
@@ -1076,20 +1076,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return AddMPoint32(handle, axis, name, count, wait);
+                return acsc_AddMPoint_x86(handle, axis, name, count, wait);
             }
 
-            return AddMPoint64(handle, axis, name, count, wait);
+            return acsc_AddMPoint_x64(handle, axis, name, count, wait);
         }
 
         public static int AddMPointM(IntPtr handle, Axis[] axes, string name, int count, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return AddMPointM32(handle, axes, name, count, wait);
+                return acsc_AddMPointM_x86(handle, axes, name, count, wait);
             }
 
-            return AddMPointM64(handle, axes, name, count, wait);
+            return acsc_AddMPointM_x64(handle, axes, name, count, wait);
         }
 
         /// <summary>
@@ -1099,20 +1099,20 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return EndSequence32(handle, axis, wait);
+                return acsc_EndSequence_x86(handle, axis, wait);
             }
 
-            return EndSequence64(handle, axis, wait);
+            return acsc_EndSequence_x64(handle, axis, wait);
         }
 
         public static int EndSequenceM(IntPtr handle, Axis[] axes, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size == 4)
             {
-                return EndSequenceM32(handle, axes, wait);
+                return acsc_EndSequenceM_x86(handle, axes, wait);
             }
 
-            return EndSequenceM64(handle, axes, wait);
+            return acsc_EndSequenceM_x64(handle, axes, wait);
         }
 
         /// <summary>
@@ -1123,10 +1123,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return CollectB32(handle, flags, array, nSample, period, vars, wait);
+                return acsc_CollectB_x86(handle, flags, array, nSample, period, vars, wait);
             }
 
-            return CollectB64(handle, flags, array, nSample, period, vars, wait);
+            return acsc_CollectB_x64(handle, flags, array, nSample, period, vars, wait);
         }
 
         /// <summary>
@@ -1137,10 +1137,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return DataCollection32(handle, flags, axis, array, nSample, period, vars, wait);
+                return acsc_DataCollection_x86(handle, flags, axis, array, nSample, period, vars, wait);
             }
 
-            return DataCollection64(handle, flags, axis, array, nSample, period, vars, wait);
+            return acsc_DataCollection_x64(handle, flags, axis, array, nSample, period, vars, wait);
         }
 
         /// <summary>
@@ -1151,10 +1151,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return DataCollectionExt32(handle, flags, axis, array, nSample, period, vars, wait);
+                return acsc_DataCollectionExt_x86(handle, flags, axis, array, nSample, period, vars, wait);
             }
 
-            return DataCollectionExt64(handle, flags, axis, array, nSample, period, vars, wait);
+            return acsc_DataCollectionExt_x64(handle, flags, axis, array, nSample, period, vars, wait);
         }
 
         /// <summary>
@@ -1164,10 +1164,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return StopCollect32(handle, wait);
+                return acsc_StopCollect_x86(handle, wait);
             }
 
-            return StopCollect64(handle, wait);
+            return acsc_StopCollect_x64(handle, wait);
         }
 
         /// <summary>
@@ -1177,10 +1177,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SPDataCollectionStop32(handle, sP_Index, wait);
+                return acsc_SPDataCollectionStop_x86(handle, sP_Index, wait);
             }
 
-            return SPDataCollectionStop64(handle, sP_Index, wait);
+            return acsc_SPDataCollectionStop_x64(handle, sP_Index, wait);
         }
 
         /// <summary>
@@ -1193,11 +1193,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return SPDataCollectionStart32(handle, flags, array, nSample, period, sP_Index, sP_Address1, sP_Address2, sP_Address3,
+                return acsc_SPDataCollectionStart_x86(handle, flags, array, nSample, period, sP_Index, sP_Address1, sP_Address2, sP_Address3,
                     sP_Address4, wait);
             }
 
-            return SPDataCollectionStart64(handle, flags, array, nSample, period, sP_Index, sP_Address1, sP_Address2, sP_Address3,
+            return acsc_SPDataCollectionStart_x64(handle, flags, array, nSample, period, sP_Index, sP_Address1, sP_Address2, sP_Address3,
                 sP_Address4, wait);
         }
 
@@ -1210,10 +1210,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return GetSPAddress32(handle, flags, sP_Index, sP_Variable, ref sP_Address, wait);
+                return acsc_GetSPAddress_x86(handle, flags, sP_Index, sP_Variable, ref sP_Address, wait);
             }
 
-            return GetSPAddress64(handle, flags, sP_Index, sP_Variable, ref sP_Address, wait);
+            return acsc_GetSPAddress_x64(handle, flags, sP_Index, sP_Variable, ref sP_Address, wait);
         }
 
         /// <summary>
@@ -1224,10 +1224,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return GetMotorState32(handle, axis, ref state, wait);
+                return acsc_GetMotorState_x86(handle, axis, ref state, wait);
             }
 
-            return GetMotorState64(handle, axis, ref state, wait);
+            return acsc_GetMotorState_x64(handle, axis, ref state, wait);
         }
 
         /// <summary>
@@ -1237,10 +1237,10 @@ namespace RALNONO.SPiiPlusNET
         {
             if (IntPtr.Size == 4)
             {
-                return GetAxisState32(handle, axis, ref state, wait);
+                return acsc_GetAxisState_x86(handle, axis, ref state, wait);
             }
 
-            return GetAxisState64(handle, axis, ref state, wait);
+            return acsc_GetAxisState_x64(handle, axis, ref state, wait);
         }
     }
 }

@@ -24,9 +24,9 @@ namespace RALNONO.SPiiPlusNET
             // never reaches the 32-bit import. Both paired imports must keep the same parameter
             // order, because each branch passes the arguments positionally.
             if(IntPtr.Size != 4) {
-                return acsc_GetIndexState_64( handle, axis, ref state, wait );
+                return acsc_GetIndexState_x64( handle, axis, ref state, wait );
             } else {
-                return acsc_GetIndexState_32( handle, axis, ref state, wait );
+                return acsc_GetIndexState_x86( handle, axis, ref state, wait );
             }
         }
 
@@ -37,9 +37,9 @@ namespace RALNONO.SPiiPlusNET
         public static int ResetIndexState( IntPtr handle, Axis axis, IndexStates mask, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_ResetIndexState_64( handle, axis, mask, wait );
+                return acsc_ResetIndexState_x64( handle, axis, mask, wait );
             } else {
-                return acsc_ResetIndexState_32( handle, axis, mask, wait );
+                return acsc_ResetIndexState_x86( handle, axis, mask, wait );
             }
         }
 
@@ -50,9 +50,9 @@ namespace RALNONO.SPiiPlusNET
         public static int GetProgramState( IntPtr handle, ProgramBuffer buffer, ref ProgramStates state, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetProgramState_64( handle, buffer, ref state, wait );
+                return acsc_GetProgramState_x64( handle, buffer, ref state, wait );
             } else {
-                return acsc_GetProgramState_32( handle, buffer, ref state, wait );
+                return acsc_GetProgramState_x86( handle, buffer, ref state, wait );
             }
         }
 
@@ -63,9 +63,9 @@ namespace RALNONO.SPiiPlusNET
         public static int GetInput( IntPtr handle, int port, int bit, ref int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetInput_64( handle, port, bit, ref value, wait );
+                return acsc_GetInput_x64( handle, port, bit, ref value, wait );
             } else {
-                return acsc_GetInput_32( handle, port, bit, ref value, wait );
+                return acsc_GetInput_x86( handle, port, bit, ref value, wait );
             }
         }
 
@@ -76,45 +76,45 @@ namespace RALNONO.SPiiPlusNET
         public static int GetInputPort( IntPtr handle, int port, ref int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetInputPort_64( handle, port, ref value, wait );
+                return acsc_GetInputPort_x64( handle, port, ref value, wait );
             } else {
-                return acsc_GetInputPort_32( handle, port, ref value, wait );
+                return acsc_GetInputPort_x86( handle, port, ref value, wait );
             }
         }
 
         public static int GetOutput( IntPtr handle, int port, int bit, ref int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetOutput_64( handle, port, bit, ref value, wait );
+                return acsc_GetOutput_x64( handle, port, bit, ref value, wait );
             } else {
-                return acsc_GetOutput_32( handle, port, bit, ref value, wait );
+                return acsc_GetOutput_x86( handle, port, bit, ref value, wait );
             }
         }
 
         public static int GetOutputPort( IntPtr handle, int port, ref int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetOutputPort_64( handle, port, ref value, wait );
+                return acsc_GetOutputPort_x64( handle, port, ref value, wait );
             } else {
-                return acsc_GetOutputPort_32( handle, port, ref value, wait );
+                return acsc_GetOutputPort_x86( handle, port, ref value, wait );
             }
         }
 
         public static int SetOutput( IntPtr handle, int port, int bit, int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetOutput_64( handle, port, bit, value, wait );
+                return acsc_SetOutput_x64( handle, port, bit, value, wait );
             } else {
-                return acsc_SetOutput_32( handle, port, bit, value, wait );
+                return acsc_SetOutput_x86( handle, port, bit, value, wait );
             }
         }
 
         public static int SetOutputPort( IntPtr handle, int port, int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetOutputPort_64( handle, port, value, wait );
+                return acsc_SetOutputPort_x64( handle, port, value, wait );
             } else {
-                return acsc_SetOutputPort_32( handle, port, value, wait );
+                return acsc_SetOutputPort_x86( handle, port, value, wait );
             }
         }
 
@@ -125,9 +125,9 @@ namespace RALNONO.SPiiPlusNET
         public static int GetAnalogInput( IntPtr handle, int port, ref int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetAnalogInput_64( handle, port, ref value, wait );
+                return acsc_GetAnalogInput_x64( handle, port, ref value, wait );
             } else {
-                return acsc_GetAnalogInput_32( handle, port, ref value, wait );
+                return acsc_GetAnalogInput_x86( handle, port, ref value, wait );
             }
         }
 
@@ -138,27 +138,27 @@ namespace RALNONO.SPiiPlusNET
         public static int GetAnalogInputNT( IntPtr handle, int port, ref double value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetAnalogInputNT_64( handle, port, ref value, wait );
+                return acsc_GetAnalogInputNT_x64( handle, port, ref value, wait );
             } else {
-                return acsc_GetAnalogInputNT_32( handle, port, ref value, wait );
+                return acsc_GetAnalogInputNT_x86( handle, port, ref value, wait );
             }
         }
 
         public static int GetAnalogOutput( IntPtr handle, int port, ref int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetAnalogOutput_64( handle, port, ref value, wait );
+                return acsc_GetAnalogOutput_x64( handle, port, ref value, wait );
             } else {
-                return acsc_GetAnalogOutput_32( handle, port, ref value, wait );
+                return acsc_GetAnalogOutput_x86( handle, port, ref value, wait );
             }
         }
 
         public static int GetAnalogOutputNT( IntPtr handle, int port, ref double value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetAnalogOutputNT_64( handle, port, ref value, wait );
+                return acsc_GetAnalogOutputNT_x64( handle, port, ref value, wait );
             } else {
-                return acsc_GetAnalogOutputNT_32( handle, port, ref value, wait );
+                return acsc_GetAnalogOutputNT_x86( handle, port, ref value, wait );
             }
         }
 
@@ -169,9 +169,9 @@ namespace RALNONO.SPiiPlusNET
         public static int SetAnalogOutput( IntPtr handle, int port, int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetAnalogOutput_64( handle, port, value, wait );
+                return acsc_SetAnalogOutput_x64( handle, port, value, wait );
             } else {
-                return acsc_SetAnalogOutput_32( handle, port, value, wait );
+                return acsc_SetAnalogOutput_x86( handle, port, value, wait );
             }
         }
 
@@ -182,63 +182,63 @@ namespace RALNONO.SPiiPlusNET
         public static int SetAnalogOutputNT( IntPtr handle, int port, double value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetAnalogOutputNT_64( handle, port, value, wait );
+                return acsc_SetAnalogOutputNT_x64( handle, port, value, wait );
             } else {
-                return acsc_SetAnalogOutputNT_32( handle, port, value, wait );
+                return acsc_SetAnalogOutputNT_x86( handle, port, value, wait );
             }
         }
 
         public static int GetExtInput( IntPtr handle, int port, int bit, ref int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetExtInput_64( handle, port, bit, ref value, wait );
+                return acsc_GetExtInput_x64( handle, port, bit, ref value, wait );
             } else {
-                return acsc_GetExtInput_32( handle, port, bit, ref value, wait );
+                return acsc_GetExtInput_x86( handle, port, bit, ref value, wait );
             }
         }
 
         public static int GetExtInputPort( IntPtr handle, int port, ref int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetExtInputPort_64( handle, port, ref value, wait );
+                return acsc_GetExtInputPort_x64( handle, port, ref value, wait );
             } else {
-                return acsc_GetExtInputPort_32( handle, port, ref value, wait );
+                return acsc_GetExtInputPort_x86( handle, port, ref value, wait );
             }
         }
 
         public static int GetExtOutput( IntPtr handle, int port, int bit, ref int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetExtOutput_64( handle, port, bit, ref value, wait );
+                return acsc_GetExtOutput_x64( handle, port, bit, ref value, wait );
             } else {
-                return acsc_GetExtOutput_32( handle, port, bit, ref value, wait );
+                return acsc_GetExtOutput_x86( handle, port, bit, ref value, wait );
             }
         }
 
         public static int GetExtOutputPort( IntPtr handle, int port, ref int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetExtOutputPort_64( handle, port, ref value, wait );
+                return acsc_GetExtOutputPort_x64( handle, port, ref value, wait );
             } else {
-                return acsc_GetExtOutputPort_32( handle, port, ref value, wait );
+                return acsc_GetExtOutputPort_x86( handle, port, ref value, wait );
             }
         }
 
         public static int SetExtOutput( IntPtr handle, int port, int bit, int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetExtOutput_64( handle, port, bit, value, wait );
+                return acsc_SetExtOutput_x64( handle, port, bit, value, wait );
             } else {
-                return acsc_SetExtOutput_32( handle, port, bit, value, wait );
+                return acsc_SetExtOutput_x86( handle, port, bit, value, wait );
             }
         }
 
         public static int SetExtOutputPort( IntPtr handle, int port, int value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetExtOutputPort_64( handle, port, value, wait );
+                return acsc_SetExtOutputPort_x64( handle, port, value, wait );
             } else {
-                return acsc_SetExtOutputPort_32( handle, port, value, wait );
+                return acsc_SetExtOutputPort_x86( handle, port, value, wait );
             }
         }
 
@@ -249,18 +249,18 @@ namespace RALNONO.SPiiPlusNET
         public static int GetFault( IntPtr handle, Axis axis, ref SafetyControlMasks fault, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetFault_64( handle, axis, ref fault, wait );
+                return acsc_GetFault_x64( handle, axis, ref fault, wait );
             } else {
-                return acsc_GetFault_32( handle, axis, ref fault, wait );
+                return acsc_GetFault_x86( handle, axis, ref fault, wait );
             }
         }
 
         public static int GetFaultMask( IntPtr handle, Axis axis, ref SafetyControlMasks mask, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetFaultMask_64( handle, axis, ref mask, wait );
+                return acsc_GetFaultMask_x64( handle, axis, ref mask, wait );
             } else {
-                return acsc_GetFaultMask_32( handle, axis, ref mask, wait );
+                return acsc_GetFaultMask_x86( handle, axis, ref mask, wait );
             }
         }
 
@@ -271,36 +271,36 @@ namespace RALNONO.SPiiPlusNET
         public static int SetFaultMask( IntPtr handle, Axis axis, SafetyControlMasks mask, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetFaultMask_64( handle, axis, mask, wait );
+                return acsc_SetFaultMask_x64( handle, axis, mask, wait );
             } else {
-                return acsc_SetFaultMask_32( handle, axis, mask, wait );
+                return acsc_SetFaultMask_x86( handle, axis, mask, wait );
             }
         }
 
         public static int EnableFault( IntPtr handle, Axis axis, SafetyControlMasks fault, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_EnableFault_64( handle, axis, fault, wait );
+                return acsc_EnableFault_x64( handle, axis, fault, wait );
             } else {
-                return acsc_EnableFault_32( handle, axis, fault, wait );
+                return acsc_EnableFault_x86( handle, axis, fault, wait );
             }
         }
 
         public static int DisableFault( IntPtr handle, Axis axis, SafetyControlMasks fault, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DisableFault_64( handle, axis, fault, wait );
+                return acsc_DisableFault_x64( handle, axis, fault, wait );
             } else {
-                return acsc_DisableFault_32( handle, axis, fault, wait );
+                return acsc_DisableFault_x86( handle, axis, fault, wait );
             }
         }
 
         public static int GetResponseMask( IntPtr handle, Axis axis, ref SafetyControlMasks mask, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetResponseMask_64( handle, axis, ref mask, wait );
+                return acsc_GetResponseMask_x64( handle, axis, ref mask, wait );
             } else {
-                return acsc_GetResponseMask_32( handle, axis, ref mask, wait );
+                return acsc_GetResponseMask_x86( handle, axis, ref mask, wait );
             }
         }
 
@@ -310,27 +310,27 @@ namespace RALNONO.SPiiPlusNET
         public static int SetResponseMask( IntPtr handle, Axis axis, SafetyControlMasks mask, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetResponseMask_64( handle, axis, mask, wait );
+                return acsc_SetResponseMask_x64( handle, axis, mask, wait );
             } else {
-                return acsc_SetResponseMask_32( handle, axis, mask, wait );
+                return acsc_SetResponseMask_x86( handle, axis, mask, wait );
             }
         }
 
         public static int EnableResponse( IntPtr handle, Axis axis, SafetyControlMasks response, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_EnableResponse_64( handle, axis, response, wait );
+                return acsc_EnableResponse_x64( handle, axis, response, wait );
             } else {
-                return acsc_EnableResponse_32( handle, axis, response, wait );
+                return acsc_EnableResponse_x86( handle, axis, response, wait );
             }
         }
 
         public static int DisableResponse( IntPtr handle, Axis axis, SafetyControlMasks response, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DisableResponse_64( handle, axis, response, wait );
+                return acsc_DisableResponse_x64( handle, axis, response, wait );
             } else {
-                return acsc_DisableResponse_32( handle, axis, response, wait );
+                return acsc_DisableResponse_x86( handle, axis, response, wait );
             }
         }
 
@@ -342,18 +342,18 @@ namespace RALNONO.SPiiPlusNET
         public static int GetSafetyInput( IntPtr handle, Axis axis, SafetyControlMasks input, ref SafetyControlMasks value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetSafetyInput_64( handle, axis, input, ref value, wait );
+                return acsc_GetSafetyInput_x64( handle, axis, input, ref value, wait );
             } else {
-                return acsc_GetSafetyInput_32( handle, axis, input, ref value, wait );
+                return acsc_GetSafetyInput_x86( handle, axis, input, ref value, wait );
             }
         }
 
         public static int GetSafetyInputPort( IntPtr handle, Axis axis, ref SafetyControlMasks value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetSafetyInputPort_64( handle, axis, ref value, wait );
+                return acsc_GetSafetyInputPort_x64( handle, axis, ref value, wait );
             } else {
-                return acsc_GetSafetyInputPort_32( handle, axis, ref value, wait );
+                return acsc_GetSafetyInputPort_x86( handle, axis, ref value, wait );
             }
         }
 
@@ -364,18 +364,18 @@ namespace RALNONO.SPiiPlusNET
         public static int GetSafetyInputPortInv( IntPtr handle, Axis axis, ref SafetyControlMasks value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetSafetyInputPortInv_64( handle, axis, ref value, wait );
+                return acsc_GetSafetyInputPortInv_x64( handle, axis, ref value, wait );
             } else {
-                return acsc_GetSafetyInputPortInv_32( handle, axis, ref value, wait );
+                return acsc_GetSafetyInputPortInv_x86( handle, axis, ref value, wait );
             }
         }
 
         public static int SetSafetyInputPortInv( IntPtr handle, Axis axis, SafetyControlMasks value, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetSafetyInputPortInv_64( handle, axis, value, wait );
+                return acsc_SetSafetyInputPortInv_x64( handle, axis, value, wait );
             } else {
-                return acsc_SetSafetyInputPortInv_32( handle, axis, value, wait );
+                return acsc_SetSafetyInputPortInv_x86( handle, axis, value, wait );
             }
         }
 
@@ -386,18 +386,18 @@ namespace RALNONO.SPiiPlusNET
         public static int WaitMotionEnd( IntPtr handle, Axis axis, int timeout )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WaitMotionEnd_64( handle, axis, timeout );
+                return acsc_WaitMotionEnd_x64( handle, axis, timeout );
             } else {
-                return acsc_WaitMotionEnd_32( handle, axis, timeout );
+                return acsc_WaitMotionEnd_x86( handle, axis, timeout );
             }
         }
 
         public static int WaitLogicalMotionEnd( IntPtr handle, Axis axis, int timeout )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WaitLogicalMotionEnd_64( handle, axis, timeout );
+                return acsc_WaitLogicalMotionEnd_x64( handle, axis, timeout );
             } else {
-                return acsc_WaitLogicalMotionEnd_32( handle, axis, timeout );
+                return acsc_WaitLogicalMotionEnd_x86( handle, axis, timeout );
             }
         }
 
@@ -408,9 +408,9 @@ namespace RALNONO.SPiiPlusNET
         public static int WaitCollectEndExt( IntPtr handle, int timeout, Axis axis )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WaitCollectEndExt_64( handle, timeout, axis );
+                return acsc_WaitCollectEndExt_x64( handle, timeout, axis );
             } else {
-                return acsc_WaitCollectEndExt_32( handle, timeout, axis );
+                return acsc_WaitCollectEndExt_x86( handle, timeout, axis );
             }
         }
 
@@ -420,18 +420,18 @@ namespace RALNONO.SPiiPlusNET
         public static int WaitSPDataCollectionEnd( IntPtr handle, int timeout, ServoProcessor sP_Index )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WaitSPDataCollectionEnd_64( handle, timeout, sP_Index );
+                return acsc_WaitSPDataCollectionEnd_x64( handle, timeout, sP_Index );
             } else {
-                return acsc_WaitSPDataCollectionEnd_32( handle, timeout, sP_Index );
+                return acsc_WaitSPDataCollectionEnd_x86( handle, timeout, sP_Index );
             }
         }
 
         public static int WaitProgramEnd( IntPtr handle, ProgramBuffer buffer, int timeout )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WaitProgramEnd_64( handle, buffer, timeout );
+                return acsc_WaitProgramEnd_x64( handle, buffer, timeout );
             } else {
-                return acsc_WaitProgramEnd_32( handle, buffer, timeout );
+                return acsc_WaitProgramEnd_x86( handle, buffer, timeout );
             }
         }
 
@@ -441,27 +441,27 @@ namespace RALNONO.SPiiPlusNET
         public static int WaitMotorEnabled( IntPtr handle, Axis axis, int state, int timeout )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WaitMotorEnabled_64( handle, axis, state, timeout );
+                return acsc_WaitMotorEnabled_x64( handle, axis, state, timeout );
             } else {
-                return acsc_WaitMotorEnabled_32( handle, axis, state, timeout );
+                return acsc_WaitMotorEnabled_x86( handle, axis, state, timeout );
             }
         }
 
         public static int WaitMotorCommutated( IntPtr handle, Axis axis, int state, int timeout )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WaitMotorCommutated_64( handle, axis, state, timeout );
+                return acsc_WaitMotorCommutated_x64( handle, axis, state, timeout );
             } else {
-                return acsc_WaitMotorCommutated_32( handle, axis, state, timeout );
+                return acsc_WaitMotorCommutated_x86( handle, axis, state, timeout );
             }
         }
 
         public static int WaitInput( IntPtr handle, int port, int bit, int state, int timeout )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WaitInput_64( handle, port, bit, state, timeout );
+                return acsc_WaitInput_x64( handle, port, bit, state, timeout );
             } else {
-                return acsc_WaitInput_32( handle, port, bit, state, timeout );
+                return acsc_WaitInput_x86( handle, port, bit, state, timeout );
             }
         }
 
@@ -472,18 +472,18 @@ namespace RALNONO.SPiiPlusNET
         public static int WaitUserCondition( IntPtr handle, ACSC_USER_CONDITION_FUNC userCondition, int timeout )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WaitUserCondition_64( handle, userCondition, timeout );
+                return acsc_WaitUserCondition_x64( handle, userCondition, timeout );
             } else {
-                return acsc_WaitUserCondition_32( handle, userCondition, timeout );
+                return acsc_WaitUserCondition_x86( handle, userCondition, timeout );
             }
         }
 
         public static int WaitPegReadyNT( IntPtr handle, Axis axis, int timeout )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WaitPegReadyNT_64( handle, axis, timeout );
+                return acsc_WaitPegReadyNT_x64( handle, axis, timeout );
             } else {
-                return acsc_WaitPegReadyNT_32( handle, axis, timeout );
+                return acsc_WaitPegReadyNT_x86( handle, axis, timeout );
             }
         }
 
@@ -495,9 +495,9 @@ namespace RALNONO.SPiiPlusNET
         public static int SetCallback( IntPtr handle, ACSC_INTR_CALLBACK_FUNC callback, Interrupts interrupt )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetCallback_64( handle, callback, interrupt );
+                return acsc_SetCallback_x64( handle, callback, interrupt );
             } else {
-                return acsc_SetCallback_32( handle, callback, interrupt );
+                return acsc_SetCallback_x86( handle, callback, interrupt );
             }
         }
 
@@ -508,9 +508,9 @@ namespace RALNONO.SPiiPlusNET
         public static int SetCallbackExt( IntPtr handle, ACSC_INTR_CALLBACK_FUNC_EXT callback, IntPtr cardContext, Interrupts interrupt )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetCallbackExt_64( handle, callback, cardContext, interrupt );
+                return acsc_SetCallbackExt_x64( handle, callback, cardContext, interrupt );
             } else {
-                return acsc_SetCallbackExt_32( handle, callback, cardContext, interrupt );
+                return acsc_SetCallbackExt_x86( handle, callback, cardContext, interrupt );
             }
         }
 
@@ -521,9 +521,9 @@ namespace RALNONO.SPiiPlusNET
         public static int InstallCallback( IntPtr handle, ACSC_USER_CALLBACK_FUNCTION callback, IntPtr cardContext, Interrupts interrupt )
         {
             if(IntPtr.Size != 4) {
-                return acsc_InstallCallback_64( handle, callback, cardContext, interrupt );
+                return acsc_InstallCallback_x64( handle, callback, cardContext, interrupt );
             } else {
-                return acsc_InstallCallback_32( handle, callback, cardContext, interrupt );
+                return acsc_InstallCallback_x86( handle, callback, cardContext, interrupt );
             }
         }
 
@@ -533,9 +533,9 @@ namespace RALNONO.SPiiPlusNET
         public static int InstallCallbackExt( IntPtr handle, ACSC_USER_CALLBACK_FUNCTION_EXT callback, IntPtr cardContext, Interrupts interrupt )
         {
             if(IntPtr.Size != 4) {
-                return acsc_InstallCallbackExt_64( handle, callback, cardContext, interrupt );
+                return acsc_InstallCallbackExt_x64( handle, callback, cardContext, interrupt );
             } else {
-                return acsc_InstallCallbackExt_32( handle, callback, cardContext, interrupt );
+                return acsc_InstallCallbackExt_x86( handle, callback, cardContext, interrupt );
             }
         }
 
@@ -545,9 +545,9 @@ namespace RALNONO.SPiiPlusNET
         public static int SetCallbackPriority( IntPtr handle, int priority )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetCallbackPriority_64( handle, priority );
+                return acsc_SetCallbackPriority_x64( handle, priority );
             } else {
-                return acsc_SetCallbackPriority_32( handle, priority );
+                return acsc_SetCallbackPriority_x86( handle, priority );
             }
         }
 
@@ -558,18 +558,18 @@ namespace RALNONO.SPiiPlusNET
         public static int SetInterruptMask( IntPtr handle, Interrupts interrupt, uint mask )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetInterruptMask_64( handle, interrupt, mask );
+                return acsc_SetInterruptMask_x64( handle, interrupt, mask );
             } else {
-                return acsc_SetInterruptMask_32( handle, interrupt, mask );
+                return acsc_SetInterruptMask_x86( handle, interrupt, mask );
             }
         }
 
         public static int SetCallbackMaskExt( IntPtr handle, Interrupts interrupt, AXMASK_EXT mask )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetCallbackMaskExt_64( handle, interrupt, mask );
+                return acsc_SetCallbackMaskExt_x64( handle, interrupt, mask );
             } else {
-                return acsc_SetCallbackMaskExt_32( handle, interrupt, mask );
+                return acsc_SetCallbackMaskExt_x86( handle, interrupt, mask );
             }
         }
 
@@ -579,9 +579,9 @@ namespace RALNONO.SPiiPlusNET
         public static int SetCallbackMask( IntPtr handle, Interrupts interrupt, ulong mask )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetCallbackMask_64( handle, interrupt, mask );
+                return acsc_SetCallbackMask_x64( handle, interrupt, mask );
             } else {
-                return acsc_SetCallbackMask_32( handle, interrupt, mask );
+                return acsc_SetCallbackMask_x86( handle, interrupt, mask );
             }
         }
 
@@ -592,9 +592,9 @@ namespace RALNONO.SPiiPlusNET
         public static int GetInterruptMask( IntPtr handle, Interrupts interrupt, ref uint mask )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetInterruptMask_64( handle, interrupt, ref mask );
+                return acsc_GetInterruptMask_x64( handle, interrupt, ref mask );
             } else {
-                return acsc_GetInterruptMask_32( handle, interrupt, ref mask );
+                return acsc_GetInterruptMask_x86( handle, interrupt, ref mask );
             }
         }
 
@@ -604,9 +604,9 @@ namespace RALNONO.SPiiPlusNET
         public static int GetCallbackMask( IntPtr handle, Interrupts interrupt, ref ulong mask )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetCallbackMask_64( handle, interrupt, ref mask );
+                return acsc_GetCallbackMask_x64( handle, interrupt, ref mask );
             } else {
-                return acsc_GetCallbackMask_32( handle, interrupt, ref mask );
+                return acsc_GetCallbackMask_x86( handle, interrupt, ref mask );
             }
         }
 
@@ -616,18 +616,18 @@ namespace RALNONO.SPiiPlusNET
         public static int DeclareVariable( IntPtr handle, AcsplVariableType type, string name, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DeclareVariable_64( handle, type, name, wait );
+                return acsc_DeclareVariable_x64( handle, type, name, wait );
             } else {
-                return acsc_DeclareVariable_32( handle, type, name, wait );
+                return acsc_DeclareVariable_x86( handle, type, name, wait );
             }
         }
 
         public static int ClearVariables( IntPtr handle, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_ClearVariables_64( handle, wait );
+                return acsc_ClearVariables_x64( handle, wait );
             } else {
-                return acsc_ClearVariables_32( handle, wait );
+                return acsc_ClearVariables_x86( handle, wait );
             }
         }
 
@@ -639,9 +639,9 @@ namespace RALNONO.SPiiPlusNET
         public static int GetFirmwareVersion( IntPtr handle, StringBuilder version, int count, ref int received, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetFirmwareVersion_64( handle, version, count, ref received, wait );
+                return acsc_GetFirmwareVersion_x64( handle, version, count, ref received, wait );
             } else {
-                return acsc_GetFirmwareVersion_32( handle, version, count, ref received, wait );
+                return acsc_GetFirmwareVersion_x86( handle, version, count, ref received, wait );
             }
         }
 
@@ -652,9 +652,9 @@ namespace RALNONO.SPiiPlusNET
         public static int GetSerialNumber( IntPtr handle, StringBuilder serialNumber, int count, ref int received, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetSerialNumber_64( handle, serialNumber, count, ref received, wait );
+                return acsc_GetSerialNumber_x64( handle, serialNumber, count, ref received, wait );
             } else {
-                return acsc_GetSerialNumber_32( handle, serialNumber, count, ref received, wait );
+                return acsc_GetSerialNumber_x86( handle, serialNumber, count, ref received, wait );
             }
         }
 
@@ -664,18 +664,18 @@ namespace RALNONO.SPiiPlusNET
         public static int KillExt( IntPtr handle, Axis axis, int reason, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_KillExt_64( handle, axis, reason, wait );
+                return acsc_KillExt_x64( handle, axis, reason, wait );
             } else {
-                return acsc_KillExt_32( handle, axis, reason, wait );
+                return acsc_KillExt_x86( handle, axis, reason, wait );
             }
         }
 
         public static int DisableExt( IntPtr handle, Axis axis, int reason, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DisableExt_64( handle, axis, reason, wait );
+                return acsc_DisableExt_x64( handle, axis, reason, wait );
             } else {
-                return acsc_DisableExt_32( handle, axis, reason, wait );
+                return acsc_DisableExt_x86( handle, axis, reason, wait );
             }
         }
 
@@ -686,18 +686,18 @@ namespace RALNONO.SPiiPlusNET
         public static int GetMotorError( IntPtr handle, Axis axis, ref int error, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetMotorError_64( handle, axis, ref error, wait );
+                return acsc_GetMotorError_x64( handle, axis, ref error, wait );
             } else {
-                return acsc_GetMotorError_32( handle, axis, ref error, wait );
+                return acsc_GetMotorError_x86( handle, axis, ref error, wait );
             }
         }
 
         public static int GetMotionError( IntPtr handle, Axis axis, ref int error, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetMotionError_64( handle, axis, ref error, wait );
+                return acsc_GetMotionError_x64( handle, axis, ref error, wait );
             } else {
-                return acsc_GetMotionError_32( handle, axis, ref error, wait );
+                return acsc_GetMotionError_x86( handle, axis, ref error, wait );
             }
         }
 
@@ -708,9 +708,9 @@ namespace RALNONO.SPiiPlusNET
         public static int GetProgramError( IntPtr handle, ProgramBuffer buffer, ref int error, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetProgramError_64( handle, buffer, ref error, wait );
+                return acsc_GetProgramError_x64( handle, buffer, ref error, wait );
             } else {
-                return acsc_GetProgramError_32( handle, buffer, ref error, wait );
+                return acsc_GetProgramError_x86( handle, buffer, ref error, wait );
             }
         }
 
@@ -721,9 +721,9 @@ namespace RALNONO.SPiiPlusNET
         public static int ReadDPRAMInteger( IntPtr handle, int index, ref int result )
         {
             if(IntPtr.Size != 4) {
-                return acsc_ReadDPRAMInteger_64( handle, index, ref result );
+                return acsc_ReadDPRAMInteger_x64( handle, index, ref result );
             } else {
-                return acsc_ReadDPRAMInteger_32( handle, index, ref result );
+                return acsc_ReadDPRAMInteger_x86( handle, index, ref result );
             }
         }
 
@@ -734,27 +734,27 @@ namespace RALNONO.SPiiPlusNET
         public static int WriteDPRAMInteger( IntPtr handle, int index, int data )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WriteDPRAMInteger_64( handle, index, data );
+                return acsc_WriteDPRAMInteger_x64( handle, index, data );
             } else {
-                return acsc_WriteDPRAMInteger_32( handle, index, data );
+                return acsc_WriteDPRAMInteger_x86( handle, index, data );
             }
         }
 
         public static int ReadDPRAMReal( IntPtr handle, int index, ref double result )
         {
             if(IntPtr.Size != 4) {
-                return acsc_ReadDPRAMReal_64( handle, index, ref result );
+                return acsc_ReadDPRAMReal_x64( handle, index, ref result );
             } else {
-                return acsc_ReadDPRAMReal_32( handle, index, ref result );
+                return acsc_ReadDPRAMReal_x86( handle, index, ref result );
             }
         }
 
         public static int WriteDPRAMReal( IntPtr handle, int index, double data )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WriteDPRAMReal_64( handle, index, data );
+                return acsc_WriteDPRAMReal_x64( handle, index, data );
             } else {
-                return acsc_WriteDPRAMReal_32( handle, index, data );
+                return acsc_WriteDPRAMReal_x86( handle, index, data );
             }
         }
 
@@ -765,9 +765,9 @@ namespace RALNONO.SPiiPlusNET
         public static int GetSharedMemoryAddress( IntPtr handle, ProgramBuffer nBuf, string var, ref uint address, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_GetSharedMemoryAddress_64( handle, nBuf, var, ref address, wait );
+                return acsc_GetSharedMemoryAddress_x64( handle, nBuf, var, ref address, wait );
             } else {
-                return acsc_GetSharedMemoryAddress_32( handle, nBuf, var, ref address, wait );
+                return acsc_GetSharedMemoryAddress_x86( handle, nBuf, var, ref address, wait );
             }
         }
 
@@ -779,9 +779,9 @@ namespace RALNONO.SPiiPlusNET
         public static int ReadSharedMemoryReal( IntPtr handle, uint address, int from1, int to1, int from2, int to2, double[] values )
         {
             if(IntPtr.Size != 4) {
-                return acsc_ReadSharedMemoryReal_64( handle, address, from1, to1, from2, to2, values );
+                return acsc_ReadSharedMemoryReal_x64( handle, address, from1, to1, from2, to2, values );
             } else {
-                return acsc_ReadSharedMemoryReal_32( handle, address, from1, to1, from2, to2, values );
+                return acsc_ReadSharedMemoryReal_x86( handle, address, from1, to1, from2, to2, values );
             }
         }
 
@@ -791,9 +791,9 @@ namespace RALNONO.SPiiPlusNET
         public static int ReadSharedMemoryInteger( IntPtr handle, uint address, int from1, int to1, int from2, int to2, int[] values )
         {
             if(IntPtr.Size != 4) {
-                return acsc_ReadSharedMemoryInteger_64( handle, address, from1, to1, from2, to2, values );
+                return acsc_ReadSharedMemoryInteger_x64( handle, address, from1, to1, from2, to2, values );
             } else {
-                return acsc_ReadSharedMemoryInteger_32( handle, address, from1, to1, from2, to2, values );
+                return acsc_ReadSharedMemoryInteger_x86( handle, address, from1, to1, from2, to2, values );
             }
         }
 
@@ -804,9 +804,9 @@ namespace RALNONO.SPiiPlusNET
         public static int WriteSharedMemoryReal( IntPtr handle, uint address, int from1, int to1, int from2, int to2, double[] values )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WriteSharedMemoryReal_64( handle, address, from1, to1, from2, to2, values );
+                return acsc_WriteSharedMemoryReal_x64( handle, address, from1, to1, from2, to2, values );
             } else {
-                return acsc_WriteSharedMemoryReal_32( handle, address, from1, to1, from2, to2, values );
+                return acsc_WriteSharedMemoryReal_x86( handle, address, from1, to1, from2, to2, values );
             }
         }
 
@@ -816,9 +816,9 @@ namespace RALNONO.SPiiPlusNET
         public static int WriteSharedMemoryInteger( IntPtr handle, uint address, int from1, int to1, int from2, int to2, int[] values )
         {
             if(IntPtr.Size != 4) {
-                return acsc_WriteSharedMemoryInteger_64( handle, address, from1, to1, from2, to2, values );
+                return acsc_WriteSharedMemoryInteger_x64( handle, address, from1, to1, from2, to2, values );
             } else {
-                return acsc_WriteSharedMemoryInteger_32( handle, address, from1, to1, from2, to2, values );
+                return acsc_WriteSharedMemoryInteger_x86( handle, address, from1, to1, from2, to2, values );
             }
         }
 
@@ -828,9 +828,9 @@ namespace RALNONO.SPiiPlusNET
         public static int SetServerExt( string iP, int port )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetServerExt_64( iP, port );
+                return acsc_SetServerExt_x64( iP, port );
             } else {
-                return acsc_SetServerExt_32( iP, port );
+                return acsc_SetServerExt_x86( iP, port );
             }
         }
 
@@ -840,9 +840,9 @@ namespace RALNONO.SPiiPlusNET
         public static int SetServerExtLogin( string iP, int port, string username, string password, string domain )
         {
             if(IntPtr.Size != 4) {
-                return acsc_SetServerExtLogin_64( iP, port, username, password, domain );
+                return acsc_SetServerExtLogin_x64( iP, port, username, password, domain );
             } else {
-                return acsc_SetServerExtLogin_32( iP, port, username, password, domain );
+                return acsc_SetServerExtLogin_x86( iP, port, username, password, domain );
             }
         }
 
@@ -852,9 +852,9 @@ namespace RALNONO.SPiiPlusNET
         public static int PegI( IntPtr handle, MotionFlags flags, Axis axis, double width, int firstPoint, int interval, int lastPoint, int tbNumber, double tbPeriod, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_PegI_64( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
+                return acsc_PegI_x64( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
             } else {
-                return acsc_PegI_32( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
+                return acsc_PegI_x86( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
             }
         }
 
@@ -864,27 +864,27 @@ namespace RALNONO.SPiiPlusNET
         public static int PegR( IntPtr handle, MotionFlags flags, Axis axis, double width, string pointArray, string stateArray, int tbNumber, double tbPeriod, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_PegR_64( handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, wait );
+                return acsc_PegR_x64( handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, wait );
             } else {
-                return acsc_PegR_32( handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, wait );
+                return acsc_PegR_x86( handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, wait );
             }
         }
 
         public static int PegInc( IntPtr handle, MotionFlags flags, Axis axis, double width, double firstPoint, double interval, double lastPoint, int tbNumber, double tbPeriod, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_PegInc_64( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
+                return acsc_PegInc_x64( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
             } else {
-                return acsc_PegInc_32( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
+                return acsc_PegInc_x86( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
             }
         }
 
         public static int PegRandom( IntPtr handle, MotionFlags flags, Axis axis, double width, string pointArray, string stateArray, int tbNumber, double tbPeriod, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_PegRandom_64( handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, wait );
+                return acsc_PegRandom_x64( handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, wait );
             } else {
-                return acsc_PegRandom_32( handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, wait );
+                return acsc_PegRandom_x86( handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, wait );
             }
         }
 
@@ -894,27 +894,27 @@ namespace RALNONO.SPiiPlusNET
         public static int AssignPins( IntPtr handle, Axis axis, ushort mask, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_AssignPins_64( handle, axis, mask, wait );
+                return acsc_AssignPins_x64( handle, axis, mask, wait );
             } else {
-                return acsc_AssignPins_32( handle, axis, mask, wait );
+                return acsc_AssignPins_x86( handle, axis, mask, wait );
             }
         }
 
         public static int StopPeg( IntPtr handle, Axis axis, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_StopPeg_64( handle, axis, wait );
+                return acsc_StopPeg_x64( handle, axis, wait );
             } else {
-                return acsc_StopPeg_32( handle, axis, wait );
+                return acsc_StopPeg_x86( handle, axis, wait );
             }
         }
 
         public static int AssignPegNT( IntPtr handle, Axis axis, int engToEncBitCode, int gpOutsBitCode, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_AssignPegNT_64( handle, axis, engToEncBitCode, gpOutsBitCode, wait );
+                return acsc_AssignPegNT_x64( handle, axis, engToEncBitCode, gpOutsBitCode, wait );
             } else {
-                return acsc_AssignPegNT_32( handle, axis, engToEncBitCode, gpOutsBitCode, wait );
+                return acsc_AssignPegNT_x86( handle, axis, engToEncBitCode, gpOutsBitCode, wait );
             }
         }
 
@@ -924,36 +924,36 @@ namespace RALNONO.SPiiPlusNET
         public static int AssignPegNTV2( IntPtr handle, MotionFlags flags, Axis axis, int engToEncBitCode, int gpOutsBitCode, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_AssignPegNTV2_64( handle, flags, axis, engToEncBitCode, gpOutsBitCode, wait );
+                return acsc_AssignPegNTV2_x64( handle, flags, axis, engToEncBitCode, gpOutsBitCode, wait );
             } else {
-                return acsc_AssignPegNTV2_32( handle, flags, axis, engToEncBitCode, gpOutsBitCode, wait );
+                return acsc_AssignPegNTV2_x86( handle, flags, axis, engToEncBitCode, gpOutsBitCode, wait );
             }
         }
 
         public static int AssignPegOutputsNT( IntPtr handle, Axis axis, int outputIndex, int bitCode, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_AssignPegOutputsNT_64( handle, axis, outputIndex, bitCode, wait );
+                return acsc_AssignPegOutputsNT_x64( handle, axis, outputIndex, bitCode, wait );
             } else {
-                return acsc_AssignPegOutputsNT_32( handle, axis, outputIndex, bitCode, wait );
+                return acsc_AssignPegOutputsNT_x86( handle, axis, outputIndex, bitCode, wait );
             }
         }
 
         public static int AssignFastInputsNT( IntPtr handle, Axis axis, int inputIndex, int bitCode, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_AssignFastInputsNT_64( handle, axis, inputIndex, bitCode, wait );
+                return acsc_AssignFastInputsNT_x64( handle, axis, inputIndex, bitCode, wait );
             } else {
-                return acsc_AssignFastInputsNT_32( handle, axis, inputIndex, bitCode, wait );
+                return acsc_AssignFastInputsNT_x86( handle, axis, inputIndex, bitCode, wait );
             }
         }
 
         public static int PegIncNT( IntPtr handle, MotionFlags flags, Axis axis, double width, double firstPoint, double interval, double lastPoint, int tbNumber, double tbPeriod, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_PegIncNT_64( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
+                return acsc_PegIncNT_x64( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
             } else {
-                return acsc_PegIncNT_32( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
+                return acsc_PegIncNT_x86( handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, wait );
             }
         }
 
@@ -965,9 +965,9 @@ namespace RALNONO.SPiiPlusNET
                                     int errMapAxis1, double axisCoord1, int errMapAxis2, double axisCoord2, int errMapMaxSize, double minDirDistance, int tbNumber, double tbPeriod, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_PegIncNTV2_64( handle, flags, axis, width, firstPoint, interval, lastPoint, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, errMapMaxSize, minDirDistance, tbNumber, tbPeriod, wait );
+                return acsc_PegIncNTV2_x64( handle, flags, axis, width, firstPoint, interval, lastPoint, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, errMapMaxSize, minDirDistance, tbNumber, tbPeriod, wait );
             } else {
-                return acsc_PegIncNTV2_32( handle, flags, axis, width, firstPoint, interval, lastPoint, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, errMapMaxSize, minDirDistance, tbNumber, tbPeriod, wait );
+                return acsc_PegIncNTV2_x86( handle, flags, axis, width, firstPoint, interval, lastPoint, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, errMapMaxSize, minDirDistance, tbNumber, tbPeriod, wait );
             }
         }
 
@@ -979,9 +979,9 @@ namespace RALNONO.SPiiPlusNET
         public static int PegRandomNT( IntPtr handle, MotionFlags flags, Axis axis, double width, int mode, int firstIndex, int lastIndex, string pointArray, string stateArray, int tbNumber, double tbPeriod, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_PegRandomNT_64( handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, tbNumber, tbPeriod, wait );
+                return acsc_PegRandomNT_x64( handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, tbNumber, tbPeriod, wait );
             } else {
-                return acsc_PegRandomNT_32( handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, tbNumber, tbPeriod, wait );
+                return acsc_PegRandomNT_x86( handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, tbNumber, tbPeriod, wait );
             }
         }
 
@@ -993,18 +993,18 @@ namespace RALNONO.SPiiPlusNET
                                         int errMapAxis1, double axisCoord1, int errMapAxis2, double axisCoord2, double minDirDistance, int tbNumber, double tbPeriod, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_PegRandomNTV2_64( handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, minDirDistance, tbNumber, tbPeriod, wait );
+                return acsc_PegRandomNTV2_x64( handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, minDirDistance, tbNumber, tbPeriod, wait );
             } else {
-                return acsc_PegRandomNTV2_32( handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, minDirDistance, tbNumber, tbPeriod, wait );
+                return acsc_PegRandomNTV2_x86( handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, minDirDistance, tbNumber, tbPeriod, wait );
             }
         }
 
         public static int StartPegNT( IntPtr handle, Axis axis, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_StartPegNT_64( handle, axis, wait );
+                return acsc_StartPegNT_x64( handle, axis, wait );
             } else {
-                return acsc_StartPegNT_32( handle, axis, wait );
+                return acsc_StartPegNT_x86( handle, axis, wait );
             }
         }
 
@@ -1012,36 +1012,36 @@ namespace RALNONO.SPiiPlusNET
         public static int StopPegNT( IntPtr handle, Axis axis, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_StopPegNT_64( handle, axis, wait );
+                return acsc_StopPegNT_x64( handle, axis, wait );
             } else {
-                return acsc_StopPegNT_32( handle, axis, wait );
+                return acsc_StopPegNT_x86( handle, axis, wait );
             }
         }
 
         public static int DynamicErrorCompensationOn( IntPtr handle, Axis axis, Zone zone, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DynamicErrorCompensationOn_64( handle, axis, zone, wait );
+                return acsc_DynamicErrorCompensationOn_x64( handle, axis, zone, wait );
             } else {
-                return acsc_DynamicErrorCompensationOn_32( handle, axis, zone, wait );
+                return acsc_DynamicErrorCompensationOn_x86( handle, axis, zone, wait );
             }
         }
 
         public static int DynamicErrorCompensationOff( IntPtr handle, Axis axis, Zone zone, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DynamicErrorCompensationOff_64( handle, axis, zone, wait );
+                return acsc_DynamicErrorCompensationOff_x64( handle, axis, zone, wait );
             } else {
-                return acsc_DynamicErrorCompensationOff_32( handle, axis, zone, wait );
+                return acsc_DynamicErrorCompensationOff_x86( handle, axis, zone, wait );
             }
         }
 
         public static int DynamicErrorCompensationRemove( IntPtr handle, Axis axis, Zone zone, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DynamicErrorCompensationRemove_64( handle, axis, zone, wait );
+                return acsc_DynamicErrorCompensationRemove_x64( handle, axis, zone, wait );
             } else {
-                return acsc_DynamicErrorCompensationRemove_32( handle, axis, zone, wait );
+                return acsc_DynamicErrorCompensationRemove_x86( handle, axis, zone, wait );
             }
         }
 
@@ -1052,27 +1052,27 @@ namespace RALNONO.SPiiPlusNET
         public static int DynamicErrorCompensation1D( IntPtr handle, DynamicErrorCompensationFlags flags, Axis axis, Zone zone, double base0, double step0, string correctionMapVariable, int referencedAxisOrAnalogInput, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DynamicErrorCompensation1D_64( handle, flags, axis, zone, base0, step0, correctionMapVariable, referencedAxisOrAnalogInput, wait );
+                return acsc_DynamicErrorCompensation1D_x64( handle, flags, axis, zone, base0, step0, correctionMapVariable, referencedAxisOrAnalogInput, wait );
             } else {
-                return acsc_DynamicErrorCompensation1D_32( handle, flags, axis, zone, base0, step0, correctionMapVariable, referencedAxisOrAnalogInput, wait );
+                return acsc_DynamicErrorCompensation1D_x86( handle, flags, axis, zone, base0, step0, correctionMapVariable, referencedAxisOrAnalogInput, wait );
             }
         }
 
         public static int DynamicErrorCompensationN1D( IntPtr handle, DynamicErrorCompensationFlags flags, Axis axis, Zone zone, string axisCommands, string correctionMapVariable, int referencedAxisOrAnalogInput, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DynamicErrorCompensationN1D_64( handle, flags, axis, zone, axisCommands, correctionMapVariable, referencedAxisOrAnalogInput, wait );
+                return acsc_DynamicErrorCompensationN1D_x64( handle, flags, axis, zone, axisCommands, correctionMapVariable, referencedAxisOrAnalogInput, wait );
             } else {
-                return acsc_DynamicErrorCompensationN1D_32( handle, flags, axis, zone, axisCommands, correctionMapVariable, referencedAxisOrAnalogInput, wait );
+                return acsc_DynamicErrorCompensationN1D_x86( handle, flags, axis, zone, axisCommands, correctionMapVariable, referencedAxisOrAnalogInput, wait );
             }
         }
 
         public static int DynamicErrorCompensationA1D( IntPtr handle, DynamicErrorCompensationFlags flags, Axis axis, Zone zone, double scalingFactor, double offset, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DynamicErrorCompensationA1D_64( handle, flags, axis, zone, scalingFactor, offset, wait );
+                return acsc_DynamicErrorCompensationA1D_x64( handle, flags, axis, zone, scalingFactor, offset, wait );
             } else {
-                return acsc_DynamicErrorCompensationA1D_32( handle, flags, axis, zone, scalingFactor, offset, wait );
+                return acsc_DynamicErrorCompensationA1D_x86( handle, flags, axis, zone, scalingFactor, offset, wait );
             }
         }
 
@@ -1082,27 +1082,27 @@ namespace RALNONO.SPiiPlusNET
         public static int DynamicErrorCompensation2D( IntPtr handle, DynamicErrorCompensationFlags flags, Axis axis0, Axis axis1, Zone zone, double base0, double step0, double base1, double step1, string correctionMapVariable, int referencedAxisOrAnalogInput0, int referencedAxisOrAnalogInput1, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DynamicErrorCompensation2D_64( handle, flags, axis0, axis1, zone, base0, step0, base1, step1, correctionMapVariable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, wait );
+                return acsc_DynamicErrorCompensation2D_x64( handle, flags, axis0, axis1, zone, base0, step0, base1, step1, correctionMapVariable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, wait );
             } else {
-                return acsc_DynamicErrorCompensation2D_32( handle, flags, axis0, axis1, zone, base0, step0, base1, step1, correctionMapVariable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, wait );
+                return acsc_DynamicErrorCompensation2D_x86( handle, flags, axis0, axis1, zone, base0, step0, base1, step1, correctionMapVariable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, wait );
             }
         }
 
         public static int DynamicErrorCompensationN2D( IntPtr handle, DynamicErrorCompensationFlags flags, Axis axis0, Axis axis1, Zone zone, string axis0Commands, string axis1Commands, string correctionMapVariable, int referencedAxisOrAnalogInput0, int referencedAxisOrAnalogInput1, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DynamicErrorCompensationN2D_64( handle, flags, axis0, axis1, zone, axis0Commands, axis1Commands, correctionMapVariable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, wait );
+                return acsc_DynamicErrorCompensationN2D_x64( handle, flags, axis0, axis1, zone, axis0Commands, axis1Commands, correctionMapVariable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, wait );
             } else {
-                return acsc_DynamicErrorCompensationN2D_32( handle, flags, axis0, axis1, zone, axis0Commands, axis1Commands, correctionMapVariable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, wait );
+                return acsc_DynamicErrorCompensationN2D_x86( handle, flags, axis0, axis1, zone, axis0Commands, axis1Commands, correctionMapVariable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, wait );
             }
         }
 
         public static int DynamicErrorCompensationA2D( IntPtr handle, DynamicErrorCompensationFlags flags, Axis axis0, Axis axis1, Zone zone, double angle, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DynamicErrorCompensationA2D_64( handle, flags, axis0, axis1, zone, angle, wait );
+                return acsc_DynamicErrorCompensationA2D_x64( handle, flags, axis0, axis1, zone, angle, wait );
             } else {
-                return acsc_DynamicErrorCompensationA2D_32( handle, flags, axis0, axis1, zone, angle, wait );
+                return acsc_DynamicErrorCompensationA2D_x86( handle, flags, axis0, axis1, zone, angle, wait );
             }
         }
 
@@ -1116,10 +1116,10 @@ namespace RALNONO.SPiiPlusNET
                                                         int referencedAxisOrAnalogInput0, int referencedAxisOrAnalogInput1, int referencedAxisOrAnalogInput2, ACSC_WAITBLOCK wait )
         {
             if(IntPtr.Size != 4) {
-                return acsc_DynamicErrorCompensation3D2_64( handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2,
+                return acsc_DynamicErrorCompensation3D2_x64( handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2,
                                                                             correctionMap0Variable, correctionMap1Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait );
             } else {
-                return acsc_DynamicErrorCompensation3D2_32( handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2,
+                return acsc_DynamicErrorCompensation3D2_x86( handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2,
                                                                              correctionMap0Variable, correctionMap1Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait );
             }
         }

@@ -35,11 +35,11 @@ namespace RALNONO.SPiiPlusNET
             // falls through to the x64 import, so a 32-bit process never loads the 64-bit binary.
             if ((IntPtr.Size == 4))
             {
-                return DynamicErrorCompensation3D3_x86(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensation3D3_x86(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
             else
             {
-                return DynamicErrorCompensation3D3_x64(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensation3D3_x64(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
         }
         
@@ -72,11 +72,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return DynamicErrorCompensation3D5_x86(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensation3D5_x86(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
             else
             {
-                return DynamicErrorCompensation3D5_x64(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensation3D5_x64(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
         }
         
@@ -114,11 +114,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return DynamicErrorCompensation3DA_x86(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, correctionMap5Variable, correctionMap6Variable, correctionMap7Variable, correctionMap8Variable, correctionMap9Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensation3DA_x86(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, correctionMap5Variable, correctionMap6Variable, correctionMap7Variable, correctionMap8Variable, correctionMap9Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
             else
             {
-                return DynamicErrorCompensation3DA_x64(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, correctionMap5Variable, correctionMap6Variable, correctionMap7Variable, correctionMap8Variable, correctionMap9Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensation3DA_x64(handle, flags, axis0, axis1, axis2, zone, base0, step0, base1, step1, base2, step2, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, correctionMap5Variable, correctionMap6Variable, correctionMap7Variable, correctionMap8Variable, correctionMap9Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
         }
         
@@ -145,11 +145,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return DynamicErrorCompensationN3D2_x86(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensationN3D2_x86(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
             else
             {
-                return DynamicErrorCompensationN3D2_x64(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensationN3D2_x64(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
         }
         
@@ -176,11 +176,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return DynamicErrorCompensationN3D3_x86(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensationN3D3_x86(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
             else
             {
-                return DynamicErrorCompensationN3D3_x64(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensationN3D3_x64(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
         }
         
@@ -210,11 +210,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return DynamicErrorCompensationN3D5_x86(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensationN3D5_x86(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
             else
             {
-                return DynamicErrorCompensationN3D5_x64(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensationN3D5_x64(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
         }
         
@@ -249,11 +249,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return DynamicErrorCompensationN3DA_x86(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, correctionMap5Variable, correctionMap6Variable, correctionMap7Variable, correctionMap8Variable, correctionMap9Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensationN3DA_x86(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, correctionMap5Variable, correctionMap6Variable, correctionMap7Variable, correctionMap8Variable, correctionMap9Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
             else
             {
-                return DynamicErrorCompensationN3DA_x64(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, correctionMap5Variable, correctionMap6Variable, correctionMap7Variable, correctionMap8Variable, correctionMap9Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
+                return acsc_DynamicErrorCompensationN3DA_x64(handle, flags, axis0, axis1, axis2, zone, axis0Commands, axis1Commands, axis2Commands, correctionMap0Variable, correctionMap1Variable, correctionMap2Variable, correctionMap3Variable, correctionMap4Variable, correctionMap5Variable, correctionMap6Variable, correctionMap7Variable, correctionMap8Variable, correctionMap9Variable, referencedAxisOrAnalogInput0, referencedAxisOrAnalogInput1, referencedAxisOrAnalogInput2, wait);
             }
         }
 
@@ -274,11 +274,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return LoadFileToIntegerVariable_x86(handle, nBuf, var, from1, to1, from2, to2, filename, wait);
+                return acsc_LoadFileToIntegerVariable_x86(handle, nBuf, var, from1, to1, from2, to2, filename, wait);
             }
             else
             {
-                return LoadFileToIntegerVariable_x64(handle, nBuf, var, from1, to1, from2, to2, filename, wait);
+                return acsc_LoadFileToIntegerVariable_x64(handle, nBuf, var, from1, to1, from2, to2, filename, wait);
             }
         }
         
@@ -299,11 +299,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return LoadFileToRealVariable_x86(handle, nBuf, var, from1, to1, from2, to2, filename, wait);
+                return acsc_LoadFileToRealVariable_x86(handle, nBuf, var, from1, to1, from2, to2, filename, wait);
             }
             else
             {
-                return LoadFileToRealVariable_x64(handle, nBuf, var, from1, to1, from2, to2, filename, wait);
+                return acsc_LoadFileToRealVariable_x64(handle, nBuf, var, from1, to1, from2, to2, filename, wait);
             }
         }
 
@@ -314,11 +314,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return SetLogFileOptions_x86(handle, detalization, presentation);
+                return acsc_SetLogFileOptions_x86(handle, detalization, presentation);
             }
             else
             {
-                return SetLogFileOptions_x64(handle, detalization, presentation);
+                return acsc_SetLogFileOptions_x64(handle, detalization, presentation);
             }
         }
         
@@ -341,11 +341,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return LoadDataToController_x86(handle, dest, destName, from1, to1, from2, to2, srcFileName, srcNumFormat, bTranspose, wait);
+                return acsc_LoadDataToController_x86(handle, dest, destName, from1, to1, from2, to2, srcFileName, srcNumFormat, bTranspose, wait);
             }
             else
             {
-                return LoadDataToController_x64(handle, dest, destName, from1, to1, from2, to2, srcFileName, srcNumFormat, bTranspose, wait);
+                return acsc_LoadDataToController_x64(handle, dest, destName, from1, to1, from2, to2, srcFileName, srcNumFormat, bTranspose, wait);
             }
         }
         
@@ -369,11 +369,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return UploadDataFromController_x86(handle, src, srcName, srcNumFormat, from1, to1, from2, to2, destFileName, destNumFormat, bTranspose, wait);
+                return acsc_UploadDataFromController_x86(handle, src, srcName, srcNumFormat, from1, to1, from2, to2, destFileName, destNumFormat, bTranspose, wait);
             }
             else
             {
-                return UploadDataFromController_x64(handle, src, srcName, srcNumFormat, from1, to1, from2, to2, destFileName, destNumFormat, bTranspose, wait);
+                return acsc_UploadDataFromController_x64(handle, src, srcName, srcNumFormat, from1, to1, from2, to2, destFileName, destNumFormat, bTranspose, wait);
             }
         }
         
@@ -384,11 +384,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return CopyFileToController_x86(handle, sourceFileName, destinationFileName, wait);
+                return acsc_CopyFileToController_x86(handle, sourceFileName, destinationFileName, wait);
             }
             else
             {
-                return CopyFileToController_x64(handle, sourceFileName, destinationFileName, wait);
+                return acsc_CopyFileToController_x64(handle, sourceFileName, destinationFileName, wait);
             }
         }
         
@@ -396,11 +396,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return DeleteFileFromController_x86(handle, fileName, wait);
+                return acsc_DeleteFileFromController_x86(handle, fileName, wait);
             }
             else
             {
-                return DeleteFileFromController_x64(handle, fileName, wait);
+                return acsc_DeleteFileFromController_x64(handle, fileName, wait);
             }
         }
         
@@ -412,11 +412,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetConnectionInfo_x86(handle, ref connectionInfo);
+                return acsc_GetConnectionInfo_x86(handle, ref connectionInfo);
             }
             else
             {
-                return GetConnectionInfo_x64(handle, ref connectionInfo);
+                return acsc_GetConnectionInfo_x64(handle, ref connectionInfo);
             }
         }
         
@@ -427,11 +427,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return TerminateConnection_x86(connection);
+                return acsc_TerminateConnection_x86(connection);
             }
             else
             {
-                return TerminateConnection_x64(connection);
+                return acsc_TerminateConnection_x64(connection);
             }
         }
         
@@ -443,11 +443,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return RegisterEmergencyStop_x86();
+                return acsc_RegisterEmergencyStop_x86();
             }
             else
             {
-                return RegisterEmergencyStop_x64();
+                return acsc_RegisterEmergencyStop_x64();
             }
         }
         
@@ -455,11 +455,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return UnregisterEmergencyStop_x86();
+                return acsc_UnregisterEmergencyStop_x86();
             }
             else
             {
-                return UnregisterEmergencyStop_x64();
+                return acsc_UnregisterEmergencyStop_x64();
             }
         }
         
@@ -471,11 +471,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetUMDVersion_x86();
+                return acsc_GetUMDVersion_x86();
             }
             else
             {
-                return GetUMDVersion_x64();
+                return acsc_GetUMDVersion_x64();
             }
         }
         
@@ -486,11 +486,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return ControllerReboot_x86(handle, timeout);
+                return acsc_ControllerReboot_x86(handle, timeout);
             }
             else
             {
-                return ControllerReboot_x64(handle, timeout);
+                return acsc_ControllerReboot_x64(handle, timeout);
             }
         }
         
@@ -498,11 +498,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return ControllerFactoryDefault_x86(handle, timeout);
+                return acsc_ControllerFactoryDefault_x86(handle, timeout);
             }
             else
             {
-                return ControllerFactoryDefault_x64(handle, timeout);
+                return acsc_ControllerFactoryDefault_x64(handle, timeout);
             }
         }
         
@@ -513,11 +513,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATState_x86(handle, ref state, wait);
+                return acsc_GetEtherCATState_x86(handle, ref state, wait);
             }
             else
             {
-                return GetEtherCATState_x64(handle, ref state, wait);
+                return acsc_GetEtherCATState_x64(handle, ref state, wait);
             }
         }
         
@@ -525,11 +525,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATError_x86(handle, ref error, wait);
+                return acsc_GetEtherCATError_x86(handle, ref error, wait);
             }
             else
             {
-                return GetEtherCATError_x64(handle, ref error, wait);
+                return acsc_GetEtherCATError_x64(handle, ref error, wait);
             }
         }
         
@@ -537,11 +537,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return MapEtherCATInput_x86(handle, flags, offset, variableName, wait);
+                return acsc_MapEtherCATInput_x86(handle, flags, offset, variableName, wait);
             }
             else
             {
-                return MapEtherCATInput_x64(handle, flags, offset, variableName, wait);
+                return acsc_MapEtherCATInput_x64(handle, flags, offset, variableName, wait);
             }
         }
         
@@ -549,11 +549,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return MapEtherCATOutput_x86(handle, flags, offset, variableName, wait);
+                return acsc_MapEtherCATOutput_x86(handle, flags, offset, variableName, wait);
             }
             else
             {
-                return MapEtherCATOutput_x64(handle, flags, offset, variableName, wait);
+                return acsc_MapEtherCATOutput_x64(handle, flags, offset, variableName, wait);
             }
         }
         
@@ -561,11 +561,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return UnmapEtherCATInputsOutputs_x86(handle, wait);
+                return acsc_UnmapEtherCATInputsOutputs_x86(handle, wait);
             }
             else
             {
-                return UnmapEtherCATInputsOutputs_x64(handle, wait);
+                return acsc_UnmapEtherCATInputsOutputs_x64(handle, wait);
             }
         }
         
@@ -577,11 +577,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveIndex_x86(handle, vendorID, productID, count, ref slaveIndex, wait);
+                return acsc_GetEtherCATSlaveIndex_x86(handle, vendorID, productID, count, ref slaveIndex, wait);
             }
             else
             {
-                return GetEtherCATSlaveIndex_x64(handle, vendorID, productID, count, ref slaveIndex, wait);
+                return acsc_GetEtherCATSlaveIndex_x64(handle, vendorID, productID, count, ref slaveIndex, wait);
             }
         }
         
@@ -589,11 +589,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveOffset_x86(handle, variableName, slaveIndex, ref slaveOffset, wait);
+                return acsc_GetEtherCATSlaveOffset_x86(handle, variableName, slaveIndex, ref slaveOffset, wait);
             }
             else
             {
-                return GetEtherCATSlaveOffset_x64(handle, variableName, slaveIndex, ref slaveOffset, wait);
+                return acsc_GetEtherCATSlaveOffset_x64(handle, variableName, slaveIndex, ref slaveOffset, wait);
             }
         }
         
@@ -611,11 +611,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveOffsetV2_x86(handle, flags, variableName, slaveIndex, ref slaveOffset, wait);
+                return acsc_GetEtherCATSlaveOffsetV2_x86(handle, flags, variableName, slaveIndex, ref slaveOffset, wait);
             }
             else
             {
-                return GetEtherCATSlaveOffsetV2_x64(handle, flags, variableName, slaveIndex, ref slaveOffset, wait);
+                return acsc_GetEtherCATSlaveOffsetV2_x64(handle, flags, variableName, slaveIndex, ref slaveOffset, wait);
             }
         }
         
@@ -623,11 +623,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveVendorID_x86(handle, slaveIndex, ref vendorID, wait);
+                return acsc_GetEtherCATSlaveVendorID_x86(handle, slaveIndex, ref vendorID, wait);
             }
             else
             {
-                return GetEtherCATSlaveVendorID_x64(handle, slaveIndex, ref vendorID, wait);
+                return acsc_GetEtherCATSlaveVendorID_x64(handle, slaveIndex, ref vendorID, wait);
             }
         }
         
@@ -635,11 +635,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveVendorIDV2_x86(handle, flags, slaveIndex, ref vendorID, wait);
+                return acsc_GetEtherCATSlaveVendorIDV2_x86(handle, flags, slaveIndex, ref vendorID, wait);
             }
             else
             {
-                return GetEtherCATSlaveVendorIDV2_x64(handle, flags, slaveIndex, ref vendorID, wait);
+                return acsc_GetEtherCATSlaveVendorIDV2_x64(handle, flags, slaveIndex, ref vendorID, wait);
             }
         }
         
@@ -647,11 +647,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveSerialNumber_x86(handle, flags, slaveIndex, ref serialNumber, wait);
+                return acsc_GetEtherCATSlaveSerialNumber_x86(handle, flags, slaveIndex, ref serialNumber, wait);
             }
             else
             {
-                return GetEtherCATSlaveSerialNumber_x64(handle, flags, slaveIndex, ref serialNumber, wait);
+                return acsc_GetEtherCATSlaveSerialNumber_x64(handle, flags, slaveIndex, ref serialNumber, wait);
             }
         }
         
@@ -659,11 +659,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveProductID_x86(handle, slaveIndex, ref productID, wait);
+                return acsc_GetEtherCATSlaveProductID_x86(handle, slaveIndex, ref productID, wait);
             }
             else
             {
-                return GetEtherCATSlaveProductID_x64(handle, slaveIndex, ref productID, wait);
+                return acsc_GetEtherCATSlaveProductID_x64(handle, slaveIndex, ref productID, wait);
             }
         }
         
@@ -671,11 +671,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveProductIDV2_x86(handle, flags, slaveIndex, ref productID, wait);
+                return acsc_GetEtherCATSlaveProductIDV2_x86(handle, flags, slaveIndex, ref productID, wait);
             }
             else
             {
-                return GetEtherCATSlaveProductIDV2_x64(handle, flags, slaveIndex, ref productID, wait);
+                return acsc_GetEtherCATSlaveProductIDV2_x64(handle, flags, slaveIndex, ref productID, wait);
             }
         }
         
@@ -683,11 +683,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveRevision_x86(handle, slaveIndex, ref revision, wait);
+                return acsc_GetEtherCATSlaveRevision_x86(handle, slaveIndex, ref revision, wait);
             }
             else
             {
-                return GetEtherCATSlaveRevision_x64(handle, slaveIndex, ref revision, wait);
+                return acsc_GetEtherCATSlaveRevision_x64(handle, slaveIndex, ref revision, wait);
             }
         }
         
@@ -695,11 +695,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveRevisionV2_x86(handle, flags, slaveIndex, ref revision, wait);
+                return acsc_GetEtherCATSlaveRevisionV2_x86(handle, flags, slaveIndex, ref revision, wait);
             }
             else
             {
-                return GetEtherCATSlaveRevisionV2_x64(handle, flags, slaveIndex, ref revision, wait);
+                return acsc_GetEtherCATSlaveRevisionV2_x64(handle, flags, slaveIndex, ref revision, wait);
             }
         }
         
@@ -707,11 +707,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveType_x86(handle, vendorID, productID, ref slaveType, wait);
+                return acsc_GetEtherCATSlaveType_x86(handle, vendorID, productID, ref slaveType, wait);
             }
             else
             {
-                return GetEtherCATSlaveType_x64(handle, vendorID, productID, ref slaveType, wait);
+                return acsc_GetEtherCATSlaveType_x64(handle, vendorID, productID, ref slaveType, wait);
             }
         }
         
@@ -719,11 +719,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveState_x86(handle, slaveIndex, ref slaveState, wait);
+                return acsc_GetEtherCATSlaveState_x86(handle, slaveIndex, ref slaveState, wait);
             }
             else
             {
-                return GetEtherCATSlaveState_x64(handle, slaveIndex, ref slaveState, wait);
+                return acsc_GetEtherCATSlaveState_x64(handle, slaveIndex, ref slaveState, wait);
             }
         }
         
@@ -731,11 +731,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveStateV2_x86(handle, flags, slaveIndex, ref slaveState, wait);
+                return acsc_GetEtherCATSlaveStateV2_x86(handle, flags, slaveIndex, ref slaveState, wait);
             }
             else
             {
-                return GetEtherCATSlaveStateV2_x64(handle, flags, slaveIndex, ref slaveState, wait);
+                return acsc_GetEtherCATSlaveStateV2_x64(handle, flags, slaveIndex, ref slaveState, wait);
             }
         }
         
@@ -743,11 +743,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return DownloadFileOverEtherCAT_x86(handle, path, filename, slaveIndex, wait);
+                return acsc_DownloadFileOverEtherCAT_x86(handle, path, filename, slaveIndex, wait);
             }
             else
             {
-                return DownloadFileOverEtherCAT_x64(handle, path, filename, slaveIndex, wait);
+                return acsc_DownloadFileOverEtherCAT_x64(handle, path, filename, slaveIndex, wait);
             }
         }
         
@@ -758,11 +758,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return ReadSDOValueOverEtherCAT_x86(handle, flags, slaveIndex, index, subIndex, ref value, wait);
+                return acsc_ReadSDOValueOverEtherCAT_x86(handle, flags, slaveIndex, index, subIndex, ref value, wait);
             }
             else
             {
-                return ReadSDOValueOverEtherCAT_x64(handle, flags, slaveIndex, index, subIndex, ref value, wait);
+                return acsc_ReadSDOValueOverEtherCAT_x64(handle, flags, slaveIndex, index, subIndex, ref value, wait);
             }
         }
         
@@ -770,11 +770,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return WriteSDOValueOverEtherCAT_x86(handle, flags, slaveIndex, index, subIndex, value, wait);
+                return acsc_WriteSDOValueOverEtherCAT_x86(handle, flags, slaveIndex, index, subIndex, value, wait);
             }
             else
             {
-                return WriteSDOValueOverEtherCAT_x64(handle, flags, slaveIndex, index, subIndex, value, wait);
+                return acsc_WriteSDOValueOverEtherCAT_x64(handle, flags, slaveIndex, index, subIndex, value, wait);
             }
         }
         
@@ -782,11 +782,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlaveRegister_x86(handle, flags, slaveIndex, offset, ref value, wait);
+                return acsc_GetEtherCATSlaveRegister_x86(handle, flags, slaveIndex, offset, ref value, wait);
             }
             else
             {
-                return GetEtherCATSlaveRegister_x64(handle, flags, slaveIndex, offset, ref value, wait);
+                return acsc_GetEtherCATSlaveRegister_x64(handle, flags, slaveIndex, offset, ref value, wait);
             }
         }
         
@@ -794,11 +794,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return ClearEtherCATSlaveRegister_x86(handle, flags, slaveIndex, offset, wait);
+                return acsc_ClearEtherCATSlaveRegister_x86(handle, flags, slaveIndex, offset, wait);
             }
             else
             {
-                return ClearEtherCATSlaveRegister_x64(handle, flags, slaveIndex, offset, wait);
+                return acsc_ClearEtherCATSlaveRegister_x64(handle, flags, slaveIndex, offset, wait);
             }
         }
         
@@ -806,11 +806,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetEtherCATSlavesCount_x86(handle, flags, ref slavesCount, wait);
+                return acsc_GetEtherCATSlavesCount_x86(handle, flags, ref slavesCount, wait);
             }
             else
             {
-                return GetEtherCATSlavesCount_x64(handle, flags, ref slavesCount, wait);
+                return acsc_GetEtherCATSlavesCount_x64(handle, flags, ref slavesCount, wait);
             }
         }
         
@@ -822,11 +822,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetVolatileMemoryUsage_x86(handle, ref usageInPercents, wait);
+                return acsc_GetVolatileMemoryUsage_x86(handle, ref usageInPercents, wait);
             }
             else
             {
-                return GetVolatileMemoryUsage_x64(handle, ref usageInPercents, wait);
+                return acsc_GetVolatileMemoryUsage_x64(handle, ref usageInPercents, wait);
             }
         }
         
@@ -834,11 +834,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetVolatileMemoryTotal_x86(handle, ref totalMemory, wait);
+                return acsc_GetVolatileMemoryTotal_x86(handle, ref totalMemory, wait);
             }
             else
             {
-                return GetVolatileMemoryTotal_x64(handle, ref totalMemory, wait);
+                return acsc_GetVolatileMemoryTotal_x64(handle, ref totalMemory, wait);
             }
         }
         
@@ -846,11 +846,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetVolatileMemoryFree_x86(handle, ref freeMemory, wait);
+                return acsc_GetVolatileMemoryFree_x86(handle, ref freeMemory, wait);
             }
             else
             {
-                return GetVolatileMemoryFree_x64(handle, ref freeMemory, wait);
+                return acsc_GetVolatileMemoryFree_x64(handle, ref freeMemory, wait);
             }
         }
         
@@ -858,11 +858,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetNonVolatileMemoryUsage_x86(handle, ref usageInPercents, wait);
+                return acsc_GetNonVolatileMemoryUsage_x86(handle, ref usageInPercents, wait);
             }
             else
             {
-                return GetNonVolatileMemoryUsage_x64(handle, ref usageInPercents, wait);
+                return acsc_GetNonVolatileMemoryUsage_x64(handle, ref usageInPercents, wait);
             }
         }
         
@@ -870,11 +870,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetNonVolatileMemoryTotal_x86(handle, ref totalMemory, wait);
+                return acsc_GetNonVolatileMemoryTotal_x86(handle, ref totalMemory, wait);
             }
             else
             {
-                return GetNonVolatileMemoryTotal_x64(handle, ref totalMemory, wait);
+                return acsc_GetNonVolatileMemoryTotal_x64(handle, ref totalMemory, wait);
             }
         }
         
@@ -882,11 +882,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return GetNonVolatileMemoryFree_x86(handle, ref freeMemory, wait);
+                return acsc_GetNonVolatileMemoryFree_x86(handle, ref freeMemory, wait);
             }
             else
             {
-                return GetNonVolatileMemoryFree_x64(handle, ref freeMemory, wait);
+                return acsc_GetNonVolatileMemoryFree_x64(handle, ref freeMemory, wait);
             }
         }
         
@@ -897,11 +897,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return StartSPiiPlusSC_x86();
+                return acsc_StartSPiiPlusSC_x86();
             }
             else
             {
-                return StartSPiiPlusSC_x64();
+                return acsc_StartSPiiPlusSC_x64();
             }
         }
         
@@ -909,11 +909,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return StopSPiiPlusSC_x86();
+                return acsc_StopSPiiPlusSC_x86();
             }
             else
             {
-                return StopSPiiPlusSC_x64();
+                return acsc_StopSPiiPlusSC_x64();
             }
         }
         
@@ -921,11 +921,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return CloseSimulator_x86();
+                return acsc_CloseSimulator_x86();
             }
             else
             {
-                return CloseSimulator_x64();
+                return acsc_CloseSimulator_x64();
             }
         }
         
@@ -937,11 +937,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return OpenCommSimulator_x86();
+                return acsc_OpenCommSimulator_x86();
             }
             else
             {
-                return OpenCommSimulator_x64();
+                return acsc_OpenCommSimulator_x64();
             }
         }
         
@@ -953,11 +953,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return WaitForResult_x86(handle, ref buf, ref received, ref returnType, wait, timeout);
+                return acsc_WaitForResult_x86(handle, ref buf, ref received, ref returnType, wait, timeout);
             }
             else
             {
-                return WaitForResult_x64(handle, ref buf, ref received, ref returnType, wait, timeout);
+                return acsc_WaitForResult_x64(handle, ref buf, ref received, ref returnType, wait, timeout);
             }
         }
         
@@ -982,11 +982,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return ReadTypeless_x86(handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, wait);
+                return acsc_ReadTypeless_x86(handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, wait);
             }
             else
             {
-                return ReadTypeless_x64(handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, wait);
+                return acsc_ReadTypeless_x64(handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, wait);
             }
         }
         
@@ -1011,11 +1011,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return ReadTypeless2_x86(handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, returnType, wait);
+                return acsc_ReadTypeless2_x86(handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, returnType, wait);
             }
             else
             {
-                return ReadTypeless2_x64(handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, returnType, wait);
+                return acsc_ReadTypeless2_x64(handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, returnType, wait);
             }
         }
         
@@ -1032,11 +1032,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return Transaction2_x86(handle, outBuf, outCount, ref reply, wait);
+                return acsc_Transaction2_x86(handle, outBuf, outCount, ref reply, wait);
             }
             else
             {
-                return Transaction2_x64(handle, outBuf, outCount, ref reply, wait);
+                return acsc_Transaction2_x64(handle, outBuf, outCount, ref reply, wait);
             }
         }
         
@@ -1054,11 +1054,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return Transaction3_x86(handle, outBuf, outCount, ref reply, ref n, wait);
+                return acsc_Transaction3_x86(handle, outBuf, outCount, ref reply, ref n, wait);
             }
             else
             {
-                return Transaction3_x64(handle, outBuf, outCount, ref reply, ref n, wait);
+                return acsc_Transaction3_x64(handle, outBuf, outCount, ref reply, ref n, wait);
             }
         }
         
@@ -1075,11 +1075,11 @@ namespace RALNONO.SPiiPlusNET
         {
             if ((IntPtr.Size == 4))
             {
-                return UploadEntireBuffer_x86(handle, outBuf, outCount, ref reply, ref n, wait);
+                return acsc_UploadEntireBuffer_x86(handle, outBuf, outCount, ref reply, ref n, wait);
             }
             else
             {
-                return UploadEntireBuffer_x64(handle, outBuf, outCount, ref reply, ref n, wait);
+                return acsc_UploadEntireBuffer_x64(handle, outBuf, outCount, ref reply, ref n, wait);
             }
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
+using static RALNONO.SPiiPlusNET.ACSC_CONTROLLER_INFO;
 
 namespace RALNONO.SPiiPlusNET
 {
@@ -15,7 +16,7 @@ namespace RALNONO.SPiiPlusNET
     /// suffixes can be renamed freely. The EntryPoint strings have to match the exported names
     /// exactly.
     /// </summary>
-    public class PInvoke
+    public partial class PInvoke
     {
         /// <summary>
         /// No CallingConvention is set, so every import uses Winapi, which is stdcall on 32-bit

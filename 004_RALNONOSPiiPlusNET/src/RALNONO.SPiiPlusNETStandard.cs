@@ -349,7 +349,7 @@ namespace RALNONO.SPiiPlusNET
         /// <summary>
         /// Builds a managed FRFOutput from a pointer to the native structure. The raw signals are
         /// copied into new managed arrays, and each response is converted through
-        /// FRD_Struct.CreateFRD.
+        /// FRD_Struct.ConvertIntPtrToFRD.
         /// </summary>
         internal static FRFOutput CreateFRFOutput(IntPtr frfOutput)
         {
@@ -377,21 +377,21 @@ namespace RALNONO.SPiiPlusNET
                 InRaw = inRaw,
                 LoopType = frfOutputStructure.LoopType,
                 ExcitationAmplitude = frfOutputStructure.ExcitationAmplitude,
-                ClosedLoop = FRD_Struct.CreateFRD(frfOutputStructure.ClosedLoop),
-                Coherence = FRD_Struct.CreateFRD(frfOutputStructure.Coherence),
-                Controller = FRD_Struct.CreateFRD(frfOutputStructure.Controller),
-                OpenLoop = FRD_Struct.CreateFRD(frfOutputStructure.OpenLoop),
-                Plant = FRD_Struct.CreateFRD(frfOutputStructure.Plant),
-                Sensitivity = FRD_Struct.CreateFRD(frfOutputStructure.Sensitivity),
-                StabilityMargins = FRF_STABILITY_MARGINS.CreateFRFStabilityMargins(frfOutputStructure.StabilityMargins)
+                ClosedLoop = FRD_Struct.ConvertIntPtrToFRD(frfOutputStructure.ClosedLoop),
+                Coherence = FRD_Struct.ConvertIntPtrToFRD(frfOutputStructure.Coherence),
+                Controller = FRD_Struct.ConvertIntPtrToFRD(frfOutputStructure.Controller),
+                OpenLoop = FRD_Struct.ConvertIntPtrToFRD(frfOutputStructure.OpenLoop),
+                Plant = FRD_Struct.ConvertIntPtrToFRD(frfOutputStructure.Plant),
+                Sensitivity = FRD_Struct.ConvertIntPtrToFRD(frfOutputStructure.Sensitivity),
+                StabilityMargins = FRF_STABILITY_MARGINS.ConvertIntPtrToFRFStabilityMargins(frfOutputStructure.StabilityMargins)
             };
             // Only a non-null PlantVelocityToPosition pointer triggers conversion, and
             // CoherenceVelocityToPosition is converted under the same condition. Otherwise both
             // properties remain null on the result.
             if (frfOutputStructure.PlantVelocityToPosition != IntPtr.Zero)
             {
-                fRFOutput.PlantVelocityToPosition = FRD_Struct.CreateFRD(frfOutputStructure.PlantVelocityToPosition);
-                fRFOutput.CoherenceVelocityToPosition = FRD_Struct.CreateFRD(frfOutputStructure.CoherenceVelocityToPosition);
+                fRFOutput.PlantVelocityToPosition = FRD_Struct.ConvertIntPtrToFRD(frfOutputStructure.PlantVelocityToPosition);
+                fRFOutput.CoherenceVelocityToPosition = FRD_Struct.ConvertIntPtrToFRD(frfOutputStructure.CoherenceVelocityToPosition);
             }
             return fRFOutput;
         }
@@ -462,13 +462,13 @@ namespace RALNONO.SPiiPlusNET
                             new IntPtr(frfOutputStructure.CoherenceS.ToInt64() + linearCoor * frdSize),
                             new IntPtr(frfOutputStructure.RGA.ToInt64() + linearCoor * frdSize)
                         };
-                        plant[rowIdx, colIdx] = FRD_Struct.CreateFRD(pointerArray[0]);
-                        controller[rowIdx, colIdx] = FRD_Struct.CreateFRD(pointerArray[1]);
-                        closedLoop[rowIdx, colIdx] = FRD_Struct.CreateFRD(pointerArray[2]);
-                        sensitivity[rowIdx, colIdx] = FRD_Struct.CreateFRD(pointerArray[3]);
-                        coherencePS[rowIdx, colIdx] = FRD_Struct.CreateFRD(pointerArray[4]);
-                        coherenceS[rowIdx, colIdx] = FRD_Struct.CreateFRD(pointerArray[5]);
-                        RGAMatrix[rowIdx, colIdx] = FRD_Struct.CreateFRD(pointerArray[6]);
+                        plant[rowIdx, colIdx] = FRD_Struct.ConvertIntPtrToFRD(pointerArray[0]);
+                        controller[rowIdx, colIdx] = FRD_Struct.ConvertIntPtrToFRD(pointerArray[1]);
+                        closedLoop[rowIdx, colIdx] = FRD_Struct.ConvertIntPtrToFRD(pointerArray[2]);
+                        sensitivity[rowIdx, colIdx] = FRD_Struct.ConvertIntPtrToFRD(pointerArray[3]);
+                        coherencePS[rowIdx, colIdx] = FRD_Struct.ConvertIntPtrToFRD(pointerArray[4]);
+                        coherenceS[rowIdx, colIdx] = FRD_Struct.ConvertIntPtrToFRD(pointerArray[5]);
+                        RGAMatrix[rowIdx, colIdx] = FRD_Struct.ConvertIntPtrToFRD(pointerArray[6]);
                     }
                 // With a null pointer the array keeps its default zeros, still of length
                 // matrixSize, so ExcitationAmplitude is never null when a result is returned.
@@ -481,13 +481,13 @@ namespace RALNONO.SPiiPlusNET
                 {
                     Plant = plant,
                     Controller = controller,
-                    CharacteristicPolynomial = FRD_Struct.CreateFRD(frfOutputStructure.CharacteristicPolynomial),
+                    CharacteristicPolynomial = FRD_Struct.ConvertIntPtrToFRD(frfOutputStructure.CharacteristicPolynomial),
                     ClosedLoop = closedLoop,
                     Sensitivity = sensitivity,
                     CoherencePS = coherencePS,
                     CoherenceS = coherenceS,
                     RGA = RGAMatrix,
-                    StabilityMargins = FRF_STABILITY_MARGINS.CreateFRFStabilityMargins(frfOutputStructure.StabilityMargins),
+                    StabilityMargins = FRF_STABILITY_MARGINS.ConvertIntPtrToFRFStabilityMargins(frfOutputStructure.StabilityMargins),
                     CrossCouplingType = frfOutputStructure.CrossCouplingType,
                     ExcitationAmplitude = excitationAmplitude,
                     MatrixSize = matrixSize

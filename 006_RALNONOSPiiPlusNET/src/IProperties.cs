@@ -54,27 +54,6 @@ namespace RALNONO.SPiiPlusNET
   }
 
   [System.Flags]
-  public enum ProgramFlags : int
-  {
-    ACSC_NONE        = 0,
-    /// <summary>
-    /// Each flag is its own bit, so the "2" variants are separate from their first forms. NOEDIT is
-    /// 0x2 and NOEDIT2 is 0x80, and both can be set together.
-    /// </summary>
-    ACSC_PFLAGS_NOAUTO  = 0x1,
-    ACSC_PFLAGS_NOEDIT = 0x2,
-    ACSC_PFLAGS_DYNAMIC = 0x4,
-    ACSC_PFLAGS_JIT  = 0x8,
-    ACSC_PFLAGS_PRIVLG = 0x10,
-    ACSC_PFLAGS_DEBUG = 0x20,
-    ACSC_PFLAGS_NOVIEW = 0x40,
-    ACSC_PFLAGS_NOEDIT2 = 0x80,
-    ACSC_PFLAGS_NOVIEW2 = 0x100,
-    ACSC_PFLAGS_PRIVLG2 = 0x200,
-    ACSC_ALL = -1,
-  }
-
-  [System.Flags]
   public enum RepresentationTypes : int
   {
     ACSC_NONE = 0,
@@ -376,22 +355,6 @@ namespace RALNONO.SPiiPlusNET
     /// Only bit 0x1 has a name. ACSC_ALL sets bits that have no meaning here.
     /// </summary>
     ACSC_SPDCF_REAL_TYPE = 1,
-    ACSC_ALL = -1,
-  }
-
-  [Flags]
-  public enum SetupFlags : int
-  {
-    ACSC_NONE = 0,
-    /// <summary>
-    /// CONFPROT (0x20) and BUFPROT (0x20000) are different bits even though their hex forms look
-    /// alike.
-    /// </summary>
-    ACSC_S_SETUP_ENHPROT = 0x10,
-    ACSC_S_SETUP_CONFPROT = 0x20,
-    ACSC_S_SETUP_BUFPROT = 0x20000,
-    ACSC_S_SETUP_VARPROT = 0x40000,
-    ACSC_S_SETUP_BUFPROT2 = 0x1000000,
     ACSC_ALL = -1,
   }
 
