@@ -15,6 +15,14 @@ namespace RALNONO.SPiiPlusNET
             /// Declared as long, which is 64-bit in .NET, so it occupies eight bytes in the layout.
             /// </summary>
             public long s_addr;
+
+            /// <summary>
+            /// The four bytes of the IPv4 address, in the order they were packed.
+            /// </summary>
+            public byte[] getBytes()
+            {
+                return BitConverter.GetBytes((uint)s_addr);
+            }
         }
 
         public in_addr IpAddress;

@@ -42,8 +42,6 @@ namespace RALNONO.SPiiPlusNET
 
         private Dictionary<Interrupts, Delegate> _interruptsExt;
         private Dictionary<Interrupts, Delegate> _interrupts;
-        private int _histrySize;
-        private int _messageSize;
         private IntPtr _handle;
 
         // Constants

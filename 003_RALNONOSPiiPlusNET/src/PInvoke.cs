@@ -190,54 +190,6 @@ namespace RALNONO.SPiiPlusNET
             }
         }
         /// <summary>
-        /// inputParam is passed by ref so the native side reads the struct in place. outputParam is
-        /// out, so it is always assigned. The pointer it returns is the kind released through
-        /// FRFFreeOutput.
-        /// </summary>
-        internal static int FrfMeasure(IntPtr handle, ref FRF_INPUT inputParam, out IntPtr outputParam, ref int errorCode)
-        {
-            if (IntPtr.Size != 4)
-            {
-                // The managed name is FrfMeasure, but the imports keep the FRFmeasure spelling.
-                // Renaming either side breaks the binding.
-                return FRFmeasure_x64(handle, ref inputParam, out outputParam, ref errorCode);
-            }
-            else
-            {
-                return FRFmeasure_x86(handle, ref inputParam, out outputParam, ref errorCode);
-            }
-        }
-        /// <summary>
-        /// This releases the pointer produced by FrfMeasure. errorCode is out and is therefore
-        /// always assigned.
-        /// </summary>
-        internal static int FRFFreeOutput(IntPtr ptr, out int errorCode)
-        {
-            if (IntPtr.Size != 4)
-            {
-                return FRFoutputRelease_x64(ptr, out errorCode);
-            }
-            else
-            {
-                return FRFoutputRelease_x86(ptr, out errorCode);
-            }
-        }
-        /// <summary>
-        /// The struct is passed by ref, so the native side fills the caller's FRF_INPUT in place.
-        /// It is meant to prepare the same struct that FrfMeasure later reads.
-        /// </summary>
-        internal static int FRFinputInit(ref FRF_INPUT inputParam, out int errorCode)
-        {
-            if (IntPtr.Size != 4)
-            {
-                return FRFinputInit_x64(ref inputParam, out errorCode);
-            }
-            else
-            {
-                return FRFinputInit_x86(ref inputParam, out errorCode);
-            }
-        }
-        /// <summary>
         /// duration is returned through ref, so the caller's variable keeps its old value unless
         /// the native side writes it.
         /// </summary>
@@ -280,51 +232,6 @@ namespace RALNONO.SPiiPlusNET
             }
         }
         /// <summary>
-        /// This takes the pointer produced by JitterAnalysis. After the call, the caller should not
-        /// reuse that pointer.
-        /// </summary>
-        internal static int JitterAnalysisFreeOutput(IntPtr ptr, out int errorCode)
-        {
-            if (IntPtr.Size != 4)
-            {
-                return JitterAnalysisFreeOutput_x64(ptr, out errorCode);
-            }
-            else
-            {
-                return JitterAnalysisFreeOutput_x86(ptr, out errorCode);
-            }
-        }
-        /// <summary>
-        /// This takes no handle, so it acts process-wide rather than per connection. It is the
-        /// counterpart of RegisterFRFUser.
-        /// </summary>
-        internal static int UnRegisterFRFUser()
-        {
-            if (IntPtr.Size != 4)
-            {
-                return UnRegisterFRFUser_x64();
-            }
-            else
-            {
-                return UnRegisterFRFUser_x86();
-            }
-        }
-        /// <summary>
-        /// The key bytes are passed as given, with no length argument, so their expected size is
-        /// fixed on the native side.
-        /// </summary>
-        internal static int RegisterFRFUser(byte[] regKey, out int errorCode)
-        {
-            if (IntPtr.Size != 4)
-            {
-                return RegisterFRFUser_x64(regKey, out errorCode);
-            }
-            else
-            {
-                return RegisterFRFUser_x86(regKey, out errorCode);
-            }
-        }
-        /// <summary>
         /// This releases the pointer filled in by FRF_CalculateStabilityMargins.
         /// </summary>
         internal static int FRF_FreeStabilityMargins(IntPtr frfStabilityMargins, out int errorCode)
@@ -354,20 +261,6 @@ namespace RALNONO.SPiiPlusNET
             }
         }
         /// <summary>
-        /// This releases an FRD pointer produced by the FRF_Calculate*FRD wrappers.
-        /// </summary>
-        internal static int FRF_FreeFRD(IntPtr frdRef, out int errorCode)
-        {
-            if (IntPtr.Size != 4)
-            {
-                return FRF_FreeFRD_x64(frdRef, out errorCode);
-            }
-            else
-            {
-                return FRF_FreeFRD_x86(frdRef, out errorCode);
-            }
-        }
-        /// <summary>
         /// openLoop is a managed FRD_Struct passed by ref. The margins come back as a pointer, to
         /// be released with FRF_FreeStabilityMargins.
         /// </summary>
@@ -383,47 +276,6 @@ namespace RALNONO.SPiiPlusNET
             }
         }
         /// <summary>
-        /// closedLoop and openLoop below come back as pointers, which go to FRF_FreeFRD when no
-        /// longer needed.
-        /// </summary>
-        internal static int FRF_CalculateClosedLoopFRD(ref SERVO_PARAMETERS servoParameters, ref FRD_Struct plant, FRF_LOOP_TYPE loopType, ref IntPtr closedLoop, out int errorCode)
-        {
-            if (IntPtr.Size != 4)
-            {
-                return FRF_CalculateClosedLoopFRD_x64(ref servoParameters, ref plant, loopType, ref closedLoop, out errorCode);
-            }
-            else
-            {
-                return FRF_CalculateClosedLoopFRD_x86(ref servoParameters, ref plant, loopType, ref closedLoop, out errorCode);
-            }
-        }
-        internal static int FRF_CalculateOpenLoopFRD(ref SERVO_PARAMETERS servoParameters, ref FRD_Struct plant, FRF_LOOP_TYPE openType, ref IntPtr openLoop, out int errorCode)
-        {
-            if (IntPtr.Size != 4)
-            {
-                return FRF_CalculateOpenLoopFRD_x64(ref servoParameters, ref plant, openType, ref openLoop, out errorCode);
-            }
-            else
-            {
-                return FRF_CalculateOpenLoopFRD_x86(ref servoParameters, ref plant, openType, ref openLoop, out errorCode);
-            }
-        }
-        /// <summary>
-        /// The struct is passed [In, Out] by ref, so the native call overwrites the caller's
-        /// SERVO_PARAMETERS in place.
-        /// </summary>
-        internal static int FRF_ReadServoParameters(IntPtr handle, int axis, [In, Out] ref SERVO_PARAMETERS servoParameters, out int errorCode)
-        {
-            if (IntPtr.Size != 4)
-            {
-                return FRF_ReadServoParameters_x64(handle, axis, ref servoParameters, out errorCode);
-            }
-            else
-            {
-                return FRF_ReadServoParameters_x86(handle, axis, ref servoParameters, out errorCode);
-            }
-        }
-        /// <summary>
         /// Unlike most FRF wrappers this one is public, and it takes an Axis rather than an int.
         /// </summary>
         public static int FRF_Stop(IntPtr handle, Axis axis, out int errorCode)
@@ -435,21 +287,6 @@ namespace RALNONO.SPiiPlusNET
             else
             {
                 return FRF_Stop_x86(handle, axis, out errorCode);
-            }
-        }
-        /// <summary>
-        /// ControllerInfoSize is passed alongside the array, separately from Max, so the native
-        /// side receives a size value as well as the element count.
-        /// </summary>
-        internal static int GetEthernetCardsExt(ACSC_CONTROLLER_INFO[] ControllerInfoArray, UInt32 ControllerInfoSize, int Max, ref int Ncontrollers, UInt32 BroadcastAddress)
-        {
-            if (IntPtr.Size != 4)
-            {
-                return GetEthernetCardsExt_x64(ControllerInfoArray, ControllerInfoSize, Max, ref Ncontrollers, BroadcastAddress);
-            }
-            else
-            {
-                return GetEthernetCardsExt_x86(ControllerInfoArray, ControllerInfoSize, Max, ref Ncontrollers, BroadcastAddress);
             }
         }
         public static int GetCallbackMaskExt(IntPtr handle, Interrupts interrupt, ref AXMASK_EXT mask)

@@ -6,6 +6,10 @@ namespace RALNONO.SPiiPlusNET
     public enum ACSC_APPSL_FILETYPE
     {
         /// <summary>
+        /// No file type.
+        /// </summary>
+        ACSC_NONE = -1,
+        /// <summary>
         /// File is an ADJ (configuration) file.
         /// </summary>
         ACSC_ADJ,

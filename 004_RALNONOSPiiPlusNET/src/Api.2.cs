@@ -54,7 +54,7 @@ namespace RALNONO.SPiiPlusNET
             // above stay allocated.
             FRD_Struct @in = new FRD_Struct()
             {
-                NumOfElements = new UIntPtr((uint)plant.FrequencyHz.Length),
+                arrayLen = new UIntPtr((uint)plant.FrequencyHz.Length),
                 Real = realHandle?.AddrOfPinnedObject() ?? IntPtr.Zero,
                 Imag = imagHandle?.AddrOfPinnedObject() ?? IntPtr.Zero,
                 FrequencyHz = frequencyHzHandle?.AddrOfPinnedObject() ?? IntPtr.Zero,
@@ -67,25 +67,25 @@ namespace RALNONO.SPiiPlusNET
 
                 // The managed settings are converted to the interop layout inside the try, so a
                 // failed conversion still reaches the finally and unpins the arrays.
-                SERVO_PARAMETERS servoParametersInt = SERVO_PARAMETERS.ToInterop(servoParameters);
+                SERVO_PARAMETERS servoParametersInt = SERVO_PARAMETERS.ConvertServoParameters(servoParameters);
 
-                int res1 = PInvoke.FRFCalculateClosedLoopFRD(
+                int res1 = PInvoke.FRF_CalculateClosedLoopFRD(
                     ref servoParametersInt,
                     ref @in,
                     loopType,
                     ref ptr,
                     out int errorCode);
 
-                HandleError(res1, errorCode);
+                ValidateAndThrowException(res1, errorCode);
 
-                // The result struct is read only after HandleError has accepted the call, so ptr
+                // The result struct is read only after ValidateAndThrowException has accepted the call, so ptr
                 // is dereferenced only on success.
                 FRD_Struct @struct = (FRD_Struct)Marshal.PtrToStructure(ptr, typeof(FRD_Struct));
 
                 // NumOfElements is pointer-sized, so its width follows the process: 32 bits when
                 // IntPtr.Size is 4, otherwise 64. For example, a native count of 3 reads as 3
                 // either way, and the cast to int assumes the count fits in an int.
-                int numOfElements = IntPtr.Size == 4 ? (int)@struct.NumOfElements.ToUInt32() : (int)@struct.NumOfElements.ToUInt64();
+                int numOfElements = IntPtr.Size == 4 ? (int)@struct.arrayLen.ToUInt32() : (int)@struct.arrayLen.ToUInt64();
 
                 double[] real = null;
                 double[] imag = null;
@@ -132,9 +132,9 @@ namespace RALNONO.SPiiPlusNET
                 {
                     // The result buffer is released through the library's own MemoryFree, not
                     // Marshal.FreeHGlobal, because the native side allocated it. A failure here is
-                    // reported through HandleError like any other call.
-                    int res2 = PInvoke.MemoryFree(ptr, out int errorCode);
-                    HandleError(res2, errorCode);
+                    // reported through ValidateAndThrowException like any other call.
+                    int res2 = PInvoke.FRF_FreeFRD(ptr, out int errorCode);
+                    ValidateAndThrowException(res2, errorCode);
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace RALNONO.SPiiPlusNET
 
             FRD_Struct @in = new FRD_Struct()
             {
-                NumOfElements = new UIntPtr((uint)plant.FrequencyHz.Length),
+                arrayLen = new UIntPtr((uint)plant.FrequencyHz.Length),
                 Real = realHandle?.AddrOfPinnedObject() ?? IntPtr.Zero,
                 Imag = imagHandle?.AddrOfPinnedObject() ?? IntPtr.Zero,
                 FrequencyHz = frequencyHzHandle?.AddrOfPinnedObject() ?? IntPtr.Zero,
@@ -186,22 +186,22 @@ namespace RALNONO.SPiiPlusNET
 
             try
             {
-                SERVO_PARAMETERS servoParametersInt = SERVO_PARAMETERS.ToInterop(servoParameters);
+                SERVO_PARAMETERS servoParametersInt = SERVO_PARAMETERS.ConvertServoParameters(servoParameters);
 
-                int res1 = PInvoke.FRFCalculateOpenLoopFRD(
+                int res1 = PInvoke.FRF_CalculateOpenLoopFRD(
                     ref servoParametersInt,
                     ref @in,
                     openType,
                     ref ptr,
                     out int errorCode);
 
-                HandleError(res1, errorCode);
+                ValidateAndThrowException(res1, errorCode);
 
                 // The open loop result follows the same path as the closed loop one: it is read
-                // only after HandleError succeeds, and the count is pointer-sized.
+                // only after ValidateAndThrowException succeeds, and the count is pointer-sized.
                 FRD_Struct @struct = (FRD_Struct)Marshal.PtrToStructure(ptr, typeof(FRD_Struct));
 
-                int numOfElements = IntPtr.Size == 4 ? (int)@struct.NumOfElements.ToUInt32() : (int)@struct.NumOfElements.ToUInt64();
+                int numOfElements = IntPtr.Size == 4 ? (int)@struct.arrayLen.ToUInt32() : (int)@struct.arrayLen.ToUInt64();
 
                 double[] real = null;
                 double[] imag = null;
@@ -239,8 +239,8 @@ namespace RALNONO.SPiiPlusNET
                 // the copy throws.
                 if (ptr != IntPtr.Zero)
                 {
-                    int res2 = PInvoke.MemoryFree(ptr, out int errorCode);
-                    HandleError(res2, errorCode);
+                    int res2 = PInvoke.FRF_FreeFRD(ptr, out int errorCode);
+                    ValidateAndThrowException(res2, errorCode);
                 }
             }
         }
@@ -254,15 +254,15 @@ namespace RALNONO.SPiiPlusNET
             // only after the error check.
             SERVO_PARAMETERS servoparameters = new SERVO_PARAMETERS();
 
-            int res = PInvoke.FRFReadServoParameters(
-                bj,
+            int res = PInvoke.FRF_ReadServoParameters(
+                m_Handle,
                 (int)axis,
                 ref servoparameters,
                 out int errorCode);
 
-            HandleError(res, errorCode);
+            ValidateAndThrowException(res, errorCode);
 
-            return SERVO_PARAMETERS.FromInterop(servoparameters);
+            return SERVO_PARAMETERS.ConvertSERVO_PARAMETERS(servoparameters);
         }
 
         /// <summary>
@@ -276,11 +276,11 @@ namespace RALNONO.SPiiPlusNET
         public void FRFStop(Axis axis)
         {
             int res = PInvoke.FRFStop(
-                bj,
+                m_Handle,
                 axis,
                 out int errorCode);
 
-            HandleError(res, errorCode);
+            ValidateAndThrowException(res, errorCode);
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace RALNONO.SPiiPlusNET
 
             // The element size is passed so the native side steps through the array with the same
             // struct layout that .NET marshals.
-            HandleError(PInvoke.GetEthernetCardsExt(controllersInfo, (uint)Marshal.SizeOf(typeof(ACSC_CONTROLLER_INFO)), controllersInfo.Length, ref numOfCards, ipAddress));
+            ValidateAndThrowException(PInvoke.GetEthernetCardsExt(controllersInfo, (uint)Marshal.SizeOf(typeof(ACSC_CONTROLLER_INFO)), controllersInfo.Length, ref numOfCards, ipAddress));
 
             // The native count can exceed the buffer when more controllers answer than it holds.
             // Clamping keeps the loop inside the array.
@@ -344,7 +344,7 @@ namespace RALNONO.SPiiPlusNET
         {
             AXMASK_EXT axMask = new AXMASK_EXT();
             // The mask is filled in by the native call through the ref argument.
-            HandleError(PInvoke.GetCallbackMaskExt(bj, interrupt, ref axMask));
+            ValidateAndThrowException(PInvoke.GetCallbackMaskExt(m_Handle, interrupt, ref axMask));
             return axMask;
         }
         /// <summary>
@@ -360,36 +360,37 @@ namespace RALNONO.SPiiPlusNET
 
             try
             {
-                plantHandles = FRD_Struct.GetHandles(loopData.Plant);
-                velToPosHandles = FRD_Struct.GetHandles(loopData.PlantVelocityToPosition);
+                plantHandles = FRD_Struct.ConvertFRDtoFRD_Struct(loopData.Plant);
+                velToPosHandles = FRD_Struct.ConvertFRDtoFRD_Struct(loopData.PlantVelocityToPosition);
 
-                var servoParameters = SERVO_PARAMETERS.ToInterop(loopData.ServoParameters);
+                var servoParameters = SERVO_PARAMETERS.ConvertServoParameters(loopData.ServoParameters);
                 // Pinning a struct pins a boxed copy, so the native side sees the values as they
                 // were at this point. Later changes to servoParameters are not visible to it.
                 servoParametersHandle = GCHandle.Alloc(servoParameters, GCHandleType.Pinned);
 
+                // Fields are set by their place in the native record, whose names differ from these values'.
                 var parameters = new FRF_CALCULATE_LOOP_DATA
                 {
-                    DataType = loopData.DataType,
-                    MeasureLoopType = loopData.MeasureLoopType,
-                    TargetLoopType = loopData.TargetLoopType,
-                    Plant = plantHandles != null ? plantHandles.GetPtr().AddrOfPinnedObject() : IntPtr.Zero,
-                    PlantVelocityToPosition = velToPosHandles != null ? velToPosHandles.GetPtr().AddrOfPinnedObject() : IntPtr.Zero,
-                    ServoParameters = servoParametersHandle?.AddrOfPinnedObject() ?? IntPtr.Zero,
+                    DataToCalculate = loopData.DataType,
+                    OpenLoopDataType = loopData.MeasureLoopType,
+                    ClosedLoopDataType = loopData.TargetLoopType,
+                    XPositionVelocityData = plantHandles != null ? plantHandles.HFrd.AddrOfPinnedObject() : IntPtr.Zero,
+                    XPositionData = velToPosHandles != null ? velToPosHandles.HFrd.AddrOfPinnedObject() : IntPtr.Zero,
+                    XVelocityData = servoParametersHandle?.AddrOfPinnedObject() ?? IntPtr.Zero,
                 };
 
                 IntPtr frdResultPointer = IntPtr.Zero;
                 int errorCode = 0;
 
-                HandleError(PInvoke.FRFCalculateLoopDataFRD(ref parameters, ref frdResultPointer, ref errorCode));
+                ValidateAndThrowException(PInvoke.FRFCalculateLoopDataFRD(ref parameters, ref frdResultPointer, ref errorCode));
 
                 // The result is copied into managed arrays before MemoryFree releases the native
                 // buffer. The order matters because the pointer is invalid after the free.
-                FRD frdResult = FRD_Struct.ToFRD(frdResultPointer);
+                FRD frdResult = FRD_Struct.ConvertIntPtrToFRD(frdResultPointer);
 
                 // This free sits inside the try rather than the finally. If the conversion above
                 // throws, this line is not reached.
-                HandleError(PInvoke.MemoryFree(frdResultPointer, out errorCode), errorCode);
+                ValidateAndThrowException(PInvoke.FRF_FreeFRD(frdResultPointer, out errorCode), errorCode);
 
                 return frdResult;
             }
@@ -412,19 +413,20 @@ namespace RALNONO.SPiiPlusNET
             {
                 // The handles pin the velocity-to-position data so the native call can read it
                 // through the address placed in parameters.
-                velToPosHandles = FRD_Struct.GetHandles(data.PlantVelocityToPosition);
+                velToPosHandles = FRD_Struct.ConvertFRDtoFRD_Struct(data.PlantVelocityToPosition);
 
+                // Fields are set by their place in the native record, whose names differ from these values'.
                 FRF_CALCULATE_SLVRAT_DATA parameters = new FRF_CALCULATE_SLVRAT_DATA
                 {
-                    StartFrequencyHz = data.StartFrequencyHz,
-                    EndFrequencyHz = data.EndFrequencyHz,
-                    PlantVelocityToPosition = velToPosHandles.GetPtr().AddrOfPinnedObject(),
+                    LowFrequencyHz = data.StartFrequencyHz,
+                    HighFrequencyHz = data.EndFrequencyHz,
+                    XPositionPositionData = velToPosHandles.HFrd.AddrOfPinnedObject(),
                 };
 
                 double magnitude = 0;
                 int errorCode = 0;
 
-                HandleError(PInvoke.FRFCalculateSLVRAT(parameters, ref magnitude, ref errorCode));
+                ValidateAndThrowException(PInvoke.FRFCalculateSLVRAT(parameters, ref magnitude, ref errorCode));
 
                 return magnitude;
             }
@@ -439,11 +441,11 @@ namespace RALNONO.SPiiPlusNET
         {
             // The command is transformed before its length is taken, so the length passed to the
             // native side describes the transformed text.
-            command = TransformStringToBytes(command);
+            command = AddLF(command);
 
             // Passing a null wait block makes the native call complete before returning, and its
-            // result goes through HandleError.
-            HandleError(PInvoke.RawTransaction(bj,
+            // result goes through ValidateAndThrowException.
+            ValidateAndThrowException(PInvoke.RawTransaction(m_Handle,
                                                command,
                                                command.Length,
                                                ref response,
@@ -457,9 +459,9 @@ namespace RALNONO.SPiiPlusNET
             var waitBlock = new ACSC_WAITBLOCK();
 
             // As above, the length is measured after the transformation.
-            command = TransformStringToBytes(command);
+            command = AddLF(command);
 
-            PInvoke.RawTransaction(bj,
+            PInvoke.RawTransaction(m_Handle,
                                    command,
                                    command.Length,
                                    ref response,
@@ -495,10 +497,11 @@ namespace RALNONO.SPiiPlusNET
 
             try
             {
+                // Fields are set by their place in the native record, whose names differ from these values'.
                 var @in = new FRF_CROSS_COUPLING_INPUT
                 {
                     Axes = handleAxes != null ? handleAxes.Value.AddrOfPinnedObject() : IntPtr.Zero,
-                    AxesSize = input.Axes?.Length ?? 0,
+                    NumberOfAxes = input.Axes?.Length ?? 0,
                     CrossCouplingType = input.CrossCouplingType,
                     ExcitationType = input.ExcitationType,
                     ChirpType = input.ChirpType,
@@ -508,26 +511,26 @@ namespace RALNONO.SPiiPlusNET
                     StartFreqHz = input.StartFreqHz,
                     EndFreqHz = input.EndFreqHz,
                     FreqPerDec = input.FreqPerDec,
-                    ExcitationAmplitudePercentIp = handleExcitationAmplitudePercentIp != null ? handleExcitationAmplitudePercentIp.Value.AddrOfPinnedObject() : IntPtr.Zero,
-                    NumberOfRepetitions = input.NumberOfRepetitions,
+                    ExtraData = handleExcitationAmplitudePercentIp != null ? handleExcitationAmplitudePercentIp.Value.AddrOfPinnedObject() : IntPtr.Zero,
+                    ExtraDataLength = input.NumberOfRepetitions,
                     HighResolutionStart = input.HighResolutionStart,
                     HighResolutionFreqPerDec = input.HighResolutionFreqPerDec,
-                    DurationSec = input.DurationSec,
-                    UserDefinedExcitationSignal = handleUserDefinedExcitationSignal != null ? handleUserDefinedExcitationSignal.Value.AddrOfPinnedObject() : IntPtr.Zero,
-                    UserDefinedExcitationSignalSize = input.UserDefinedExcitationSignal?.Length ?? 0,
-                    CustomOutputName = input.CustomOutputName,
-                    CustomOutputNode = input.CustomOutputNode,
-                    CustomInputName = input.CustomInputName,
-                    CustomInputNode = input.CustomInputNode,
-                    customInputScale = input.customInputScale,
-                    customInputOffset = input.customInputOffset,
+                    FrequencyHzResolutionForLinear = input.DurationSec,
+                    Amplitudes = handleUserDefinedExcitationSignal != null ? handleUserDefinedExcitationSignal.Value.AddrOfPinnedObject() : IntPtr.Zero,
+                    AmplitudesLength = input.UserDefinedExcitationSignal?.Length ?? 0,
+                    CustomInputName = input.CustomOutputName,
+                    CustomInputNameLength = input.CustomOutputNode,
+                    CustomOutputName = input.CustomInputName,
+                    CustomOutputNameLength = input.CustomInputNode,
+                    NumberOfRepetitions = input.CustomInputScale,
+                    DurationMs = input.CustomInputOffset,
                 };
 
                 IntPtr ptr = IntPtr.Zero;
                 int errorCode = 0;
-                int res = (PInvoke.FRFCrossCouplingMeasure(bj, ref @in, out ptr, ref errorCode));
+                int res = (PInvoke.FRFCrossCouplingMeasure(m_Handle, ref @in, out ptr, ref errorCode));
 
-                HandleError(res, errorCode);
+                ValidateAndThrowException(res, errorCode);
 
                 // A success code with no output pointer is still treated as an error, because the
                 // output cannot be read without it.
@@ -536,10 +539,10 @@ namespace RALNONO.SPiiPlusNET
 
                 // The output is converted to managed form before it is released with its own free
                 // function, which also releases the buffers it owns.
-                FRFCrossCouplingOutput output = FRF_CROSS_COUPLING_OUTPUT.ToPublic(ptr);
+                FRFCrossCouplingOutput output = FRF_CROSS_COUPLING_OUTPUT.CreateFRFOutput(ptr);
 
                 res = (PInvoke.FRFCrossCouplingOutputFree(ptr, out errorCode));
-                HandleError(res, errorCode);
+                ValidateAndThrowException(res, errorCode);
 
                 return output;
             }

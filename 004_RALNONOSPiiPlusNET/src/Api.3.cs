@@ -229,15 +229,15 @@ namespace RALNONO.SPiiPlusNET
             var ext = new ACSC_USER_CALLBACK_FUNCTION_EXT(GeneralExtCallbackAsyncFunction);
 
             try {
-                CheckError(PInvoke.InstallCallbackExt(bj, ext, (IntPtr)(int)flags, flags));
+                ValidateAndThrowException(PInvoke.InstallCallbackExt(m_Handle, ext, (IntPtr)(int)flags, flags));
                 // The delegate is stored only after the native install succeeded. Keeping it in
                 // the dictionary holds a managed reference while native code keeps the function
                 // pointer, because the garbage collector would otherwise be free to reclaim it.
                 // Enabling the same flag again replaces the stored delegate with the new one.
-                al[flags] = ext;
+                _handleExternalEvents[flags] = ext;
             }
             catch (Exception ex) {
-                throw ConvertException(ex);
+                throw ParseException(ex);
             }
         }
 
@@ -246,16 +246,16 @@ namespace RALNONO.SPiiPlusNET
             try {
                 // The native callback is cleared first and the stored delegate is dropped only
                 // afterwards, so the delegate stays referenced for as long as native code may
-                // still call it. If the native call fails, CheckError throws and the entry stays
+                // still call it. If the native call fails, ValidateAndThrowException throws and the entry stays
                 // in the dictionary.
-                CheckError(PInvoke.SetCallbackExt(bj, null, (IntPtr)(int)flags, flags));
+                ValidateAndThrowException(PInvoke.SetCallbackExt(m_Handle, null, (IntPtr)(int)flags, flags));
                 // The guard keeps disabling an interrupt that was never enabled from touching the
                 // dictionary.
-                if (al.ContainsKey(flags))
-                    al.Remove(flags);
+                if (_handleExternalEvents.ContainsKey(flags))
+                    _handleExternalEvents.Remove(flags);
             }
             catch (Exception ex) {
-                throw ConvertException(ex);
+                throw ParseException(ex);
             }
         }
 
@@ -267,34 +267,43 @@ namespace RALNONO.SPiiPlusNET
         public void OpenCommSerial(int channel, int rate)
         {
             // The handle is overwritten with no check of the previous one, so opening twice
-            // replaces the earlier handle held by this instance. RegisterCOM runs only after the
+            // replaces the earlier handle held by this instance. ValidateHandleAndThrowExceptionOnInvalid runs only after the
             // handle is set.
-            bj = PInvoke.OpenCommSerial(channel, rate);
-            RegisterCOM();
+            m_Handle = PInvoke.OpenCommSerial(channel, rate);
+            ValidateHandleAndThrowExceptionOnInvalid();
         }
 
         public void OpenCommEthernet(string address, int port)
         {
-            bj = PInvoke.OpenCommEthernet(address, port);
-            RegisterCOM();
+            m_Handle = PInvoke.OpenCommEthernet(address, port);
+            ValidateHandleAndThrowExceptionOnInvalid();
         }
 
         public void OpenCommEthernetTCP(string address, int port)
         {
-            bj = PInvoke.OpenCommEthernetTCP(address, port);
-            RegisterCOM();
+            m_Handle = PInvoke.OpenCommEthernetTCP(address, port);
+            ValidateHandleAndThrowExceptionOnInvalid();
         }
 
         public void OpenCommEthernetUDP(string address, int port)
         {
-            bj = PInvoke.OpenCommEthernetUDP(address, port);
-            RegisterCOM();
+            m_Handle = PInvoke.OpenCommEthernetUDP(address, port);
+            ValidateHandleAndThrowExceptionOnInvalid();
         }
 
         public void OpenCommPCI(int slotNumber)
         {
-            bj = PInvoke.OpenCommPCI(slotNumber);
-            RegisterCOM();
+            m_Handle = PInvoke.OpenCommPCI(slotNumber);
+            ValidateHandleAndThrowExceptionOnInvalid();
+        }
+
+        /// <summary>
+        /// Closes the connection; the instance is then not connected.
+        /// </summary>
+        public void CloseComm()
+        {
+            ValidateAndThrowException(PInvoke.CloseComm(m_Handle));
+            m_Handle = new IntPtr(-1);
         }
 
         ////////////////////////////////////////////////////////////////////////////
@@ -306,16 +315,16 @@ namespace RALNONO.SPiiPlusNET
         {
             // The length is taken after recoding, so the count passed to native code matches the
             // string actually sent.
-            buf = ReCodeStringIn(buf);
-            CheckError(PInvoke.Send(bj, buf, buf.Length, null));
+            buf = AddLF(buf);
+            ValidateAndThrowException(PInvoke.Send(m_Handle, buf, buf.Length, null));
         }
 
         public ACSC_WAITBLOCK SendAsync(string buf)
         {
             var block = new ACSC_WAITBLOCK();
-            buf = ReCodeStringIn(buf);
+            buf = AddLF(buf);
             // The return code is not checked here. Only the wait block is returned to the caller.
-            PInvoke.Send(bj, buf, buf.Length, block);
+            PInvoke.Send(m_Handle, buf, buf.Length, block);
             return block;
         }
 
@@ -327,7 +336,7 @@ namespace RALNONO.SPiiPlusNET
             int nBufSize = 0;
             // The buffer holds at most 1024 characters per call. nBufSize is the count the native
             // side reports as received.
-            CheckError(PInvoke.Receive(bj, sb, sb.Capacity, ref nBufSize, null));
+            ValidateAndThrowException(PInvoke.Receive(m_Handle, sb, sb.Capacity, ref nBufSize, null));
             // The result is trimmed to the reported size when the builder holds more. For example,
             // a builder of length 10 with nBufSize 6 returns the first 6 characters. When the
             // builder holds no more than nBufSize, the whole content is returned.
@@ -341,7 +350,7 @@ namespace RALNONO.SPiiPlusNET
         {
             var block = new ACSC_WAITBLOCK();
             int nBufSize = 0;
-            PInvoke.Receive(bj, null, 1024, ref nBufSize, block);
+            PInvoke.Receive(m_Handle, null, 1024, ref nBufSize, block);
             return block;
         }
 
@@ -349,21 +358,21 @@ namespace RALNONO.SPiiPlusNET
         /// @param [in] outBuf Buffer with the text buffer to send.
         public void Command(string outBuf)
         {
-            outBuf = ReCodeStringIn(outBuf);
-            CheckError(PInvoke.Command(bj, outBuf, outBuf.Length, null));
+            outBuf = AddLF(outBuf);
+            ValidateAndThrowException(PInvoke.Command(m_Handle, outBuf, outBuf.Length, null));
         }
 
         public ACSC_WAITBLOCK CommandAsync(string outBuf)
         {
             var block = new ACSC_WAITBLOCK();
-            outBuf = ReCodeStringIn(outBuf);
-            PInvoke.Command(bj, outBuf, outBuf.Length, block);
+            outBuf = AddLF(outBuf);
+            PInvoke.Command(m_Handle, outBuf, outBuf.Length, block);
             return block;
         }
 
         public void CancelOperation(ACSC_WAITBLOCK wait)
         {
-            CheckError(PInvoke.CancelOperation(bj, wait));
+            ValidateAndThrowException(PInvoke.CancelOperation(m_Handle, wait));
         }
 
         /// @brief Gets the error code of the last failed function.
@@ -380,7 +389,7 @@ namespace RALNONO.SPiiPlusNET
             var sb = new StringBuilder(1024);
             int nBufSize = 0;
             // Uses the same 1024-character buffer and the same trim rule as Receive.
-            CheckError(PInvoke.GetErrorString(bj, errorCode, sb, sb.Capacity, ref nBufSize));
+            ValidateAndThrowException(PInvoke.GetErrorString(m_Handle, errorCode, sb, sb.Capacity, ref nBufSize));
             if (sb.Length <= nBufSize)
                 return sb.ToString();
 
@@ -394,54 +403,54 @@ namespace RALNONO.SPiiPlusNET
         /// @param [in] timeout Queue overflow timeout.
         public void SetQueueOverflowTimeout(int timeout)
         {
-            CheckError(PInvoke.SetQueueOverflowTimeout(bj, timeout));
+            ValidateAndThrowException(PInvoke.SetQueueOverflowTimeout(m_Handle, timeout));
         }
 
         /// @brief Gets the queue overflow timeout.
         /// @return Returns the queue overflow timeout.
         public int GetQueueOverflowTimeout()
         {
-            return PInvoke.GetQueueOverflowTimeout(bj);
+            return PInvoke.GetQueueOverflowTimeout(m_Handle);
         }
 
         /// @brief Sets an interval after which the function exits due to a timeout.
         /// @param timeout Message buffer timeout.
         public void SetTimeout(int timeout)
         {
-            CheckError(PInvoke.SetTimeout(bj, timeout));
+            ValidateAndThrowException(PInvoke.SetTimeout(m_Handle, timeout));
         }
         /// @brief Retrieves the timeout interval.
         /// @return Returns the message buffer timeout.
         public int GetTimeout()
         {
-            return PInvoke.GetTimeout(bj);
+            return PInvoke.GetTimeout(m_Handle);
         }
         /// @brief Gets the default timeout used for read and write operations.
         /// @return Returns the default timeout for reading or writing operation.
         public int GetDefaultTimeout()
         {
-            return PInvoke.GetDefaultTimeout(bj);
+            return PInvoke.GetDefaultTimeout(m_Handle);
         }
         ///@brief Sets the number of iterations attempting to read/send a message.
         ///@param [in] iterations Number of iterations.
         public void SetIterations(int iterations)
         {
-            CheckError(PInvoke.SetIterations(bj, iterations));
+            ValidateAndThrowException(PInvoke.SetIterations(m_Handle, iterations));
         }
         ///@brief Sets various communication options.
         ///@param [in] options Any combination of communication options.
         public void SetCommOptions(CommOptions options)
         {
-            CheckError(PInvoke.SetCommOptions(bj, options));
+            ValidateAndThrowException(PInvoke.SetCommOptions(m_Handle, options));
         }
         ///@brief Gets the current communication options.
         ///@return the current options.
         public CommOptions GetCommOptions()
         {
             // ACSC_NONE is only the starting value. It is returned only if the native call
-            // succeeds, because CheckError throws otherwise.
+            // succeeds, because ValidateAndThrowException throws otherwise.
             CommOptions options = CommOptions.ACSC_NONE;
-            CheckError(PInvoke.GetCommOptions(bj, ref options));
+            ValidateAndThrowException(PInvoke.GetCommOptions(m_Handle, ref options));
             return options;
         }
 
@@ -453,13 +462,13 @@ namespace RALNONO.SPiiPlusNET
         /// @param [in] line the line number of each breakpoint to be removed.
         public void ClearBreakpoints(ProgramBuffer buffer, int line)
         {
-            CheckError(PInvoke.ClearBreakpoints(bj, buffer, line, null));
+            ValidateAndThrowException(PInvoke.ClearBreakpoints(m_Handle, buffer, line, null));
         }
 
         public ACSC_WAITBLOCK ClearBreakpointsAsync(ProgramBuffer buffer, int line)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.ClearBreakpoints(bj, buffer, line, block);
+            PInvoke.ClearBreakpoints(m_Handle, buffer, line, block);
             return block;
         }
 
@@ -468,13 +477,13 @@ namespace RALNONO.SPiiPlusNET
         /// @param [in] line The line number to set the breakpoint.
         public void SetBreakpoint(ProgramBuffer buffer, int line)
         {
-            CheckError(PInvoke.SetBreakpoint(bj, buffer, line, null));
+            ValidateAndThrowException(PInvoke.SetBreakpoint(m_Handle, buffer, line, null));
         }
 
         public ACSC_WAITBLOCK SetBreakpointAsync(ProgramBuffer buffer, int line)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.SetBreakpoint(bj, buffer, line, block);
+            PInvoke.SetBreakpoint(m_Handle, buffer, line, block);
             return block;
         }
 
@@ -489,25 +498,25 @@ namespace RALNONO.SPiiPlusNET
         {
             // A null text is sent with length 0 rather than causing a NullReferenceException on
             // Length. The same rule applies to the other buffer and log writes below.
-            CheckError(PInvoke.LoadBuffer(bj, buffer, text, text != null ? text.Length : 0, null));
+            ValidateAndThrowException(PInvoke.LoadBuffer(m_Handle, buffer, text, text != null ? text.Length : 0, null));
         }
 
         public ACSC_WAITBLOCK LoadBufferAsync(ProgramBuffer buffer, string text)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.LoadBuffer(bj, buffer, text, text != null ? text.Length : 0, block);
+            PInvoke.LoadBuffer(m_Handle, buffer, text, text != null ? text.Length : 0, block);
             return block;
         }
 
         public void LoadBufferIgnoreServiceLines(ProgramBuffer buffer, string text)
         {
-            CheckError(PInvoke.LoadBufferIgnoreServiceLines(bj, buffer, text, text != null ? text.Length : 0, null));
+            ValidateAndThrowException(PInvoke.LoadBufferIgnoreServiceLines(m_Handle, buffer, text, text != null ? text.Length : 0, null));
         }
 
         public ACSC_WAITBLOCK LoadBufferIgnoreServiceLinesAsync(ProgramBuffer buffer, string text)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.LoadBufferIgnoreServiceLines(bj, buffer, text, text != null ? text.Length : 0, block);
+            PInvoke.LoadBufferIgnoreServiceLines(m_Handle, buffer, text, text != null ? text.Length : 0, block);
             return block;
         }
 
@@ -515,169 +524,169 @@ namespace RALNONO.SPiiPlusNET
         /// @param filename Path and name of the file.
         public void LoadBuffersFromFile(string filename)
         {
-            CheckError(PInvoke.LoadBuffersFromFile(bj, filename, null));
+            ValidateAndThrowException(PInvoke.LoadBuffersFromFile(m_Handle, filename, null));
         }
 
         public ACSC_WAITBLOCK LoadBuffersFromFileAsync(string filename)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.LoadBuffersFromFile(bj, filename, block);
+            PInvoke.LoadBuffersFromFile(m_Handle, filename, block);
             return block;
         }
 
         public void AppendBuffer(ProgramBuffer buffer, string text)
         {
-            CheckError(PInvoke.AppendBuffer(bj, buffer, text, text != null ? text.Length : 0, null));
+            ValidateAndThrowException(PInvoke.AppendBuffer(m_Handle, buffer, text, text != null ? text.Length : 0, null));
         }
 
         public ACSC_WAITBLOCK AppendBufferAsync(ProgramBuffer buffer, string text)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.AppendBuffer(bj, buffer, text, text != null ? text.Length : 0, block);
+            PInvoke.AppendBuffer(m_Handle, buffer, text, text != null ? text.Length : 0, block);
             return block;
         }
 
         public void DownloadBuffer(ProgramBuffer buffer, string text)
         {
-            CheckError(PInvoke.DownloadBuffer(bj, buffer, text, text != null ? text.Length : 0, null));
+            ValidateAndThrowException(PInvoke.DownloadBuffer(m_Handle, buffer, text, text != null ? text.Length : 0, null));
         }
 
         public ACSC_WAITBLOCK DownloadBufferAsync(ProgramBuffer buffer, string text)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.DownloadBuffer(bj, buffer, text, text != null ? text.Length : 0, block);
+            PInvoke.DownloadBuffer(m_Handle, buffer, text, text != null ? text.Length : 0, block);
             return block;
         }
 
         public void ClearBuffer(ProgramBuffer buffer, int fromLine, int toLine)
         {
-            CheckError(PInvoke.ClearBuffer(bj, buffer, fromLine, toLine, null));
+            ValidateAndThrowException(PInvoke.ClearBuffer(m_Handle, buffer, fromLine, toLine, null));
         }
 
         public ACSC_WAITBLOCK ClearBufferAsync(ProgramBuffer buffer, int fromLine, int toLine)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.ClearBuffer(bj, buffer, fromLine, toLine, block);
+            PInvoke.ClearBuffer(m_Handle, buffer, fromLine, toLine, block);
             return block;
         }
 
         public void CompileBuffer(ProgramBuffer buffer)
         {
-            CheckError(PInvoke.CompileBuffer(bj, buffer, null));
+            ValidateAndThrowException(PInvoke.CompileBuffer(m_Handle, buffer, null));
         }
 
         public ACSC_WAITBLOCK CompileBufferAsync(ProgramBuffer buffer)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.CompileBuffer(bj, buffer, block);
+            PInvoke.CompileBuffer(m_Handle, buffer, block);
             return block;
         }
 
         public void RunBuffer(ProgramBuffer buffer, string label)
         {
-            CheckError(PInvoke.RunBuffer(bj, buffer, label, null));
+            ValidateAndThrowException(PInvoke.RunBuffer(m_Handle, buffer, label, null));
         }
 
         public ACSC_WAITBLOCK RunBufferAsync(ProgramBuffer buffer, string label)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.RunBuffer(bj, buffer, label, block);
+            PInvoke.RunBuffer(m_Handle, buffer, label, block);
             return block;
         }
 
         public void StopBuffer(ProgramBuffer buffer)
         {
-            CheckError(PInvoke.StopBuffer(bj, buffer, null));
+            ValidateAndThrowException(PInvoke.StopBuffer(m_Handle, buffer, null));
         }
 
         public ACSC_WAITBLOCK StopBufferAsync(ProgramBuffer buffer)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.StopBuffer(bj, buffer, block);
+            PInvoke.StopBuffer(m_Handle, buffer, block);
             return block;
         }
 
         public void SuspendBuffer(ProgramBuffer buffer)
         {
-            CheckError(PInvoke.SuspendBuffer(bj, buffer, null));
+            ValidateAndThrowException(PInvoke.SuspendBuffer(m_Handle, buffer, null));
         }
 
         public ACSC_WAITBLOCK SuspendBufferAsync(ProgramBuffer buffer)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.SuspendBuffer(bj, buffer, block);
+            PInvoke.SuspendBuffer(m_Handle, buffer, block);
             return block;
         }
 
         private void ReadInteger(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, int[] value)
         {
-            CheckError(PInvoke.ReadInteger(bj, nBuf, var, from1, to1, from2, to2, value, null));
+            ValidateAndThrowException(PInvoke.ReadInteger(m_Handle, nBuf, var, from1, to1, from2, to2, value, null));
         }
 
         private ACSC_WAITBLOCK ReadIntegerAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, int[] value)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.ReadInteger(bj, nBuf, var, from1, to1, from2, to2, value, block);
+            PInvoke.ReadInteger(m_Handle, nBuf, var, from1, to1, from2, to2, value, block);
             return block;
         }
 
         private void WriteInteger(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, int[] value)
         {
-            CheckError(PInvoke.WriteInteger(bj, nBuf, var, from1, to1, from2, to2, value, null));
+            ValidateAndThrowException(PInvoke.WriteInteger(m_Handle, nBuf, var, from1, to1, from2, to2, value, null));
         }
 
         private ACSC_WAITBLOCK WriteIntegerAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, int[] value)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.WriteInteger(bj, nBuf, var, from1, to1, from2, to2, value, block);
+            PInvoke.WriteInteger(m_Handle, nBuf, var, from1, to1, from2, to2, value, block);
             return block;
         }
 
         private void ReadReal(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, double[] value)
         {
-            CheckError(PInvoke.ReadReal(bj, nBuf, var, from1, to1, from2, to2, value, null));
+            ValidateAndThrowException(PInvoke.ReadReal(m_Handle, nBuf, var, from1, to1, from2, to2, value, null));
         }
 
         private ACSC_WAITBLOCK ReadRealAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, double[] value)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.ReadReal(bj, nBuf, var, from1, to1, from2, to2, value, block);
+            PInvoke.ReadReal(m_Handle, nBuf, var, from1, to1, from2, to2, value, block);
             return block;
         }
 
         private void WriteReal(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, double[] value)
         {
-            CheckError(PInvoke.WriteReal(bj, nBuf, var, from1, to1, from2, to2, value, null));
+            ValidateAndThrowException(PInvoke.WriteReal(m_Handle, nBuf, var, from1, to1, from2, to2, value, null));
         }
 
         private ACSC_WAITBLOCK WriteRealAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, double[] value)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.WriteReal(bj, nBuf, var, from1, to1, from2, to2, value, block);
+            PInvoke.WriteReal(m_Handle, nBuf, var, from1, to1, from2, to2, value, block);
             return block;
         }
 
         public void ReadString(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, string strings, ushort stringSize)
         {
-            CheckError(PInvoke.ReadString(bj, nBuf, var, from1, to1, from2, to2, strings, stringSize, null));
+            ValidateAndThrowException(PInvoke.ReadString(m_Handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, null));
         }
 
         public ACSC_WAITBLOCK ReadStringAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, string strings, ushort stringSize)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.ReadString(bj, nBuf, var, from1, to1, from2, to2, strings, stringSize, block);
+            PInvoke.ReadString(m_Handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, block);
             return block;
         }
 
         public void WriteString(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, string strings, ushort stringSize)
         {
-            CheckError(PInvoke.WriteString(bj, nBuf, var, from1, to1, from2, to2, strings, stringSize, null));
+            ValidateAndThrowException(PInvoke.WriteString(m_Handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, null));
         }
 
         public ACSC_WAITBLOCK WriteStringAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, string strings, ushort stringSize)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.WriteString(bj, nBuf, var, from1, to1, from2, to2, strings, stringSize, block);
+            PInvoke.WriteString(m_Handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, block);
             return block;
         }
 
@@ -686,44 +695,44 @@ namespace RALNONO.SPiiPlusNET
 
         public void CaptureComm()
         {
-            CheckError(PInvoke.CaptureComm(bj));
+            ValidateAndThrowException(PInvoke.CaptureComm(m_Handle));
         }
 
         public void ReleaseComm()
         {
-            CheckError(PInvoke.ReleaseComm(bj));
+            ValidateAndThrowException(PInvoke.ReleaseComm(m_Handle));
         }
         ///@brief OpenLogFile opens the LOG file where communication exchanges are accumulated.
         /// @param fileName Path and name of file to open.
         public void OpenLogFile(string fileName)
         {
-            CheckError(PInvoke.OpenLogFile(bj, fileName));
+            ValidateAndThrowException(PInvoke.OpenLogFile(m_Handle, fileName));
         }
 
         public void OpenSCLogFile(string fileName)
         {
-            CheckError(PInvoke.OpenSCLogFile(bj, fileName));
+            ValidateAndThrowException(PInvoke.OpenSCLogFile(m_Handle, fileName));
         }
         ///@brief CloseLogFile closes the LOG file.
         public void CloseLogFile()
         {
-            CheckError(PInvoke.CloseLogFile(bj));
+            ValidateAndThrowException(PInvoke.CloseLogFile(m_Handle));
         }
 
         public void CloseSCLogFile()
         {
-            CheckError(PInvoke.CloseSCLogFile(bj));
+            ValidateAndThrowException(PInvoke.CloseSCLogFile(m_Handle));
         }
         ///@brief WriteLogFile writes a line in the LOG file.
         /// @param [in] buf text to write into LOG file
         public void WriteLogFile(string buf)
         {
-            CheckError(PInvoke.WriteLogFile(bj, buf, buf != null ? buf.Length : 0));
+            ValidateAndThrowException(PInvoke.WriteLogFile(m_Handle, buf, buf != null ? buf.Length : 0));
         }
 
         public void WriteSCLogFile(string buf)
         {
-            CheckError(PInvoke.WriteSCLogFile(bj, buf, buf != null ? buf.Length : 0));
+            ValidateAndThrowException(PInvoke.WriteSCLogFile(m_Handle, buf, buf != null ? buf.Length : 0));
         }
         ///@brief FlushLogFile flush log file, where all communication exchanges are accumulated.
         /// @param [in] filename Path and name of file to flush.
@@ -731,12 +740,12 @@ namespace RALNONO.SPiiPlusNET
         {
             // Unlike the other log calls, this one takes no communication handle. It acts by file
             // name only.
-            CheckError(PInvoke.FlushLogFile(filename));
+            ValidateAndThrowException(PInvoke.FlushLogFile(filename));
         }
 
         public void FlushSCLogFile(string filename, bool bClear)
         {
-            CheckError(PInvoke.FlushSCLogFile(filename, bClear));
+            ValidateAndThrowException(PInvoke.FlushSCLogFile(filename, bClear));
         }
         ///@brief Gets the LOG buffer, where all communication exchanges are accumulated.
         ///@return Accumulated log data.
@@ -746,7 +755,7 @@ namespace RALNONO.SPiiPlusNET
             // accumulated log. The result is trimmed to nBufSize the same way as in Receive.
             var sb = new StringBuilder(2000000);
             int nBufSize = 0;
-            CheckError(PInvoke.GetLogData(bj, sb, sb.Capacity, ref nBufSize, null));
+            ValidateAndThrowException(PInvoke.GetLogData(m_Handle, sb, sb.Capacity, ref nBufSize, null));
             if (sb.Length <= nBufSize)
                 return sb.ToString();
 
@@ -757,7 +766,7 @@ namespace RALNONO.SPiiPlusNET
         {
             var block = new ACSC_WAITBLOCK();
             int nBufSize = 0;
-            PInvoke.GetLogData(bj, null, 1024, ref nBufSize, block);
+            PInvoke.GetLogData(m_Handle, null, 1024, ref nBufSize, block);
             return block;
         }
 
@@ -769,13 +778,13 @@ namespace RALNONO.SPiiPlusNET
         ///@param [in] velocity Velocity command.
         public void SetVelocity(Axis axis, double velocity)
         {
-            CheckError(PInvoke.SetVelocity(bj, axis, velocity, null));
+            ValidateAndThrowException(PInvoke.SetVelocity(m_Handle, axis, velocity, null));
         }
 
         public ACSC_WAITBLOCK SetVelocityAsync(Axis axis, double velocity)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.SetVelocity(bj, axis, velocity, block);
+            PInvoke.SetVelocity(m_Handle, axis, velocity, block);
             return block;
         }
         ///@brief Reads the current velocity setting for the specified axis.
@@ -784,9 +793,9 @@ namespace RALNONO.SPiiPlusNET
         public double GetVelocity(Axis axis)
         {
             double velocity = 0;
-            // The value 0 is returned only if the native read succeeds, since CheckError throws on
+            // The value 0 is returned only if the native read succeeds, since ValidateAndThrowException throws on
             // failure.
-            CheckError(PInvoke.GetVelocity(bj, axis, ref velocity, null));
+            ValidateAndThrowException(PInvoke.GetVelocity(m_Handle, axis, ref velocity, null));
             return velocity;
         }
 
@@ -795,7 +804,7 @@ namespace RALNONO.SPiiPlusNET
             var block = new ACSC_WAITBLOCK();
             double velocity = 0;
             // The velocity local is not returned. The caller gets only the wait block.
-            PInvoke.GetVelocity(bj, axis, ref velocity, block);
+            PInvoke.GetVelocity(m_Handle, axis, ref velocity, block);
             return block;
         }
         ///@brief This function sets the commanded acceleration for the specified axis.
@@ -803,12 +812,12 @@ namespace RALNONO.SPiiPlusNET
         ///@param [in] acceleration Acceleration command.
         public void SetAcceleration(Axis axis, double acceleration)
         {
-            CheckError(PInvoke.SetAcceleration(bj, axis, acceleration, null));
+            ValidateAndThrowException(PInvoke.SetAcceleration(m_Handle, axis, acceleration, null));
         }
         public ACSC_WAITBLOCK SetAccelerationAsync(Axis axis, double acceleration)
         {
             var block = new ACSC_WAITBLOCK();
-            PInvoke.SetAcceleration(bj, axis, acceleration, block);
+            PInvoke.SetAcceleration(m_Handle, axis, acceleration, block);
             return block;
         }
     }

@@ -13,7 +13,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetAcceleration(Axis axis)
         {
             double acceleration = 0;
-            Check(PInvoke.GetAcceleration(bj, axis, ref acceleration, null));
+            ValidateAndThrowException(PInvoke.GetAcceleration(m_Handle, axis, ref acceleration, null));
             return acceleration;
         }
 
@@ -29,7 +29,7 @@ namespace RALNONO.SPiiPlusNET
             // This local only satisfies the ref parameter for the duration of the native call. The
             // method returns the wait block, never this value.
             double acceleration = 0;
-            PInvoke.GetAcceleration(bj, axis, ref acceleration, wait);
+            PInvoke.GetAcceleration(m_Handle, axis, ref acceleration, wait);
             return wait;
         }
 
@@ -40,7 +40,7 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SetDeceleration(Axis axis, double deceleration)
         {
-            Check(PInvoke.SetDeceleration(bj, axis, deceleration, null));
+            ValidateAndThrowException(PInvoke.SetDeceleration(m_Handle, axis, deceleration, null));
         }
 
         /// <summary>
@@ -51,14 +51,14 @@ namespace RALNONO.SPiiPlusNET
         public ACSC_WAITBLOCK SetDecelerationAsync(Axis axis, double deceleration)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetDeceleration(bj, axis, deceleration, wait);
+            PInvoke.SetDeceleration(m_Handle, axis, deceleration, wait);
             return wait;
         }
 
         public double GetDeceleration(Axis axis)
         {
             double deceleration = 0;
-            Check(PInvoke.GetDeceleration(bj, axis, ref deceleration, null));
+            ValidateAndThrowException(PInvoke.GetDeceleration(m_Handle, axis, ref deceleration, null));
             return deceleration;
         }
 
@@ -66,26 +66,26 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double deceleration = 0;
-            PInvoke.GetDeceleration(bj, axis, ref deceleration, wait);
+            PInvoke.GetDeceleration(m_Handle, axis, ref deceleration, wait);
             return wait;
         }
 
         public void SetJerk(Axis axis, double jerk)
         {
-            Check(PInvoke.SetJerk(bj, axis, jerk, null));
+            ValidateAndThrowException(PInvoke.SetJerk(m_Handle, axis, jerk, null));
         }
 
         public ACSC_WAITBLOCK SetJerkAsync(Axis axis, double jerk)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetJerk(bj, axis, jerk, wait);
+            PInvoke.SetJerk(m_Handle, axis, jerk, wait);
             return wait;
         }
 
         public double GetJerk(Axis axis)
         {
             double jerk = 0;
-            Check(PInvoke.GetJerk(bj, axis, ref jerk, null));
+            ValidateAndThrowException(PInvoke.GetJerk(m_Handle, axis, ref jerk, null));
             return jerk;
         }
 
@@ -93,26 +93,26 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double jerk = 0;
-            PInvoke.GetJerk(bj, axis, ref jerk, wait);
+            PInvoke.GetJerk(m_Handle, axis, ref jerk, wait);
             return wait;
         }
 
         public void SetKillDeceleration(Axis axis, double killDeceleration)
         {
-            Check(PInvoke.SetKillDeceleration(bj, axis, killDeceleration, null));
+            ValidateAndThrowException(PInvoke.SetKillDeceleration(m_Handle, axis, killDeceleration, null));
         }
 
         public ACSC_WAITBLOCK SetKillDecelerationAsync(Axis axis, double killDeceleration)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetKillDeceleration(bj, axis, killDeceleration, wait);
+            PInvoke.SetKillDeceleration(m_Handle, axis, killDeceleration, wait);
             return wait;
         }
 
         public double GetKillDeceleration(Axis axis)
         {
             double killDeceleration = 0;
-            Check(PInvoke.GetKillDeceleration(bj, axis, ref killDeceleration, null));
+            ValidateAndThrowException(PInvoke.GetKillDeceleration(m_Handle, axis, ref killDeceleration, null));
             return killDeceleration;
         }
 
@@ -120,7 +120,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double killDeceleration = 0;
-            PInvoke.GetKillDeceleration(bj, axis, ref killDeceleration, wait);
+            PInvoke.GetKillDeceleration(m_Handle, axis, ref killDeceleration, wait);
             return wait;
         }
 
@@ -130,61 +130,61 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SetVelocityImm(Axis axis, double velocity)
         {
-            Check(PInvoke.SetVelocityImm(bj, axis, velocity, null));
+            ValidateAndThrowException(PInvoke.SetVelocityImm(m_Handle, axis, velocity, null));
         }
 
         public ACSC_WAITBLOCK SetVelocityImmAsync(Axis axis, double velocity)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetVelocityImm(bj, axis, velocity, wait);
+            PInvoke.SetVelocityImm(m_Handle, axis, velocity, wait);
             return wait;
         }
 
         public void SetAccelerationImm(Axis axis, double acceleration)
         {
-            Check(PInvoke.SetAccelerationImm(bj, axis, acceleration, null));
+            ValidateAndThrowException(PInvoke.SetAccelerationImm(m_Handle, axis, acceleration, null));
         }
 
         public ACSC_WAITBLOCK SetAccelerationImmAsync(Axis axis, double acceleration)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetAccelerationImm(bj, axis, acceleration, wait);
+            PInvoke.SetAccelerationImm(m_Handle, axis, acceleration, wait);
             return wait;
         }
 
         public void SetDecelerationImm(Axis axis, double deceleration)
         {
-            Check(PInvoke.SetDecelerationImm(bj, axis, deceleration, null));
+            ValidateAndThrowException(PInvoke.SetDecelerationImm(m_Handle, axis, deceleration, null));
         }
 
         public ACSC_WAITBLOCK SetDecelerationImmAsync(Axis axis, double deceleration)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetDecelerationImm(bj, axis, deceleration, wait);
+            PInvoke.SetDecelerationImm(m_Handle, axis, deceleration, wait);
             return wait;
         }
 
         public void SetJerkImm(Axis axis, double jerk)
         {
-            Check(PInvoke.SetJerkImm(bj, axis, jerk, null));
+            ValidateAndThrowException(PInvoke.SetJerkImm(m_Handle, axis, jerk, null));
         }
 
         public ACSC_WAITBLOCK SetJerkImmAsync(Axis axis, double jerk)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetJerkImm(bj, axis, jerk, wait);
+            PInvoke.SetJerkImm(m_Handle, axis, jerk, wait);
             return wait;
         }
 
         public void SetKillDecelerationImm(Axis axis, double killDeceleration)
         {
-            Check(PInvoke.SetKillDecelerationImm(bj, axis, killDeceleration, null));
+            ValidateAndThrowException(PInvoke.SetKillDecelerationImm(m_Handle, axis, killDeceleration, null));
         }
 
         public ACSC_WAITBLOCK SetKillDecelerationImmAsync(Axis axis, double killDeceleration)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetKillDecelerationImm(bj, axis, killDeceleration, wait);
+            PInvoke.SetKillDecelerationImm(m_Handle, axis, killDeceleration, wait);
             return wait;
         }
 
@@ -195,7 +195,7 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SetTargetPositionM(Axis[] axes, double[] targetPositions)
         {
-            Check(PInvoke.SetTargetPositionM(bj, axes, targetPositions, null));
+            ValidateAndThrowException(PInvoke.SetTargetPositionM(m_Handle, axes, targetPositions, null));
         }
 
         /// <summary>
@@ -205,26 +205,26 @@ namespace RALNONO.SPiiPlusNET
         public ACSC_WAITBLOCK SetTargetPositionMAsync(Axis[] axes, double[] targetPositions)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetTargetPositionM(bj, axes, targetPositions, wait);
+            PInvoke.SetTargetPositionM(m_Handle, axes, targetPositions, wait);
             return wait;
         }
 
         public void SetTargetPosition(Axis axis, double targetPosition)
         {
-            Check(PInvoke.SetTargetPosition(bj, axis, targetPosition, null));
+            ValidateAndThrowException(PInvoke.SetTargetPosition(m_Handle, axis, targetPosition, null));
         }
 
         public ACSC_WAITBLOCK SetTargetPositionAsync(Axis axis, double targetPosition)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetTargetPosition(bj, axis, targetPosition, wait);
+            PInvoke.SetTargetPosition(m_Handle, axis, targetPosition, wait);
             return wait;
         }
 
         public double GetTargetPosition(Axis axis)
         {
             double targetPosition = 0;
-            Check(PInvoke.GetTargetPosition(bj, axis, ref targetPosition, null));
+            ValidateAndThrowException(PInvoke.GetTargetPosition(m_Handle, axis, ref targetPosition, null));
             return targetPosition;
         }
 
@@ -232,7 +232,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double targetPosition = 0;
-            PInvoke.GetTargetPosition(bj, axis, ref targetPosition, wait);
+            PInvoke.GetTargetPosition(m_Handle, axis, ref targetPosition, wait);
             return wait;
         }
 
@@ -241,20 +241,20 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SetFPosition(Axis axis, double fPosition)
         {
-            Check(PInvoke.SetFPosition(bj, axis, fPosition, null));
+            ValidateAndThrowException(PInvoke.SetFPosition(m_Handle, axis, fPosition, null));
         }
 
         public ACSC_WAITBLOCK SetFPositionAsync(Axis axis, double fPosition)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetFPosition(bj, axis, fPosition, wait);
+            PInvoke.SetFPosition(m_Handle, axis, fPosition, wait);
             return wait;
         }
 
         public double GetFPosition(Axis axis)
         {
             double fPosition = 0;
-            Check(PInvoke.GetFPosition(bj, axis, ref fPosition, null));
+            ValidateAndThrowException(PInvoke.GetFPosition(m_Handle, axis, ref fPosition, null));
             return fPosition;
         }
 
@@ -262,7 +262,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double fPosition = 0;
-            PInvoke.GetFPosition(bj, axis, ref fPosition, wait);
+            PInvoke.GetFPosition(m_Handle, axis, ref fPosition, wait);
             return wait;
         }
 
@@ -272,20 +272,20 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SetRPosition(Axis axis, double rPosition)
         {
-            Check(PInvoke.SetRPosition(bj, axis, rPosition, null));
+            ValidateAndThrowException(PInvoke.SetRPosition(m_Handle, axis, rPosition, null));
         }
 
         public ACSC_WAITBLOCK SetRPositionAsync(Axis axis, double rPosition)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetRPosition(bj, axis, rPosition, wait);
+            PInvoke.SetRPosition(m_Handle, axis, rPosition, wait);
             return wait;
         }
 
         public double GetRPosition(Axis axis)
         {
             double rPosition = 0;
-            Check(PInvoke.GetRPosition(bj, axis, ref rPosition, null));
+            ValidateAndThrowException(PInvoke.GetRPosition(m_Handle, axis, ref rPosition, null));
             return rPosition;
         }
 
@@ -293,14 +293,14 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double rPosition = 0;
-            PInvoke.GetRPosition(bj, axis, ref rPosition, wait);
+            PInvoke.GetRPosition(m_Handle, axis, ref rPosition, wait);
             return wait;
         }
 
         public double GetFVelocity(Axis axis)
         {
             double fVelocity = 0;
-            Check(PInvoke.GetFVelocity(bj, axis, ref fVelocity, null));
+            ValidateAndThrowException(PInvoke.GetFVelocity(m_Handle, axis, ref fVelocity, null));
             return fVelocity;
         }
 
@@ -308,14 +308,14 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double fVelocity = 0;
-            PInvoke.GetFVelocity(bj, axis, ref fVelocity, wait);
+            PInvoke.GetFVelocity(m_Handle, axis, ref fVelocity, wait);
             return wait;
         }
 
         public double GetRVelocity(Axis axis)
         {
             double rVelocity = 0;
-            Check(PInvoke.GetRVelocity(bj, axis, ref rVelocity, null));
+            ValidateAndThrowException(PInvoke.GetRVelocity(m_Handle, axis, ref rVelocity, null));
             return rVelocity;
         }
 
@@ -323,19 +323,19 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double rVelocity = 0;
-            PInvoke.GetRVelocity(bj, axis, ref rVelocity, wait);
+            PInvoke.GetRVelocity(m_Handle, axis, ref rVelocity, wait);
             return wait;
         }
 
         public void Enable(Axis axis)
         {
-            Check(PInvoke.Enable(bj, axis, null));
+            ValidateAndThrowException(PInvoke.Enable(m_Handle, axis, null));
         }
 
         public ACSC_WAITBLOCK EnableAsync(Axis axis)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Enable(bj, axis, wait);
+            PInvoke.Enable(m_Handle, axis, wait);
             return wait;
         }
 
@@ -344,37 +344,37 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void EnableM(Axis[] axes)
         {
-            Check(PInvoke.EnableM(bj, axes, null));
+            ValidateAndThrowException(PInvoke.EnableM(m_Handle, axes, null));
         }
 
         public ACSC_WAITBLOCK EnableMAsync(Axis[] axes)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.EnableM(bj, axes, wait);
+            PInvoke.EnableM(m_Handle, axes, wait);
             return wait;
         }
 
         public void Disable(Axis axis)
         {
-            Check(PInvoke.Disable(bj, axis, null));
+            ValidateAndThrowException(PInvoke.Disable(m_Handle, axis, null));
         }
 
         public ACSC_WAITBLOCK DisableAsync(Axis axis)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Disable(bj, axis, wait);
+            PInvoke.Disable(m_Handle, axis, wait);
             return wait;
         }
 
         public void DisableM(Axis[] axes)
         {
-            Check(PInvoke.DisableM(bj, axes, null));
+            ValidateAndThrowException(PInvoke.DisableM(m_Handle, axes, null));
         }
 
         public ACSC_WAITBLOCK DisableMAsync(Axis[] axes)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.DisableM(bj, axes, wait);
+            PInvoke.DisableM(m_Handle, axes, wait);
             return wait;
         }
 
@@ -383,25 +383,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void DisableAll()
         {
-            Check(PInvoke.DisableAll(bj, null));
+            ValidateAndThrowException(PInvoke.DisableAll(m_Handle, null));
         }
 
         public ACSC_WAITBLOCK DisableAllAsync()
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.DisableAll(bj, wait);
+            PInvoke.DisableAll(m_Handle, wait);
             return wait;
         }
 
         public void Commut(Axis axis)
         {
-            Check(PInvoke.Commut(bj, axis, null));
+            ValidateAndThrowException(PInvoke.Commut(m_Handle, axis, null));
         }
 
         public ACSC_WAITBLOCK CommutAsync(Axis axis)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Commut(bj, axis, wait);
+            PInvoke.Commut(m_Handle, axis, wait);
             return wait;
         }
 
@@ -411,13 +411,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void CommutExt(Axis axis, float current, int settle, int slope)
         {
-            Check(PInvoke.CommutExt(bj, axis, current, settle, slope, null));
+            ValidateAndThrowException(PInvoke.CommutExt(m_Handle, axis, current, settle, slope, null));
         }
 
         public ACSC_WAITBLOCK CommutExtAsync(Axis axis, float current, int settle, int slope)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.CommutExt(bj, axis, current, settle, slope, wait);
+            PInvoke.CommutExt(m_Handle, axis, current, settle, slope, wait);
             return wait;
         }
 
@@ -426,25 +426,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void Group(Axis[] axes)
         {
-            Check(PInvoke.Group(bj, axes, null));
+            ValidateAndThrowException(PInvoke.Group(m_Handle, axes, null));
         }
 
         public ACSC_WAITBLOCK GroupAsync(Axis[] axes)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Group(bj, axes, wait);
+            PInvoke.Group(m_Handle, axes, wait);
             return wait;
         }
 
         public void Split(Axis[] axes)
         {
-            Check(PInvoke.Split(bj, axes, null));
+            ValidateAndThrowException(PInvoke.Split(m_Handle, axes, null));
         }
 
         public ACSC_WAITBLOCK SplitAsync(Axis[] axes)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Split(bj, axes, wait);
+            PInvoke.Split(m_Handle, axes, wait);
             return wait;
         }
 
@@ -453,13 +453,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SplitAll()
         {
-            Check(PInvoke.SplitAll(bj, null));
+            ValidateAndThrowException(PInvoke.SplitAll(m_Handle, null));
         }
 
         public ACSC_WAITBLOCK SplitAllAsync()
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SplitAll(bj, wait);
+            PInvoke.SplitAll(m_Handle, wait);
             return wait;
         }
 
@@ -468,25 +468,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void Go(Axis axis)
         {
-            Check(PInvoke.Go(bj, axis, null));
+            ValidateAndThrowException(PInvoke.Go(m_Handle, axis, null));
         }
 
         public ACSC_WAITBLOCK GoAsync(Axis axis)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Go(bj, axis, wait);
+            PInvoke.Go(m_Handle, axis, wait);
             return wait;
         }
 
         public void GoM(Axis[] axes)
         {
-            Check(PInvoke.GoM(bj, axes, null));
+            ValidateAndThrowException(PInvoke.GoM(m_Handle, axes, null));
         }
 
         public ACSC_WAITBLOCK GoMAsync(Axis[] axes)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.GoM(bj, axes, wait);
+            PInvoke.GoM(m_Handle, axes, wait);
             return wait;
         }
 
@@ -495,25 +495,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void Halt(Axis axis)
         {
-            Check(PInvoke.Halt(bj, axis, null));
+            ValidateAndThrowException(PInvoke.Halt(m_Handle, axis, null));
         }
 
         public ACSC_WAITBLOCK HaltAsync(Axis axis)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Halt(bj, axis, wait);
+            PInvoke.Halt(m_Handle, axis, wait);
             return wait;
         }
 
         public void HaltM(Axis[] axes)
         {
-            Check(PInvoke.HaltM(bj, axes, null));
+            ValidateAndThrowException(PInvoke.HaltM(m_Handle, axes, null));
         }
 
         public ACSC_WAITBLOCK HaltMAsync(Axis[] axes)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.HaltM(bj, axes, wait);
+            PInvoke.HaltM(m_Handle, axes, wait);
             return wait;
         }
 
@@ -522,25 +522,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void Kill(Axis axis)
         {
-            Check(PInvoke.Kill(bj, axis, null));
+            ValidateAndThrowException(PInvoke.Kill(m_Handle, axis, null));
         }
 
         public ACSC_WAITBLOCK KillAsync(Axis axis)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Kill(bj, axis, wait);
+            PInvoke.Kill(m_Handle, axis, wait);
             return wait;
         }
 
         public void KillM(Axis[] axes)
         {
-            Check(PInvoke.KillM(bj, axes, null));
+            ValidateAndThrowException(PInvoke.KillM(m_Handle, axes, null));
         }
 
         public ACSC_WAITBLOCK KillMAsync(Axis[] axes)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.KillM(bj, axes, wait);
+            PInvoke.KillM(m_Handle, axes, wait);
             return wait;
         }
 
@@ -550,13 +550,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void KillAll()
         {
-            Check(PInvoke.KillAll(bj, null));
+            ValidateAndThrowException(PInvoke.KillAll(m_Handle, null));
         }
 
         public ACSC_WAITBLOCK KillAllAsync()
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.KillAll(bj, wait);
+            PInvoke.KillAll(m_Handle, wait);
             return wait;
         }
 
@@ -565,25 +565,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void Break(Axis axis)
         {
-            Check(PInvoke.Break(bj, axis, null));
+            ValidateAndThrowException(PInvoke.Break(m_Handle, axis, null));
         }
 
         public ACSC_WAITBLOCK BreakAsync(Axis axis)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Break(bj, axis, wait);
+            PInvoke.Break(m_Handle, axis, wait);
             return wait;
         }
 
         public void BreakM(Axis[] axes)
         {
-            Check(PInvoke.BreakM(bj, axes, null));
+            ValidateAndThrowException(PInvoke.BreakM(m_Handle, axes, null));
         }
 
         public ACSC_WAITBLOCK BreakMAsync(Axis[] axes)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.BreakM(bj, axes, wait);
+            PInvoke.BreakM(m_Handle, axes, wait);
             return wait;
         }
 
@@ -593,13 +593,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void ToPoint(MotionFlags flags, Axis axis, double point)
         {
-            Check(PInvoke.ToPoint(bj, flags, axis, point, null));
+            ValidateAndThrowException(PInvoke.ToPoint(m_Handle, flags, axis, point, null));
         }
 
         public ACSC_WAITBLOCK ToPointAsync(MotionFlags flags, Axis axis, double point)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.ToPoint(bj, flags, axis, point, wait);
+            PInvoke.ToPoint(m_Handle, flags, axis, point, wait);
             return wait;
         }
 
@@ -608,13 +608,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void ToPointM(MotionFlags flags, Axis[] axes, double[] point)
         {
-            Check(PInvoke.ToPointM(bj, flags, axes, point, null));
+            ValidateAndThrowException(PInvoke.ToPointM(m_Handle, flags, axes, point, null));
         }
 
         public ACSC_WAITBLOCK ToPointMAsync(MotionFlags flags, Axis[] axes, double[] point)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.ToPointM(bj, flags, axes, point, wait);
+            PInvoke.ToPointM(m_Handle, flags, axes, point, wait);
             return wait;
         }
 
@@ -624,13 +624,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void ExtToPoint(MotionFlags flags, Axis axis, double point, double velocity, double endVelocity)
         {
-            Check(PInvoke.ExtToPoint(bj, flags, axis, point, velocity, endVelocity, null));
+            ValidateAndThrowException(PInvoke.ExtToPoint(m_Handle, flags, axis, point, velocity, endVelocity, null));
         }
 
         public ACSC_WAITBLOCK ExtToPointAsync(MotionFlags flags, Axis axis, double point, double velocity, double endVelocity)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.ExtToPoint(bj, flags, axis, point, velocity, endVelocity, wait);
+            PInvoke.ExtToPoint(m_Handle, flags, axis, point, velocity, endVelocity, wait);
             return wait;
         }
 
@@ -640,25 +640,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void ExtToPointM(MotionFlags flags, Axis[] axes, double[] point, double velocity, double endVelocity)
         {
-            Check(PInvoke.ExtToPointM(bj, flags, axes, point, velocity, endVelocity, null));
+            ValidateAndThrowException(PInvoke.ExtToPointM(m_Handle, flags, axes, point, velocity, endVelocity, null));
         }
 
         public ACSC_WAITBLOCK ExtToPointMAsync(MotionFlags flags, Axis[] axes, double[] point, double velocity, double endVelocity)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.ExtToPointM(bj, flags, axes, point, velocity, endVelocity, wait);
+            PInvoke.ExtToPointM(m_Handle, flags, axes, point, velocity, endVelocity, wait);
             return wait;
         }
 
         public void Track(MotionFlags flags, Axis axis)
         {
-            Check(PInvoke.Track(bj, flags, axis, null));
+            ValidateAndThrowException(PInvoke.Track(m_Handle, flags, axis, null));
         }
 
         public ACSC_WAITBLOCK TrackAsync(MotionFlags flags, Axis axis)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Track(bj, flags, axis, wait);
+            PInvoke.Track(m_Handle, flags, axis, wait);
             return wait;
         }
 
@@ -667,13 +667,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void TrackM(MotionFlags flags, Axis[] axis)
         {
-            Check(PInvoke.TrackM(bj, flags, axis, null));
+            ValidateAndThrowException(PInvoke.TrackM(m_Handle, flags, axis, null));
         }
 
         public ACSC_WAITBLOCK TrackMAsync(MotionFlags flags, Axis[] axis)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.TrackM(bj, flags, axis, wait);
+            PInvoke.TrackM(m_Handle, flags, axis, wait);
             return wait;
         }
 
@@ -682,13 +682,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void FaultClear(Axis axis)
         {
-            Check(PInvoke.FaultClear(bj, axis, null));
+            ValidateAndThrowException(PInvoke.FaultClear(m_Handle, axis, null));
         }
 
         public ACSC_WAITBLOCK FaultClearAsync(Axis axis)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.FaultClear(bj, axis, wait);
+            PInvoke.FaultClear(m_Handle, axis, wait);
             return wait;
         }
 
@@ -698,13 +698,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void FaultClearM(Axis[] axes)
         {
-            Check(PInvoke.FaultClearM(bj, axes, null));
+            ValidateAndThrowException(PInvoke.FaultClearM(m_Handle, axes, null));
         }
 
         public ACSC_WAITBLOCK FaultClearMAsync(Axis[] axes)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.FaultClearM(bj, axes, wait);
+            PInvoke.FaultClearM(m_Handle, axes, wait);
             return wait;
         }
 
@@ -715,7 +715,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetAxesCount()
         {
             double count = 0;
-            Check(PInvoke.GetAxesCount(bj, ref count, null));
+            ValidateAndThrowException(PInvoke.GetAxesCount(m_Handle, ref count, null));
             return count;
         }
 
@@ -723,7 +723,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double count = 0;
-            PInvoke.GetAxesCount(bj, ref count, wait);
+            PInvoke.GetAxesCount(m_Handle, ref count, wait);
             return wait;
         }
 
@@ -733,7 +733,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetBuffersCount()
         {
             double count = 0;
-            Check(PInvoke.GetBuffersCount(bj, ref count, null));
+            ValidateAndThrowException(PInvoke.GetBuffersCount(m_Handle, ref count, null));
             return count;
         }
 
@@ -741,7 +741,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double count = 0;
-            PInvoke.GetBuffersCount(bj, ref count, wait);
+            PInvoke.GetBuffersCount(m_Handle, ref count, wait);
             return wait;
         }
 
@@ -751,7 +751,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetDBufferIndex()
         {
             double index = 0;
-            Check(PInvoke.GetDBufferIndex(bj, ref index, null));
+            ValidateAndThrowException(PInvoke.GetDBufferIndex(m_Handle, ref index, null));
             return index;
         }
 
@@ -759,7 +759,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double index = 0;
-            PInvoke.GetDBufferIndex(bj, ref index, wait);
+            PInvoke.GetDBufferIndex(m_Handle, ref index, wait);
             return wait;
         }
 
@@ -770,7 +770,7 @@ namespace RALNONO.SPiiPlusNET
         public double SysInfo(int key)
         {
             double value = 0;
-            Check(PInvoke.SysInfo(bj, key, ref value, null));
+            ValidateAndThrowException(PInvoke.SysInfo(m_Handle, key, ref value, null));
             return value;
         }
 
@@ -778,7 +778,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double value = 0;
-            PInvoke.SysInfo(bj, key, ref value, wait);
+            PInvoke.SysInfo(m_Handle, key, ref value, wait);
             return wait;
         }
 
@@ -787,13 +787,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SetConf(int key, int index, double value)
         {
-            Check(PInvoke.SetConf(bj, key, index, value, null));
+            ValidateAndThrowException(PInvoke.SetConf(m_Handle, key, index, value, null));
         }
 
         public ACSC_WAITBLOCK SetConfAsync(int key, int index, double value)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetConf(bj, key, index, value, wait);
+            PInvoke.SetConf(m_Handle, key, index, value, wait);
             return wait;
         }
 
@@ -804,7 +804,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetConf(int key, int index)
         {
             double value = 0;
-            Check(PInvoke.GetConf(bj, key, index, ref value, null));
+            ValidateAndThrowException(PInvoke.GetConf(m_Handle, key, index, ref value, null));
             return value;
         }
 
@@ -812,7 +812,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
             double value = 0;
-            PInvoke.GetConf(bj, key, index, ref value, wait);
+            PInvoke.GetConf(m_Handle, key, index, ref value, wait);
             return wait;
         }
 
@@ -821,13 +821,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void Jog(MotionFlags flags, Axis axis, double velocity)
         {
-            Check(PInvoke.Jog(bj, flags, axis, velocity, null));
+            ValidateAndThrowException(PInvoke.Jog(m_Handle, flags, axis, velocity, null));
         }
 
         public ACSC_WAITBLOCK JogAsync(MotionFlags flags, Axis axis, double velocity)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Jog(bj, flags, axis, velocity, wait);
+            PInvoke.Jog(m_Handle, flags, axis, velocity, wait);
             return wait;
         }
 
@@ -837,13 +837,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void JogM(MotionFlags flags, Axis[] axes, GlobalDirection[] direction, double velocity)
         {
-            Check(PInvoke.JogM(bj, flags, axes, direction, velocity, null));
+            ValidateAndThrowException(PInvoke.JogM(m_Handle, flags, axes, direction, velocity, null));
         }
 
         public ACSC_WAITBLOCK JogMAsync(MotionFlags flags, Axis[] axes, GlobalDirection[] direction, double velocity)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.JogM(bj, flags, axes, direction, velocity, wait);
+            PInvoke.JogM(m_Handle, flags, axes, direction, velocity, wait);
             return wait;
         }
 
@@ -853,25 +853,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SetMaster(Axis axis, string formula)
         {
-            Check(PInvoke.SetMaster(bj, axis, formula, null));
+            ValidateAndThrowException(PInvoke.SetMaster(m_Handle, axis, formula, null));
         }
 
         public ACSC_WAITBLOCK SetMasterAsync(Axis axis, string formula)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SetMaster(bj, axis, formula, wait);
+            PInvoke.SetMaster(m_Handle, axis, formula, wait);
             return wait;
         }
 
         public void Slave(MotionFlags flags, Axis axis)
         {
-            Check(PInvoke.Slave(bj, flags, axis, null));
+            ValidateAndThrowException(PInvoke.Slave(m_Handle, flags, axis, null));
         }
 
         public ACSC_WAITBLOCK SlaveAsync(MotionFlags flags, Axis axis)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Slave(bj, flags, axis, wait);
+            PInvoke.Slave(m_Handle, flags, axis, wait);
             return wait;
         }
 
@@ -881,13 +881,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SlaveStalled(MotionFlags flags, Axis axis, double left, double right)
         {
-            Check(PInvoke.SlaveStalled(bj, flags, axis, left, right, null));
+            ValidateAndThrowException(PInvoke.SlaveStalled(m_Handle, flags, axis, left, right, null));
         }
 
         public ACSC_WAITBLOCK SlaveStalledAsync(MotionFlags flags, Axis axis, double left, double right)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SlaveStalled(bj, flags, axis, left, right, wait);
+            PInvoke.SlaveStalled(m_Handle, flags, axis, left, right, wait);
             return wait;
         }
 
@@ -896,25 +896,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void MultiPoint(MotionFlags flags, Axis axis, double dwell)
         {
-            Check(PInvoke.MultiPoint(bj, flags, axis, dwell, null));
+            ValidateAndThrowException(PInvoke.MultiPoint(m_Handle, flags, axis, dwell, null));
         }
 
         public ACSC_WAITBLOCK MultiPointAsync(MotionFlags flags, Axis axis, double dwell)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.MultiPoint(bj, flags, axis, dwell, wait);
+            PInvoke.MultiPoint(m_Handle, flags, axis, dwell, wait);
             return wait;
         }
 
         public void MultiPointM(MotionFlags flags, Axis[] axes, double dwell)
         {
-            Check(PInvoke.MultiPointM(bj, flags, axes, dwell, null));
+            ValidateAndThrowException(PInvoke.MultiPointM(m_Handle, flags, axes, dwell, null));
         }
 
         public ACSC_WAITBLOCK MultiPointMAsync(MotionFlags flags, Axis[] axes, double dwell)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.MultiPointM(bj, flags, axes, dwell, wait);
+            PInvoke.MultiPointM(m_Handle, flags, axes, dwell, wait);
             return wait;
         }
 
@@ -924,13 +924,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void BoostedPointToPointMotion(MotionFlags flags, Axis[] axes, double[] point, double velocity, double finalVelocity, double time, double fixedTime, double motionDelay)
         {
-            Check(PInvoke.BoostedPointToPointMotion(bj, flags, axes, point, velocity, finalVelocity, time, fixedTime, motionDelay, null));
+            ValidateAndThrowException(PInvoke.BoostedPointToPointMotion(m_Handle, flags, axes, point, velocity, finalVelocity, time, fixedTime, motionDelay, null));
         }
 
         public ACSC_WAITBLOCK BoostedPointToPointMotionAsync(MotionFlags flags, Axis[] axes, double[] point, double velocity, double finalVelocity, double time, double fixedTime, double motionDelay)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.BoostedPointToPointMotion(bj, flags, axes, point, velocity, finalVelocity, time, fixedTime, motionDelay, wait);
+            PInvoke.BoostedPointToPointMotion(m_Handle, flags, axes, point, velocity, finalVelocity, time, fixedTime, motionDelay, wait);
             return wait;
         }
 
@@ -939,13 +939,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SmoothPointToPointMotion(MotionFlags flags, Axis[] axes, double[] point, double velocity)
         {
-            Check(PInvoke.SmoothPointToPointMotion(bj, flags, axes, point, velocity, null));
+            ValidateAndThrowException(PInvoke.SmoothPointToPointMotion(m_Handle, flags, axes, point, velocity, null));
         }
 
         public ACSC_WAITBLOCK SmoothPointToPointMotionAsync(MotionFlags flags, Axis[] axes, double[] point, double velocity)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SmoothPointToPointMotion(bj, flags, axes, point, velocity, wait);
+            PInvoke.SmoothPointToPointMotion(m_Handle, flags, axes, point, velocity, wait);
             return wait;
         }
 
@@ -955,13 +955,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SmoothTransitionPointToPointMotion(MotionFlags flags, Axis[] axes, double[] point, double velocity, double motionDelay)
         {
-            Check(PInvoke.SmoothTransitionPointToPointMotion(bj, flags, axes, point, velocity, motionDelay, null));
+            ValidateAndThrowException(PInvoke.SmoothTransitionPointToPointMotion(m_Handle, flags, axes, point, velocity, motionDelay, null));
         }
 
         public ACSC_WAITBLOCK SmoothTransitionPointToPointMotionAsync(MotionFlags flags, Axis[] axes, double[] point, double velocity, double motionDelay)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SmoothTransitionPointToPointMotion(bj, flags, axes, point, velocity, motionDelay, wait);
+            PInvoke.SmoothTransitionPointToPointMotion(m_Handle, flags, axes, point, velocity, motionDelay, wait);
             return wait;
         }
 
@@ -971,13 +971,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void Spline(MotionFlags flags, Axis axis, double period)
         {
-            Check(PInvoke.Spline(bj, flags, axis, period, null));
+            ValidateAndThrowException(PInvoke.Spline(m_Handle, flags, axis, period, null));
         }
 
         public ACSC_WAITBLOCK SplineAsync(MotionFlags flags, Axis axis, double period)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Spline(bj, flags, axis, period, wait);
+            PInvoke.Spline(m_Handle, flags, axis, period, wait);
             return wait;
         }
 
@@ -987,13 +987,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SplineM(MotionFlags flags, Axis[] axes, double period)
         {
-            Check(PInvoke.SplineM(bj, flags, axes, period, null));
+            ValidateAndThrowException(PInvoke.SplineM(m_Handle, flags, axes, period, null));
         }
 
         public ACSC_WAITBLOCK SplineMAsync(MotionFlags flags, Axis[] axes, double period)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SplineM(bj, flags, axes, period, wait);
+            PInvoke.SplineM(m_Handle, flags, axes, period, wait);
             return wait;
         }
 
@@ -1002,13 +1002,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void Segment(MotionFlags flags, Axis[] axes, double[] point)
         {
-            Check(PInvoke.Segment(bj, flags, axes, point, null));
+            ValidateAndThrowException(PInvoke.Segment(m_Handle, flags, axes, point, null));
         }
 
         public ACSC_WAITBLOCK SegmentAsync(MotionFlags flags, Axis[] axes, double[] point)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.Segment(bj, flags, axes, point, wait);
+            PInvoke.Segment(m_Handle, flags, axes, point, wait);
             return wait;
         }
 
@@ -1017,13 +1017,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SegmentedMotion(MotionFlags flags, Axis[] axes, double[] point)
         {
-            Check(PInvoke.SegmentedMotion(bj, flags, axes, point, null));
+            ValidateAndThrowException(PInvoke.SegmentedMotion(m_Handle, flags, axes, point, null));
         }
 
         public ACSC_WAITBLOCK SegmentedMotionAsync(MotionFlags flags, Axis[] axes, double[] point)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.SegmentedMotion(bj, flags, axes, point, wait);
+            PInvoke.SegmentedMotion(m_Handle, flags, axes, point, wait);
             return wait;
         }
 
@@ -1033,13 +1033,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void ExtendedSegmentedMotion(MotionFlags flags, Axis[] axes, double[] point, double velocity, double endVelocity, double junctionVelocity, double angle, double starvationMargin, string segments)
         {
-            Check(PInvoke.ExtendedSegmentedMotion(bj, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, starvationMargin, segments, null));
+            ValidateAndThrowException(PInvoke.ExtendedSegmentedMotion(m_Handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, starvationMargin, segments, null));
         }
 
         public ACSC_WAITBLOCK ExtendedSegmentedMotionAsync(MotionFlags flags, Axis[] axes, double[] point, double velocity, double endVelocity, double junctionVelocity, double angle, double starvationMargin, string segments)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.ExtendedSegmentedMotion(bj, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, starvationMargin, segments, wait);
+            PInvoke.ExtendedSegmentedMotion(m_Handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, starvationMargin, segments, wait);
             return wait;
         }
 
@@ -1050,13 +1050,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void ExtendedSegmentedMotionExt(MotionFlags flags, Axis[] axes, double[] point, double velocity, double endVelocity, double junctionVelocity, double angle, double curveVelocity, double deviation, double radius, double maxLength, double starvationMargin, string segments)
         {
-            Check(PInvoke.ExtendedSegmentedMotionExt(bj, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity, deviation, radius, maxLength, starvationMargin, segments, null));
+            ValidateAndThrowException(PInvoke.ExtendedSegmentedMotionExt(m_Handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity, deviation, radius, maxLength, starvationMargin, segments, null));
         }
 
         public ACSC_WAITBLOCK ExtendedSegmentedMotionExtAsync(MotionFlags flags, Axis[] axes, double[] point, double velocity, double endVelocity, double junctionVelocity, double angle, double curveVelocity, double deviation, double radius, double maxLength, double starvationMargin, string segments)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.ExtendedSegmentedMotionExt(bj, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity, deviation, radius, maxLength, starvationMargin, segments, wait);
+            PInvoke.ExtendedSegmentedMotionExt(m_Handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity, deviation, radius, maxLength, starvationMargin, segments, wait);
             return wait;
         }
 
@@ -1067,7 +1067,7 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void ExtendedSegmentedMotionV2(MotionFlags flags, Axis[] axes, double[] point, double velocity, double endVelocity, double junctionVelocity, double angle, double curveVelocity, double deviation, double radius, double maxLength, double starvationMargin, string segments, int extLoopType, double minSegmentLength, double maxAllowedDeviation, int outputIndex, int bitNumber, int polarity, double motionDelay)
         {
-            Check(PInvoke.ExtendedSegmentedMotionV2(bj, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity, deviation, radius, maxLength, starvationMargin, segments, extLoopType, minSegmentLength, maxAllowedDeviation, outputIndex, bitNumber, polarity, motionDelay, null));
+            ValidateAndThrowException(PInvoke.ExtendedSegmentedMotionV2(m_Handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity, deviation, radius, maxLength, starvationMargin, segments, extLoopType, minSegmentLength, maxAllowedDeviation, outputIndex, bitNumber, polarity, motionDelay, null));
         }
 
         /// <summary>
@@ -1077,7 +1077,7 @@ namespace RALNONO.SPiiPlusNET
         public ACSC_WAITBLOCK ExtendedSegmentedMotionV2Async(MotionFlags flags, Axis[] axes, double[] point, double velocity, double endVelocity, double junctionVelocity, double angle, double curveVelocity, double deviation, double radius, double maxLength, double starvationMargin, string segments, int extLoopType, double minSegmentLength, double maxAllowedDeviation, int outputIndex, int bitNumber, int polarity, double motionDelay)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.ExtendedSegmentedMotionV2(bj, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity, deviation, radius, maxLength, starvationMargin, segments, extLoopType, minSegmentLength, maxAllowedDeviation, outputIndex, bitNumber, polarity, motionDelay, wait);
+            PInvoke.ExtendedSegmentedMotionV2(m_Handle, flags, axes, point, velocity, endVelocity, junctionVelocity, angle, curveVelocity, deviation, radius, maxLength, starvationMargin, segments, extLoopType, minSegmentLength, maxAllowedDeviation, outputIndex, bitNumber, polarity, motionDelay, wait);
             return wait;
         }
 
@@ -1087,13 +1087,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void BlendedSegmentMotion(MotionFlags flags, Axis[] axes, double[] point, double segmentTime, double accelerationTime, double jerkTime, double dwellTime)
         {
-            Check(PInvoke.BlendedSegmentMotion(bj, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, null));
+            ValidateAndThrowException(PInvoke.BlendedSegmentMotion(m_Handle, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, null));
         }
 
         public ACSC_WAITBLOCK BlendedSegmentMotionAsync(MotionFlags flags, Axis[] axes, double[] point, double segmentTime, double accelerationTime, double jerkTime, double dwellTime)
         {
             ACSC_WAITBLOCK wait = new ACSC_WAITBLOCK();
-            PInvoke.BlendedSegmentMotion(bj, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
+            PInvoke.BlendedSegmentMotion(m_Handle, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, wait);
             return wait;
         }
 
@@ -1103,7 +1103,7 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void BlendedLine(MotionFlags flags, Axis[] axes, double[] point, double segmentTime, double accelerationTime, double jerkTime, double dwellTime)
         {
-            Check(PInvoke.BlendedLine(bj, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, null));
+            ValidateAndThrowException(PInvoke.BlendedLine(m_Handle, flags, axes, point, segmentTime, accelerationTime, jerkTime, dwellTime, null));
         }
     }
 }

@@ -53,7 +53,7 @@ namespace RALNONO.SPiiPlusNET
             // The status this call returns is not passed to ExceptionHelper, so BlendedLineAsync
             // does not throw on a failed call. The caller only gets the wait block. This holds for
             // every Async method in this class.
-            PInvoke.BlendedLine(bj, flags, axes, point,
+            PInvoke.BlendedLine(m_Handle, flags, axes, point,
                 segmentTime, accelerationTime, jerkTime, dwellTime, wb);
 
             // The same instance that was handed to the call is returned, so the caller works with
@@ -98,7 +98,7 @@ namespace RALNONO.SPiiPlusNET
             // returned status into an exception when needed, so a failed call never returns
             // quietly from this method. Every blocking method in this class follows the same
             // pattern.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.BlendedArc1(bj, flags, axes, center,
+            ValidateAndThrowException(PInvoke.BlendedArc1(m_Handle, flags, axes, center,
                 finalPoint, rotation, segmentTime, accelerationTime, jerkTime, dwellTime, null));
         }
 
@@ -142,7 +142,7 @@ namespace RALNONO.SPiiPlusNET
 
             // Apart from the wait block argument, the arguments are identical to those of
             // BlendedArc1. Keep the two forms in step when the signature changes.
-            PInvoke.BlendedArc1(bj, flags, axes, center,
+            PInvoke.BlendedArc1(m_Handle, flags, axes, center,
                 finalPoint, rotation, segmentTime, accelerationTime, jerkTime, dwellTime, wb);
 
             return wb;
@@ -186,7 +186,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // Angle is passed through unchanged. Its units follow the contour user space described
             // in the remarks, not degrees or radians fixed by this method.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.BlendedArc2(bj, flags, axes, center,
+            ValidateAndThrowException(PInvoke.BlendedArc2(m_Handle, flags, axes, center,
                 angle, segmentTime, accelerationTime,
                 jerkTime, dwellTime, null));
         }
@@ -232,7 +232,7 @@ namespace RALNONO.SPiiPlusNET
 
             // Apart from the wait block argument, the arguments are identical to those of
             // BlendedArc2.
-            PInvoke.BlendedArc2(bj, flags, axes, center,
+            PInvoke.BlendedArc2(m_Handle, flags, axes, center,
                 angle, segmentTime, accelerationTime,
                 jerkTime, dwellTime, wb);
 
@@ -248,7 +248,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // The axes and point arrays are handed over as given. This method makes no length
             // check that pairs each axis with a coordinate.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.Line(bj, axes, point, null));
+            ValidateAndThrowException(PInvoke.Line(m_Handle, axes, point, null));
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
-            PInvoke.Line(bj, axes, point, wb);
+            PInvoke.Line(m_Handle, axes, point, wb);
 
             return wb;
         }
@@ -279,8 +279,8 @@ namespace RALNONO.SPiiPlusNET
         {
             // The velocity applies to the extended line only. Any blending with the preceding MOVE
             // or LINE is left to the controller.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(
-                PInvoke.ExtLine(bj, axes, point, velocity, null));
+            ValidateAndThrowException(
+                PInvoke.ExtLine(m_Handle, axes, point, velocity, null));
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
-            PInvoke.ExtLine(bj, axes, point, velocity, wb);
+            PInvoke.ExtLine(m_Handle, axes, point, velocity, wb);
 
             return wb;
         }
@@ -328,7 +328,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // The values, variables and masks strings are forwarded as raw text. Their meaning
             // depends on the active profile, and this method neither parses nor validates them.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SegmentLine(bj, flags, axes, point, velocity,
+            ValidateAndThrowException(PInvoke.SegmentLine(m_Handle, flags, axes, point, velocity,
                 endVelocity, values, variables, index, masks, null));
         }
 
@@ -361,7 +361,7 @@ namespace RALNONO.SPiiPlusNET
 
             // The argument order must match SegmentLine exactly, with the wait block last instead
             // of null.
-            PInvoke.SegmentLine(bj, flags, axes, point, velocity,
+            PInvoke.SegmentLine(m_Handle, flags, axes, point, velocity,
                 endVelocity, values, variables, index, masks, wb);
 
             return wb;
@@ -394,7 +394,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // time is inserted between endVelocity and values. This is the only argument that
             // differs from SegmentLine.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SegmentLineExt(bj, flags, axes, point,
+            ValidateAndThrowException(PInvoke.SegmentLineExt(m_Handle, flags, axes, point,
                 velocity,
                 endVelocity, time, values, variables, index, masks, null));
         }
@@ -430,7 +430,7 @@ namespace RALNONO.SPiiPlusNET
 
             // The argument order must match SegmentLineExt, with the wait block last instead of
             // null.
-            PInvoke.SegmentLineExt(bj, flags, axes, point,
+            PInvoke.SegmentLineExt(m_Handle, flags, axes, point,
                 velocity,
                 endVelocity, time, values, variables, index, masks, wb);
 
@@ -471,7 +471,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // The four trailing arguments, extLoopType, minSegmentLength, maxAllowedDeviation and
             // lciState, are passed as plain numbers. Any range checking is left to the call.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SegmentLineV2(bj, flags, axes, point,
+            ValidateAndThrowException(PInvoke.SegmentLineV2(m_Handle, flags, axes, point,
                 velocity,
                 endVelocity, time, values, variables, index, masks,
                 extLoopType, minSegmentLength, maxAllowedDeviation, lciState, null));
@@ -515,7 +515,7 @@ namespace RALNONO.SPiiPlusNET
 
             // The argument order must match SegmentLineV2, with the wait block last instead of
             // null.
-            PInvoke.SegmentLineV2(bj, flags, axes, point,
+            PInvoke.SegmentLineV2(m_Handle, flags, axes, point,
                 velocity,
                 endVelocity, time, values, variables, index, masks,
                 extLoopType, minSegmentLength, maxAllowedDeviation, lciState, wb);
@@ -537,7 +537,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // center and finalPoint are forwarded separately. This method performs no check that
             // they have the same length as axes.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.Arc1(bj, axes, center, finalPoint, rotation, null));
+            ValidateAndThrowException(PInvoke.Arc1(m_Handle, axes, center, finalPoint, rotation, null));
         }
 
         /// <summary>
@@ -556,7 +556,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match Arc1, with the wait block last.
-            PInvoke.Arc1(bj, axes, center, finalPoint, rotation, wb);
+            PInvoke.Arc1(m_Handle, axes, center, finalPoint, rotation, wb);
 
             return wb;
         }
@@ -576,8 +576,8 @@ namespace RALNONO.SPiiPlusNET
         {
             // rotation comes before velocity in this call. Swapping them in a later edit would not
             // compile, because the enum and the double are different types.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(
-                PInvoke.ExtArc1(bj, axes, center, finalPoint, rotation, velocity, null));
+            ValidateAndThrowException(
+                PInvoke.ExtArc1(m_Handle, axes, center, finalPoint, rotation, velocity, null));
         }
 
         /// <summary>
@@ -597,7 +597,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match ExtArc1, with the wait block last.
-            PInvoke.ExtArc1(bj, axes, center, finalPoint, rotation, velocity, wb);
+            PInvoke.ExtArc1(m_Handle, axes, center, finalPoint, rotation, velocity, wb);
 
             return wb;
         }
@@ -633,7 +633,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // velocity and endVelocity are both doubles, so swapping them compiles without
             // complaint. Keep the order velocity then endVelocity.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SegmentArc1(bj, flags, axes, center, finalPoint,
+            ValidateAndThrowException(PInvoke.SegmentArc1(m_Handle, flags, axes, center, finalPoint,
                 rotation, velocity, endVelocity,
                 values, variables, index, masks, null));
         }
@@ -671,7 +671,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SegmentArc1, with the wait block last.
-            PInvoke.SegmentArc1(bj, flags, axes, center, finalPoint,
+            PInvoke.SegmentArc1(m_Handle, flags, axes, center, finalPoint,
                 rotation, velocity, endVelocity,
                 values, variables, index, masks, wb);
 
@@ -710,7 +710,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // time follows endVelocity here. It is the only argument that differs from
             // SegmentArc1.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SegmentArc1Ext(bj, flags, axes, center, finalPoint,
+            ValidateAndThrowException(PInvoke.SegmentArc1Ext(m_Handle, flags, axes, center, finalPoint,
                 rotation, velocity, endVelocity, time,
                 values, variables, index, masks, null));
         }
@@ -749,7 +749,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SegmentArc1Ext, with the wait block last.
-            PInvoke.SegmentArc1Ext(bj, flags, axes, center, finalPoint,
+            PInvoke.SegmentArc1Ext(m_Handle, flags, axes, center, finalPoint,
                 rotation, velocity, endVelocity, time,
                 values, variables, index, masks, wb);
 
@@ -789,7 +789,7 @@ namespace RALNONO.SPiiPlusNET
             double time, string values, string variables, int index, string masks)
         {
             // The argument list is identical to SegmentArc1Ext, but a different call is made.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.ExtendedSegmentArc1(bj, flags, axes, center, finalPoint,
+            ValidateAndThrowException(PInvoke.ExtendedSegmentArc1(m_Handle, flags, axes, center, finalPoint,
                 rotation, velocity, endVelocity, time,
                 values, variables, index, masks, null));
         }
@@ -830,7 +830,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match ExtendedSegmentArc1, with the wait block last.
-            PInvoke.ExtendedSegmentArc1(bj, flags, axes, center, finalPoint,
+            PInvoke.ExtendedSegmentArc1(m_Handle, flags, axes, center, finalPoint,
                 rotation, velocity, endVelocity, time,
                 values, variables, index, masks, wb);
 
@@ -875,7 +875,7 @@ namespace RALNONO.SPiiPlusNET
             int extLoopType, double minSegmentLength, double maxAllowedDeviation, int lciState)
         {
             // The four trailing V2 arguments follow masks in the same order as in SegmentLineV2.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SegmentArc1V2(bj, flags, axes, center, finalPoint,
+            ValidateAndThrowException(PInvoke.SegmentArc1V2(m_Handle, flags, axes, center, finalPoint,
                 rotation, velocity, endVelocity, time,
                 values, variables, index, masks,
                 extLoopType, minSegmentLength, maxAllowedDeviation, lciState, null));
@@ -922,7 +922,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SegmentArc1V2, with the wait block last.
-            PInvoke.SegmentArc1V2(bj, flags, axes, center, finalPoint,
+            PInvoke.SegmentArc1V2(m_Handle, flags, axes, center, finalPoint,
                 rotation, velocity, endVelocity, time,
                 values, variables, index, masks,
                 extLoopType, minSegmentLength, maxAllowedDeviation, lciState, wb);
@@ -943,7 +943,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // An arc defined by center and angle needs no final point. The end is derived from the
             // angle.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.Arc2(bj, axes, center, angle, null));
+            ValidateAndThrowException(PInvoke.Arc2(m_Handle, axes, center, angle, null));
         }
 
         /// <summary>
@@ -961,7 +961,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match Arc2, with the wait block last.
-            PInvoke.Arc2(bj, axes, center, angle, wb);
+            PInvoke.Arc2(m_Handle, axes, center, angle, wb);
 
             return wb;
         }
@@ -980,8 +980,8 @@ namespace RALNONO.SPiiPlusNET
         {
             // velocity is the last value argument, after angle. Both are doubles, so their order
             // is not checked by the compiler.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(
-                PInvoke.ExtArc2(bj, axes, center, angle, velocity, null));
+            ValidateAndThrowException(
+                PInvoke.ExtArc2(m_Handle, axes, center, angle, velocity, null));
         }
 
         /// <summary>
@@ -1000,7 +1000,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match ExtArc2, with the wait block last.
-            PInvoke.ExtArc2(bj, axes, center, angle, velocity, wb);
+            PInvoke.ExtArc2(m_Handle, axes, center, angle, velocity, wb);
 
             return wb;
         }
@@ -1035,7 +1035,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // angle sits between center and velocity, so three doubles are adjacent. Swapping them
             // is not caught at compile time.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SegmentArc2(bj, flags, axes, center, angle,
+            ValidateAndThrowException(PInvoke.SegmentArc2(m_Handle, flags, axes, center, angle,
                 velocity, endVelocity,
                 values, variables, index, masks, null));
         }
@@ -1072,7 +1072,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SegmentArc2, with the wait block last.
-            PInvoke.SegmentArc2(bj, flags, axes, center, angle,
+            PInvoke.SegmentArc2(m_Handle, flags, axes, center, angle,
                 velocity, endVelocity,
                 values, variables, index, masks, wb);
 
@@ -1110,7 +1110,7 @@ namespace RALNONO.SPiiPlusNET
             string values, string variables, int index, string masks)
         {
             // time follows endVelocity. It is the only argument that differs from SegmentArc2.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SegmentArc2Ext(bj, flags, axes, center, angle,
+            ValidateAndThrowException(PInvoke.SegmentArc2Ext(m_Handle, flags, axes, center, angle,
                 velocity, endVelocity, time,
                 values, variables, index, masks, null));
         }
@@ -1149,7 +1149,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SegmentArc2Ext, with the wait block last.
-            PInvoke.SegmentArc2Ext(bj, flags, axes, center, angle,
+            PInvoke.SegmentArc2Ext(m_Handle, flags, axes, center, angle,
                 velocity, endVelocity, time,
                 values, variables, index, masks, wb);
 
@@ -1193,7 +1193,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // This variant takes both angle and finalPoint. angle comes before finalPoint in the
             // call.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.ExtendedSegmentArc2(bj, flags, axes, center, angle,
+            ValidateAndThrowException(PInvoke.ExtendedSegmentArc2(m_Handle, flags, axes, center, angle,
                 finalPoint, velocity, endVelocity, time,
                 values, variables, index, masks, null));
         }
@@ -1237,7 +1237,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match ExtendedSegmentArc2, with the wait block last.
-            PInvoke.ExtendedSegmentArc2(bj, flags, axes, center, angle,
+            PInvoke.ExtendedSegmentArc2(m_Handle, flags, axes, center, angle,
                 finalPoint, velocity, endVelocity, time,
                 values, variables, index, masks, wb);
 
@@ -1285,7 +1285,7 @@ namespace RALNONO.SPiiPlusNET
             int extLoopType, double minSegmentLength, double maxAllowedDeviation, int lciState)
         {
             // The trailing V2 arguments follow masks in the same order as in the other V2 methods.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SegmentArc2V2(bj, flags, axes, center, angle,
+            ValidateAndThrowException(PInvoke.SegmentArc2V2(m_Handle, flags, axes, center, angle,
                 finalPoint, velocity, endVelocity, time,
                 values, variables, index, masks,
                 extLoopType, minSegmentLength, maxAllowedDeviation, lciState, null));
@@ -1335,7 +1335,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SegmentArc2V2, with the wait block last.
-            PInvoke.SegmentArc2V2(bj, flags, axes, center, angle,
+            PInvoke.SegmentArc2V2(m_Handle, flags, axes, center, angle,
                 finalPoint, velocity, endVelocity, time,
                 values, variables, index, masks,
                 extLoopType, minSegmentLength, maxAllowedDeviation, lciState, wb);
@@ -1366,7 +1366,7 @@ namespace RALNONO.SPiiPlusNET
             string segments)
         {
             // segments is forwarded as raw text and is not parsed by this method.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.NurbsMotion(bj, flags, axes, velocity,
+            ValidateAndThrowException(PInvoke.NurbsMotion(m_Handle, flags, axes, velocity,
                 exceptionAngle, exceptionLength, motionDelay,
                 segments, null));
         }
@@ -1397,7 +1397,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match NurbsMotion, with the wait block last.
-            PInvoke.NurbsMotion(bj, flags, axes, velocity,
+            PInvoke.NurbsMotion(m_Handle, flags, axes, velocity,
                 exceptionAngle, exceptionLength, motionDelay,
                 segments, wb);
 
@@ -1428,7 +1428,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // knot is passed between required_vel and weight. All three are doubles, so their
             // order is not checked by the compiler.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.NurbsPoints(bj, flags, axes, point,
+            ValidateAndThrowException(PInvoke.NurbsPoints(m_Handle, flags, axes, point,
                 velocity, required_vel,
                 knot, weight, null));
         }
@@ -1459,7 +1459,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match NurbsPoints, with the wait block last.
-            PInvoke.NurbsPoints(bj, flags, axes, point,
+            PInvoke.NurbsPoints(m_Handle, flags, axes, point,
                 velocity, required_vel,
                 knot, weight, wb);
 
@@ -1488,7 +1488,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // velocity, exceptionAngle, exceptionLength and motionDelay are four adjacent doubles,
             // so swapping any of them compiles.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SmoothPathMotion(bj, flags, axes, point,
+            ValidateAndThrowException(PInvoke.SmoothPathMotion(m_Handle, flags, axes, point,
                 velocity, exceptionAngle, exceptionLength,
                 motionDelay, segments, null));
         }
@@ -1517,7 +1517,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SmoothPathMotion, with the wait block last.
-            PInvoke.SmoothPathMotion(bj, flags, axes, point,
+            PInvoke.SmoothPathMotion(m_Handle, flags, axes, point,
                 velocity, exceptionAngle, exceptionLength,
                 motionDelay, segments, wb);
 
@@ -1540,7 +1540,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // Only velocity and required_vel are passed here. Per the summary, the remaining
             // dynamics come from an earlier SmoothPathMotion.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SmoothPathSegment(bj, flags, axes, point,
+            ValidateAndThrowException(PInvoke.SmoothPathSegment(m_Handle, flags, axes, point,
                 velocity, required_vel, null));
         }
 
@@ -1562,7 +1562,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SmoothPathSegment, with the wait block last.
-            PInvoke.SmoothPathSegment(bj, flags, axes, point,
+            PInvoke.SmoothPathSegment(m_Handle, flags, axes, point,
                 velocity, required_vel, wb);
 
             return wb;
@@ -1576,7 +1576,7 @@ namespace RALNONO.SPiiPlusNET
         public void Stopper(Axis[] axes)
         {
             // The same axes array is used to identify which motion the stopper belongs to.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.Stopper(bj, axes, null));
+            ValidateAndThrowException(PInvoke.Stopper(m_Handle, axes, null));
         }
 
         /// <summary>
@@ -1590,7 +1590,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match Stopper, with the wait block last.
-            PInvoke.Stopper(bj, axes, wb);
+            PInvoke.Stopper(m_Handle, axes, wb);
 
             return wb;
         }
@@ -1607,7 +1607,7 @@ namespace RALNONO.SPiiPlusNET
         public void Projection(Axis[] axes, string matrix)
         {
             // matrix is passed as text and is not parsed by this method.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.Projection(bj, axes, matrix, null));
+            ValidateAndThrowException(PInvoke.Projection(m_Handle, axes, matrix, null));
         }
 
         /// <summary>
@@ -1625,7 +1625,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match Projection, with the wait block last.
-            PInvoke.Projection(bj, axes, matrix, wb);
+            PInvoke.Projection(m_Handle, axes, matrix, wb);
 
             return wb;
         }
@@ -1642,7 +1642,7 @@ namespace RALNONO.SPiiPlusNET
         public void AddPoint(Axis axis, double point)
         {
             // The single-axis form takes a scalar point. Use AddPointM for several axes.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.AddPoint(bj, axis, point, null));
+            ValidateAndThrowException(PInvoke.AddPoint(m_Handle, axis, point, null));
         }
 
         /// <summary>
@@ -1656,7 +1656,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match AddPoint, with the wait block last.
-            PInvoke.AddPoint(bj, axis, point, wb);
+            PInvoke.AddPoint(m_Handle, axis, point, wb);
 
             return wb;
         }
@@ -1669,7 +1669,7 @@ namespace RALNONO.SPiiPlusNET
         public void AddPointM(Axis[] axes, double[] point)
         {
             // Each entry of point is meant for the axis at the same position in axes.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.AddPointM(bj, axes, point, null));
+            ValidateAndThrowException(PInvoke.AddPointM(m_Handle, axes, point, null));
         }
 
         /// <summary>
@@ -1683,7 +1683,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match AddPointM, with the wait block last.
-            PInvoke.AddPointM(bj, axes, point, wb);
+            PInvoke.AddPointM(m_Handle, axes, point, wb);
 
             return wb;
         }
@@ -1697,7 +1697,7 @@ namespace RALNONO.SPiiPlusNET
         public void ExtAddPoint(Axis axis, double point, double rate)
         {
             // rate applies to this point only.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.ExtAddPoint(bj, axis, point, rate, null));
+            ValidateAndThrowException(PInvoke.ExtAddPoint(m_Handle, axis, point, rate, null));
         }
 
         /// <summary>
@@ -1712,7 +1712,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match ExtAddPoint, with the wait block last.
-            PInvoke.ExtAddPoint(bj, axis, point, rate, wb);
+            PInvoke.ExtAddPoint(m_Handle, axis, point, rate, wb);
 
             return wb;
         }
@@ -1726,7 +1726,7 @@ namespace RALNONO.SPiiPlusNET
         public void ExtAddPointM(Axis[] axes, double[] point, double rate)
         {
             // One rate covers all axes of the added point.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.ExtAddPointM(bj, axes, point, rate, null));
+            ValidateAndThrowException(PInvoke.ExtAddPointM(m_Handle, axes, point, rate, null));
         }
 
         /// <summary>
@@ -1741,7 +1741,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match ExtAddPointM, with the wait block last.
-            PInvoke.ExtAddPointM(bj, axes, point, rate, wb);
+            PInvoke.ExtAddPointM(m_Handle, axes, point, rate, wb);
 
             return wb;
         }
@@ -1757,8 +1757,8 @@ namespace RALNONO.SPiiPlusNET
         {
             // point, velocity and timeInterval are three adjacent doubles, so their order is not
             // checked by the compiler.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(
-                PInvoke.AddPVTPoint(bj, axis, point, velocity, timeInterval, null));
+            ValidateAndThrowException(
+                PInvoke.AddPVTPoint(m_Handle, axis, point, velocity, timeInterval, null));
         }
 
         /// <summary>
@@ -1774,7 +1774,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match AddPVTPoint, with the wait block last.
-            PInvoke.AddPVTPoint(bj, axis, point, velocity, timeInterval, wb);
+            PInvoke.AddPVTPoint(m_Handle, axis, point, velocity, timeInterval, wb);
 
             return wb;
         }
@@ -1790,8 +1790,8 @@ namespace RALNONO.SPiiPlusNET
         {
             // point and velocity are parallel arrays indexed like axis. timeInterval is a single
             // value shared by all axes.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(
-                PInvoke.AddPVTPointM(bj, axis, point, velocity, timeInterval, null));
+            ValidateAndThrowException(
+                PInvoke.AddPVTPointM(m_Handle, axis, point, velocity, timeInterval, null));
         }
 
         /// <summary>
@@ -1807,7 +1807,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match AddPVTPointM, with the wait block last.
-            PInvoke.AddPVTPointM(bj, axis, point, velocity, timeInterval, wb);
+            PInvoke.AddPVTPointM(m_Handle, axis, point, velocity, timeInterval, wb);
 
             return wb;
         }
@@ -1821,7 +1821,7 @@ namespace RALNONO.SPiiPlusNET
         public void AddPVPoint(Axis axis, double point, double velocity)
         {
             // This form has no time argument, unlike AddPVTPoint.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.AddPVPoint(bj, axis, point, velocity, null));
+            ValidateAndThrowException(PInvoke.AddPVPoint(m_Handle, axis, point, velocity, null));
         }
 
         /// <summary>
@@ -1836,7 +1836,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match AddPVPoint, with the wait block last.
-            PInvoke.AddPVPoint(bj, axis, point, velocity, wb);
+            PInvoke.AddPVPoint(m_Handle, axis, point, velocity, wb);
 
             return wb;
         }
@@ -1850,7 +1850,7 @@ namespace RALNONO.SPiiPlusNET
         public void AddPVPointM(Axis[] axis, double[] point, double[] velocity)
         {
             // point and velocity are parallel arrays indexed like axis.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.AddPVPointM(bj, axis, point, velocity, null));
+            ValidateAndThrowException(PInvoke.AddPVPointM(m_Handle, axis, point, velocity, null));
         }
 
         /// <summary>
@@ -1865,7 +1865,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match AddPVPointM, with the wait block last.
-            PInvoke.AddPVPointM(bj, axis, point, velocity, wb);
+            PInvoke.AddPVPointM(m_Handle, axis, point, velocity, wb);
 
             return wb;
         }
@@ -1880,8 +1880,8 @@ namespace RALNONO.SPiiPlusNET
             // The length is computed here rather than by the callee. A null name gives length 0
             // instead of a NullReferenceException from name.Length. For example, "AR" gives 2 and
             // null gives 0.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(
-                PInvoke.AddMPoint(bj, axis, name, name != null ? name.Length : 0, null));
+            ValidateAndThrowException(
+                PInvoke.AddMPoint(m_Handle, axis, name, name != null ? name.Length : 0, null));
         }
 
         /// <summary>
@@ -1895,7 +1895,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // Same null-to-zero length rule as AddMPoint, so a null name never dereferences name.
-            PInvoke.AddMPoint(bj, axis, name, name != null ? name.Length : 0, wb);
+            PInvoke.AddMPoint(m_Handle, axis, name, name != null ? name.Length : 0, wb);
 
             return wb;
         }
@@ -1908,8 +1908,8 @@ namespace RALNONO.SPiiPlusNET
         public void AddMPointM(Axis[] axes, string name)
         {
             // Same null-to-zero length rule, applied to the multi-axis form.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(
-                PInvoke.AddMPointM(bj, axes, name, name != null ? name.Length : 0, null));
+            ValidateAndThrowException(
+                PInvoke.AddMPointM(m_Handle, axes, name, name != null ? name.Length : 0, null));
         }
 
         /// <summary>
@@ -1923,7 +1923,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // Same null-to-zero length rule, applied to the multi-axis asynchronous form.
-            PInvoke.AddMPointM(bj, axes, name, name != null ? name.Length : 0, wb);
+            PInvoke.AddMPointM(m_Handle, axes, name, name != null ? name.Length : 0, wb);
 
             return wb;
         }
@@ -1935,7 +1935,7 @@ namespace RALNONO.SPiiPlusNET
         public void EndSequence(Axis axis)
         {
             // The sequence is ended for this axis only.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.EndSequence(bj, axis, null));
+            ValidateAndThrowException(PInvoke.EndSequence(m_Handle, axis, null));
         }
 
         /// <summary>
@@ -1948,7 +1948,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match EndSequence, with the wait block last.
-            PInvoke.EndSequence(bj, axis, wb);
+            PInvoke.EndSequence(m_Handle, axis, wb);
 
             return wb;
         }
@@ -1960,7 +1960,7 @@ namespace RALNONO.SPiiPlusNET
         public void EndSequenceM(Axis[] axes)
         {
             // All listed axes have their sequence ended in one call.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.EndSequenceM(bj, axes, null));
+            ValidateAndThrowException(PInvoke.EndSequenceM(m_Handle, axes, null));
         }
 
         /// <summary>
@@ -1973,7 +1973,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match EndSequenceM, with the wait block last.
-            PInvoke.EndSequenceM(bj, axes, wb);
+            PInvoke.EndSequenceM(m_Handle, axes, wb);
 
             return wb;
         }
@@ -1993,8 +1993,8 @@ namespace RALNONO.SPiiPlusNET
         public void CollectB(DataCollectionFlags flags, string array, int nSample, int period, string vars)
         {
             // This collection takes no axis argument, unlike DataCollection.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(
-                PInvoke.CollectB(bj, flags, array, nSample, period, vars, null));
+            ValidateAndThrowException(
+                PInvoke.CollectB(m_Handle, flags, array, nSample, period, vars, null));
         }
 
         /// <summary>
@@ -2011,7 +2011,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match CollectB, with the wait block last.
-            PInvoke.CollectB(bj, flags, array, nSample, period, vars, wb);
+            PInvoke.CollectB(m_Handle, flags, array, nSample, period, vars, wb);
 
             return wb;
         }
@@ -2029,8 +2029,8 @@ namespace RALNONO.SPiiPlusNET
         {
             // period is an int here. DataCollectionExt is the form that accepts a fractional
             // period.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(
-                PInvoke.DataCollection(bj, flags, axis, array, nSample, period, vars, null));
+            ValidateAndThrowException(
+                PInvoke.DataCollection(m_Handle, flags, axis, array, nSample, period, vars, null));
         }
 
         /// <summary>
@@ -2048,7 +2048,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match DataCollection, with the wait block last.
-            PInvoke.DataCollection(bj, flags, axis, array, nSample, period, vars, wb);
+            PInvoke.DataCollection(m_Handle, flags, axis, array, nSample, period, vars, wb);
 
             return wb;
         }
@@ -2065,8 +2065,8 @@ namespace RALNONO.SPiiPlusNET
         public void DataCollectionExt(DataCollectionFlags flags, Axis axis, string array, int nSample, double period, string vars)
         {
             // This form differs from DataCollection only in its double period.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(
-                PInvoke.DataCollectionExt(bj, flags, axis, array, nSample, period, vars, null));
+            ValidateAndThrowException(
+                PInvoke.DataCollectionExt(m_Handle, flags, axis, array, nSample, period, vars, null));
         }
 
         /// <summary>
@@ -2084,7 +2084,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match DataCollectionExt, with the wait block last.
-            PInvoke.DataCollectionExt(bj, flags, axis, array, nSample, period, vars, wb);
+            PInvoke.DataCollectionExt(m_Handle, flags, axis, array, nSample, period, vars, wb);
 
             return wb;
         }
@@ -2096,7 +2096,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // No collection is named, so the call acts on whichever collection the controller has
             // running.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.StopCollect(bj, null));
+            ValidateAndThrowException(PInvoke.StopCollect(m_Handle, null));
         }
 
         /// <summary>
@@ -2108,7 +2108,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // This call takes no argument other than the handle and the wait block.
-            PInvoke.StopCollect(bj, wb);
+            PInvoke.StopCollect(m_Handle, wb);
 
             return wb;
         }
@@ -2120,7 +2120,7 @@ namespace RALNONO.SPiiPlusNET
         public void SPDataCollectionStop(ServoProcessor sP_Index)
         {
             // Only the collection of the given servo processor is addressed.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SPDataCollectionStop(bj, sP_Index, null));
+            ValidateAndThrowException(PInvoke.SPDataCollectionStop(m_Handle, sP_Index, null));
         }
 
         /// <summary>
@@ -2133,7 +2133,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SPDataCollectionStop, with the wait block last.
-            PInvoke.SPDataCollectionStop(bj, sP_Index, wb);
+            PInvoke.SPDataCollectionStop(m_Handle, sP_Index, wb);
 
             return wb;
         }
@@ -2154,7 +2154,7 @@ namespace RALNONO.SPiiPlusNET
             ServoProcessor sP_Index, int sP_Address1, int sP_Address2, int sP_Address3, int sP_Address4)
         {
             // Four address slots are always sent. The callee decides how unused slots are treated.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SPDataCollectionStart(bj, flags, array, nSample, period,
+            ValidateAndThrowException(PInvoke.SPDataCollectionStart(m_Handle, flags, array, nSample, period,
                 sP_Index, sP_Address1, sP_Address2, sP_Address3, sP_Address4, null));
         }
 
@@ -2177,7 +2177,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SPDataCollectionStart, with the wait block last.
-            PInvoke.SPDataCollectionStart(bj, flags, array, nSample, period,
+            PInvoke.SPDataCollectionStart(m_Handle, flags, array, nSample, period,
                 sP_Index, sP_Address1, sP_Address2, sP_Address3, sP_Address4, wb);
 
             return wb;
@@ -2196,8 +2196,8 @@ namespace RALNONO.SPiiPlusNET
             // starting value of 0. It is returned only if ExceptionHelper does not throw.
             double result = 0d;
 
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(
-                PInvoke.GetSPAddress(bj, flags, sP_Index, sP_Variable, ref result, null));
+            ValidateAndThrowException(
+                PInvoke.GetSPAddress(m_Handle, flags, sP_Index, sP_Variable, ref result, null));
 
             // The address is returned as a double, exactly as the call filled it.
             return result;
@@ -2216,7 +2216,7 @@ namespace RALNONO.SPiiPlusNET
             double result = 0d;
 
             // The argument order must match GetSPAddress, with the wait block last.
-            PInvoke.GetSPAddress(bj, flags, sP_Index, sP_Variable, ref result, wb);
+            PInvoke.GetSPAddress(m_Handle, flags, sP_Index, sP_Variable, ref result, wb);
 
             return wb;
         }
@@ -2238,7 +2238,7 @@ namespace RALNONO.SPiiPlusNET
 
             // If the status signals failure, ExceptionHelper throws and the starting value is
             // never returned.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.GetMotorState(bj, axis, ref result, null));
+            ValidateAndThrowException(PInvoke.GetMotorState(m_Handle, axis, ref result, null));
 
             return result;
         }
@@ -2254,7 +2254,7 @@ namespace RALNONO.SPiiPlusNET
             MotorStates result = MotorStates.ACSC_NONE;
 
             // The argument order must match GetMotorState, with the wait block last.
-            PInvoke.GetMotorState(bj, axis, ref result, wb);
+            PInvoke.GetMotorState(m_Handle, axis, ref result, wb);
 
             return wb;
         }
@@ -2270,7 +2270,7 @@ namespace RALNONO.SPiiPlusNET
             AxisStates result = AxisStates.ACSC_NONE;
 
             // The result is reached only if ExceptionHelper does not throw.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.GetAxisState(bj, axis, ref result, null));
+            ValidateAndThrowException(PInvoke.GetAxisState(m_Handle, axis, ref result, null));
 
             return result;
         }
@@ -2286,7 +2286,7 @@ namespace RALNONO.SPiiPlusNET
             AxisStates result = AxisStates.ACSC_NONE;
 
             // The argument order must match GetAxisState, with the wait block last.
-            PInvoke.GetAxisState(bj, axis, ref result, wb);
+            PInvoke.GetAxisState(m_Handle, axis, ref result, wb);
 
             return wb;
         }
@@ -2302,7 +2302,7 @@ namespace RALNONO.SPiiPlusNET
             IndexStates result = IndexStates.ACSC_NONE;
 
             // The result is reached only if ExceptionHelper does not throw.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.GetIndexState(bj, axis, ref result, null));
+            ValidateAndThrowException(PInvoke.GetIndexState(m_Handle, axis, ref result, null));
 
             return result;
         }
@@ -2318,7 +2318,7 @@ namespace RALNONO.SPiiPlusNET
             IndexStates result = IndexStates.ACSC_NONE;
 
             // The argument order must match GetIndexState, with the wait block last.
-            PInvoke.GetIndexState(bj, axis, ref result, wb);
+            PInvoke.GetIndexState(m_Handle, axis, ref result, wb);
 
             return wb;
         }
@@ -2331,7 +2331,7 @@ namespace RALNONO.SPiiPlusNET
         public void ResetIndexState(Axis axis, IndexStates mask)
         {
             // Only the bits set in mask are targeted. The mask reuses the IndexStates type.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.ResetIndexState(bj, axis, mask, null));
+            ValidateAndThrowException(PInvoke.ResetIndexState(m_Handle, axis, mask, null));
         }
 
         /// <summary>
@@ -2345,7 +2345,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match ResetIndexState, with the wait block last.
-            PInvoke.ResetIndexState(bj, axis, mask, wb);
+            PInvoke.ResetIndexState(m_Handle, axis, mask, wb);
 
             return wb;
         }
@@ -2361,7 +2361,7 @@ namespace RALNONO.SPiiPlusNET
             ProgramStates result = ProgramStates.ACSC_NONE;
 
             // The result is reached only if ExceptionHelper does not throw.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.GetProgramState(bj, buffer, ref result, null));
+            ValidateAndThrowException(PInvoke.GetProgramState(m_Handle, buffer, ref result, null));
 
             return result;
         }
@@ -2377,7 +2377,7 @@ namespace RALNONO.SPiiPlusNET
             ProgramStates result = ProgramStates.ACSC_NONE;
 
             // The argument order must match GetProgramState, with the wait block last.
-            PInvoke.GetProgramState(bj, buffer, ref result, wb);
+            PInvoke.GetProgramState(m_Handle, buffer, ref result, wb);
 
             return wb;
         }
@@ -2398,7 +2398,7 @@ namespace RALNONO.SPiiPlusNET
             int result = 0;
 
             // port and bit are passed unchecked. Their valid ranges are left to the call.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.GetInput(bj, port, bit, ref result, null));
+            ValidateAndThrowException(PInvoke.GetInput(m_Handle, port, bit, ref result, null));
 
             return result;
         }
@@ -2415,7 +2415,7 @@ namespace RALNONO.SPiiPlusNET
             int result = 0;
 
             // The argument order must match GetInput, with the wait block last.
-            PInvoke.GetInput(bj, port, bit, ref result, wb);
+            PInvoke.GetInput(m_Handle, port, bit, ref result, wb);
 
             return wb;
         }
@@ -2430,7 +2430,7 @@ namespace RALNONO.SPiiPlusNET
             int result = 0;
 
             // The whole port value is returned as one int.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.GetInputPort(bj, port, ref result, null));
+            ValidateAndThrowException(PInvoke.GetInputPort(m_Handle, port, ref result, null));
 
             return result;
         }
@@ -2446,7 +2446,7 @@ namespace RALNONO.SPiiPlusNET
             int result = 0;
 
             // The argument order must match GetInputPort, with the wait block last.
-            PInvoke.GetInputPort(bj, port, ref result, wb);
+            PInvoke.GetInputPort(m_Handle, port, ref result, wb);
 
             return wb;
         }
@@ -2462,7 +2462,7 @@ namespace RALNONO.SPiiPlusNET
             int result = 0;
 
             // port and bit are passed unchecked.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.GetOutput(bj, port, bit, ref result, null));
+            ValidateAndThrowException(PInvoke.GetOutput(m_Handle, port, bit, ref result, null));
 
             return result;
         }
@@ -2479,7 +2479,7 @@ namespace RALNONO.SPiiPlusNET
             int result = 0;
 
             // The argument order must match GetOutput, with the wait block last.
-            PInvoke.GetOutput(bj, port, bit, ref result, wb);
+            PInvoke.GetOutput(m_Handle, port, bit, ref result, wb);
 
             return wb;
         }
@@ -2494,7 +2494,7 @@ namespace RALNONO.SPiiPlusNET
             int result = 0;
 
             // The whole port value is returned as one int.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.GetOutputPort(bj, port, ref result, null));
+            ValidateAndThrowException(PInvoke.GetOutputPort(m_Handle, port, ref result, null));
 
             return result;
         }
@@ -2510,7 +2510,7 @@ namespace RALNONO.SPiiPlusNET
             int result = 0;
 
             // The argument order must match GetOutputPort, with the wait block last.
-            PInvoke.GetOutputPort(bj, port, ref result, wb);
+            PInvoke.GetOutputPort(m_Handle, port, ref result, wb);
 
             return wb;
         }
@@ -2524,7 +2524,7 @@ namespace RALNONO.SPiiPlusNET
         public void SetOutput(int port, int bit, int value)
         {
             // value is an int and is not restricted to 0 or 1 by this method.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SetOutput(bj, port, bit, value, null));
+            ValidateAndThrowException(PInvoke.SetOutput(m_Handle, port, bit, value, null));
         }
 
         /// <summary>
@@ -2539,7 +2539,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SetOutput, with the wait block last.
-            PInvoke.SetOutput(bj, port, bit, value, wb);
+            PInvoke.SetOutput(m_Handle, port, bit, value, wb);
 
             return wb;
         }
@@ -2553,7 +2553,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // The whole port is written at once, so every bit of the port takes its state from
             // value.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.SetOutputPort(bj, port, value, null));
+            ValidateAndThrowException(PInvoke.SetOutputPort(m_Handle, port, value, null));
         }
 
         /// <summary>
@@ -2567,7 +2567,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK wb = new ACSC_WAITBLOCK();
 
             // The argument order must match SetOutputPort, with the wait block last.
-            PInvoke.SetOutputPort(bj, port, value, wb);
+            PInvoke.SetOutputPort(m_Handle, port, value, wb);
 
             return wb;
         }
@@ -2582,7 +2582,7 @@ namespace RALNONO.SPiiPlusNET
             int result = 0;
 
             // The analog value is returned as an int, exactly as the call filled it.
-            ExceptionHelper.ThrowCommunicationErrorExceptionIfNeeded(PInvoke.GetAnalogInput(bj, port, ref result, null));
+            ValidateAndThrowException(PInvoke.GetAnalogInput(m_Handle, port, ref result, null));
 
             return result;
         }
@@ -2598,7 +2598,7 @@ namespace RALNONO.SPiiPlusNET
             int result = 0;
 
             // The argument order must match GetAnalogInput, with the wait block last.
-            PInvoke.GetAnalogInput(bj, port, ref result, wb);
+            PInvoke.GetAnalogInput(m_Handle, port, ref result, wb);
 
             return wb;
         }

@@ -7,29 +7,29 @@ namespace RALNONO.SPiiPlusNET
         public double GetAnalogInputNT(int port)
         {
             // Sync pattern used throughout this class: a null wait block makes the call complete
-            // before returning. HandleError turns a failing return code into an exception, so
+            // before returning. ValidateAndThrowException turns a failing return code into an exception, so
             // value is returned only on success.
             double value = 0;
-            HandleError(PInvoke.GetAnalogInputNT(_hAcsc, port, ref value, null));
+            ValidateAndThrowException(PInvoke.GetAnalogInputNT(m_Handle, port, ref value, null));
             return value;
         }
 
         public ACSC_WAITBLOCK GetAnalogInputNTAsync(int port)
         {
             // Async pattern used throughout this class: a fresh wait block is passed in place of
-            // null, and the native return code is not passed to HandleError. The caller reads the
+            // null, and the native return code is not passed to ValidateAndThrowException. The caller reads the
             // outcome from the returned wait block. The local value is a ref target only and is
             // not returned.
             var _WaitBlock = new ACSC_WAITBLOCK();
             double value = 0;
-            PInvoke.GetAnalogInputNT(_hAcsc, port, ref value, _WaitBlock);
+            PInvoke.GetAnalogInputNT(m_Handle, port, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public int GetAnalogOutput(int port)
         {
             int value = 0;
-            HandleError(PInvoke.GetAnalogOutput(_hAcsc, port, ref value, null));
+            ValidateAndThrowException(PInvoke.GetAnalogOutput(m_Handle, port, ref value, null));
             return value;
         }
 
@@ -37,14 +37,14 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             int value = 0;
-            PInvoke.GetAnalogOutput(_hAcsc, port, ref value, _WaitBlock);
+            PInvoke.GetAnalogOutput(m_Handle, port, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public double GetAnalogOutputNT(int port)
         {
             double value = 0;
-            HandleError(PInvoke.GetAnalogOutputNT(_hAcsc, port, ref value, null));
+            ValidateAndThrowException(PInvoke.GetAnalogOutputNT(m_Handle, port, ref value, null));
             return value;
         }
 
@@ -52,38 +52,38 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             double value = 0;
-            PInvoke.GetAnalogOutputNT(_hAcsc, port, ref value, _WaitBlock);
+            PInvoke.GetAnalogOutputNT(m_Handle, port, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public void SetAnalogOutput(int port, int value)
         {
-            HandleError(PInvoke.SetAnalogOutput(_hAcsc, port, value, null));
+            ValidateAndThrowException(PInvoke.SetAnalogOutput(m_Handle, port, value, null));
         }
 
         public ACSC_WAITBLOCK SetAnalogOutputAsync(int port, int value)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.SetAnalogOutput(_hAcsc, port, value, _WaitBlock);
+            PInvoke.SetAnalogOutput(m_Handle, port, value, _WaitBlock);
             return _WaitBlock;
         }
 
         public void SetAnalogOutputNT(int port, double value)
         {
-            HandleError(PInvoke.SetAnalogOutputNT(_hAcsc, port, value, null));
+            ValidateAndThrowException(PInvoke.SetAnalogOutputNT(m_Handle, port, value, null));
         }
 
         public ACSC_WAITBLOCK SetAnalogOutputNTAsync(int port, double value)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.SetAnalogOutputNT(_hAcsc, port, value, _WaitBlock);
+            PInvoke.SetAnalogOutputNT(m_Handle, port, value, _WaitBlock);
             return _WaitBlock;
         }
 
         public int GetExtInput(int port, int bit)
         {
             int value = 0;
-            HandleError(PInvoke.GetExtInput(_hAcsc, port, bit, ref value, null));
+            ValidateAndThrowException(PInvoke.GetExtInput(m_Handle, port, bit, ref value, null));
             return value;
         }
 
@@ -91,14 +91,14 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             int value = 0;
-            PInvoke.GetExtInput(_hAcsc, port, bit, ref value, _WaitBlock);
+            PInvoke.GetExtInput(m_Handle, port, bit, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public int GetExtInputPort(int port)
         {
             int value = 0;
-            HandleError(PInvoke.GetExtInputPort(_hAcsc, port, ref value, null));
+            ValidateAndThrowException(PInvoke.GetExtInputPort(m_Handle, port, ref value, null));
             return value;
         }
 
@@ -106,14 +106,14 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             int value = 0;
-            PInvoke.GetExtInputPort(_hAcsc, port, ref value, _WaitBlock);
+            PInvoke.GetExtInputPort(m_Handle, port, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public int GetExtOutput(int port, int bit)
         {
             int value = 0;
-            HandleError(PInvoke.GetExtOutput(_hAcsc, port, bit, ref value, null));
+            ValidateAndThrowException(PInvoke.GetExtOutput(m_Handle, port, bit, ref value, null));
             return value;
         }
 
@@ -121,14 +121,14 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             int value = 0;
-            PInvoke.GetExtOutput(_hAcsc, port, bit, ref value, _WaitBlock);
+            PInvoke.GetExtOutput(m_Handle, port, bit, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public int GetExtOutputPort(int port)
         {
             int value = 0;
-            HandleError(PInvoke.GetExtOutputPort(_hAcsc, port, ref value, null));
+            ValidateAndThrowException(PInvoke.GetExtOutputPort(m_Handle, port, ref value, null));
             return value;
         }
 
@@ -136,31 +136,31 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             int value = 0;
-            PInvoke.GetExtOutputPort(_hAcsc, port, ref value, _WaitBlock);
+            PInvoke.GetExtOutputPort(m_Handle, port, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public void SetExtOutput(int port, int bit, int value)
         {
-            HandleError(PInvoke.SetExtOutput(_hAcsc, port, bit, value, null));
+            ValidateAndThrowException(PInvoke.SetExtOutput(m_Handle, port, bit, value, null));
         }
 
         public ACSC_WAITBLOCK SetExtOutputAsync(int port, int bit, int value)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.SetExtOutput(_hAcsc, port, bit, value, _WaitBlock);
+            PInvoke.SetExtOutput(m_Handle, port, bit, value, _WaitBlock);
             return _WaitBlock;
         }
 
         public void SetExtOutputPort(int port, int value)
         {
-            HandleError(PInvoke.SetExtOutputPort(_hAcsc, port, value, null));
+            ValidateAndThrowException(PInvoke.SetExtOutputPort(m_Handle, port, value, null));
         }
 
         public ACSC_WAITBLOCK SetExtOutputPortAsync(int port, int value)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.SetExtOutputPort(_hAcsc, port, value, _WaitBlock);
+            PInvoke.SetExtOutputPort(m_Handle, port, value, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -169,7 +169,7 @@ namespace RALNONO.SPiiPlusNET
             // The value starts at ACSC_NONE so the ref argument is initialised before the native
             // call fills it.
             var value = SafetyControlMasks.ACSC_NONE;
-            HandleError(PInvoke.GetFault(_hAcsc, axis, ref value, null));
+            ValidateAndThrowException(PInvoke.GetFault(m_Handle, axis, ref value, null));
             return value;
         }
 
@@ -177,14 +177,14 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             var value = SafetyControlMasks.ACSC_NONE;
-            PInvoke.GetFault(_hAcsc, axis, ref value, _WaitBlock);
+            PInvoke.GetFault(m_Handle, axis, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public SafetyControlMasks GetFaultMask(Axis axis)
         {
             var value = SafetyControlMasks.ACSC_NONE;
-            HandleError(PInvoke.GetFaultMask(_hAcsc, axis, ref value, null));
+            ValidateAndThrowException(PInvoke.GetFaultMask(m_Handle, axis, ref value, null));
             return value;
         }
 
@@ -192,50 +192,50 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             var value = SafetyControlMasks.ACSC_NONE;
-            PInvoke.GetFaultMask(_hAcsc, axis, ref value, _WaitBlock);
+            PInvoke.GetFaultMask(m_Handle, axis, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public void SetFaultMask(Axis axis, SafetyControlMasks mask)
         {
-            HandleError(PInvoke.SetFaultMask(_hAcsc, axis, mask, null));
+            ValidateAndThrowException(PInvoke.SetFaultMask(m_Handle, axis, mask, null));
         }
 
         public ACSC_WAITBLOCK SetFaultMaskAsync(Axis axis, SafetyControlMasks mask)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.SetFaultMask(_hAcsc, axis, mask, _WaitBlock);
+            PInvoke.SetFaultMask(m_Handle, axis, mask, _WaitBlock);
             return _WaitBlock;
         }
 
         public void EnableFault(Axis axis, SafetyControlMasks fault)
         {
-            HandleError(PInvoke.EnableFault(_hAcsc, axis, fault, null));
+            ValidateAndThrowException(PInvoke.EnableFault(m_Handle, axis, fault, null));
         }
 
         public ACSC_WAITBLOCK EnableFaultAsync(Axis axis, SafetyControlMasks fault)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.EnableFault(_hAcsc, axis, fault, _WaitBlock);
+            PInvoke.EnableFault(m_Handle, axis, fault, _WaitBlock);
             return _WaitBlock;
         }
 
         public void DisableFault(Axis axis, SafetyControlMasks fault)
         {
-            HandleError(PInvoke.DisableFault(_hAcsc, axis, fault, null));
+            ValidateAndThrowException(PInvoke.DisableFault(m_Handle, axis, fault, null));
         }
 
         public ACSC_WAITBLOCK DisableFaultAsync(Axis axis, SafetyControlMasks fault)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.DisableFault(_hAcsc, axis, fault, _WaitBlock);
+            PInvoke.DisableFault(m_Handle, axis, fault, _WaitBlock);
             return _WaitBlock;
         }
 
         public SafetyControlMasks GetResponseMask(Axis axis)
         {
             var value = SafetyControlMasks.ACSC_NONE;
-            HandleError(PInvoke.GetResponseMask(_hAcsc, axis, ref value, null));
+            ValidateAndThrowException(PInvoke.GetResponseMask(m_Handle, axis, ref value, null));
             return value;
         }
 
@@ -243,50 +243,50 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             var value = SafetyControlMasks.ACSC_NONE;
-            PInvoke.GetResponseMask(_hAcsc, axis, ref value, _WaitBlock);
+            PInvoke.GetResponseMask(m_Handle, axis, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public void SetResponseMask(Axis axis, SafetyControlMasks mask)
         {
-            HandleError(PInvoke.SetResponseMask(_hAcsc, axis, mask, null));
+            ValidateAndThrowException(PInvoke.SetResponseMask(m_Handle, axis, mask, null));
         }
 
         public ACSC_WAITBLOCK SetResponseMaskAsync(Axis axis, SafetyControlMasks mask)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.SetResponseMask(_hAcsc, axis, mask, _WaitBlock);
+            PInvoke.SetResponseMask(m_Handle, axis, mask, _WaitBlock);
             return _WaitBlock;
         }
 
         public void EnableResponse(Axis axis, SafetyControlMasks response)
         {
-            HandleError(PInvoke.EnableResponse(_hAcsc, axis, response, null));
+            ValidateAndThrowException(PInvoke.EnableResponse(m_Handle, axis, response, null));
         }
 
         public ACSC_WAITBLOCK EnableResponseAsync(Axis axis, SafetyControlMasks response)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.EnableResponse(_hAcsc, axis, response, _WaitBlock);
+            PInvoke.EnableResponse(m_Handle, axis, response, _WaitBlock);
             return _WaitBlock;
         }
 
         public void DisableResponse(Axis axis, SafetyControlMasks response)
         {
-            HandleError(PInvoke.DisableResponse(_hAcsc, axis, response, null));
+            ValidateAndThrowException(PInvoke.DisableResponse(m_Handle, axis, response, null));
         }
 
         public ACSC_WAITBLOCK DisableResponseAsync(Axis axis, SafetyControlMasks response)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.DisableResponse(_hAcsc, axis, response, _WaitBlock);
+            PInvoke.DisableResponse(m_Handle, axis, response, _WaitBlock);
             return _WaitBlock;
         }
 
         public SafetyControlMasks GetSafetyInput(Axis axis, SafetyControlMasks input)
         {
             var value = SafetyControlMasks.ACSC_NONE;
-            HandleError(PInvoke.GetSafetyInput(_hAcsc, axis, input, ref value, null));
+            ValidateAndThrowException(PInvoke.GetSafetyInput(m_Handle, axis, input, ref value, null));
             return value;
         }
 
@@ -294,14 +294,14 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             var value = SafetyControlMasks.ACSC_NONE;
-            PInvoke.GetSafetyInput(_hAcsc, axis, input, ref value, _WaitBlock);
+            PInvoke.GetSafetyInput(m_Handle, axis, input, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public SafetyControlMasks GetSafetyInputPort(Axis axis)
         {
             var value = SafetyControlMasks.ACSC_NONE;
-            HandleError(PInvoke.GetSafetyInputPort(_hAcsc, axis, ref value, null));
+            ValidateAndThrowException(PInvoke.GetSafetyInputPort(m_Handle, axis, ref value, null));
             return value;
         }
 
@@ -309,14 +309,14 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             var value = SafetyControlMasks.ACSC_NONE;
-            PInvoke.GetSafetyInputPort(_hAcsc, axis, ref value, _WaitBlock);
+            PInvoke.GetSafetyInputPort(m_Handle, axis, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public SafetyControlMasks GetSafetyInputPortInv(Axis axis)
         {
             var value = SafetyControlMasks.ACSC_NONE;
-            HandleError(PInvoke.GetSafetyInputPortInv(_hAcsc, axis, ref value, null));
+            ValidateAndThrowException(PInvoke.GetSafetyInputPortInv(m_Handle, axis, ref value, null));
             return value;
         }
 
@@ -324,19 +324,19 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             var value = SafetyControlMasks.ACSC_NONE;
-            PInvoke.GetSafetyInputPortInv(_hAcsc, axis, ref value, _WaitBlock);
+            PInvoke.GetSafetyInputPortInv(m_Handle, axis, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public void SetSafetyInputPortInv(Axis axis, SafetyControlMasks value)
         {
-            HandleError(PInvoke.SetSafetyInputPortInv(_hAcsc, axis, value, null));
+            ValidateAndThrowException(PInvoke.SetSafetyInputPortInv(m_Handle, axis, value, null));
         }
 
         public ACSC_WAITBLOCK SetSafetyInputPortInvAsync(Axis axis, SafetyControlMasks value)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.SetSafetyInputPortInv(_hAcsc, axis, value, _WaitBlock);
+            PInvoke.SetSafetyInputPortInv(m_Handle, axis, value, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -346,12 +346,12 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void WaitMotionEnd(Axis axis, int timeout)
         {
-            HandleError(PInvoke.WaitMotionEnd(_hAcsc, axis, timeout));
+            ValidateAndThrowException(PInvoke.WaitMotionEnd(m_Handle, axis, timeout));
         }
 
         public void WaitLogicalMotionEnd(Axis axis, int timeout)
         {
-            HandleError(PInvoke.WaitLogicalMotionEnd(_hAcsc, axis, timeout));
+            ValidateAndThrowException(PInvoke.WaitLogicalMotionEnd(m_Handle, axis, timeout));
         }
 
         /// <summary>
@@ -360,7 +360,7 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void WaitCollectEndExt(int timeout, Axis axis)
         {
-            HandleError(PInvoke.WaitCollectEndExt(_hAcsc, timeout, axis));
+            ValidateAndThrowException(PInvoke.WaitCollectEndExt(m_Handle, timeout, axis));
         }
 
         /// <summary>
@@ -368,12 +368,12 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void WaitSPDataCollectionEnd(int timeout, ServoProcessor sP_Index)
         {
-            HandleError(PInvoke.WaitSPDataCollectionEnd(_hAcsc, timeout, sP_Index));
+            ValidateAndThrowException(PInvoke.WaitSPDataCollectionEnd(m_Handle, timeout, sP_Index));
         }
 
         public void WaitProgramEnd(ProgramBuffer buffer, int timeout)
         {
-            HandleError(PInvoke.WaitProgramEnd(_hAcsc, buffer, timeout));
+            ValidateAndThrowException(PInvoke.WaitProgramEnd(m_Handle, buffer, timeout));
         }
 
         /// <summary>
@@ -381,12 +381,12 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void WaitMotorEnabled(Axis axis, int state, int timeout)
         {
-            HandleError(PInvoke.WaitMotorEnabled(_hAcsc, axis, state, timeout));
+            ValidateAndThrowException(PInvoke.WaitMotorEnabled(m_Handle, axis, state, timeout));
         }
 
         public void WaitMotorCommutated(Axis axis, int state, int timeout)
         {
-            HandleError(PInvoke.WaitMotorCommutated(_hAcsc, axis, state, timeout));
+            ValidateAndThrowException(PInvoke.WaitMotorCommutated(m_Handle, axis, state, timeout));
         }
 
         /// <summary>
@@ -394,7 +394,7 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void WaitInput(int port, int bit, int state, int timeout)
         {
-            HandleError(PInvoke.WaitInput(_hAcsc, port, bit, state, timeout));
+            ValidateAndThrowException(PInvoke.WaitInput(m_Handle, port, bit, state, timeout));
         }
 
         /// <summary>
@@ -404,12 +404,12 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void WaitUserCondition(ACSC_USER_CONDITION_FUNC userCondition, int timeout)
         {
-            HandleError(PInvoke.WaitUserCondition(_hAcsc, userCondition, timeout));
+            ValidateAndThrowException(PInvoke.WaitUserCondition(m_Handle, userCondition, timeout));
         }
 
         public void WaitPegReadyNT(Axis axis, int timeout)
         {
-            HandleError(PInvoke.WaitPegReadyNT(_hAcsc, axis, timeout));
+            ValidateAndThrowException(PInvoke.WaitPegReadyNT(m_Handle, axis, timeout));
         }
 
         /// <summary>
@@ -418,7 +418,7 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SetCallback(ACSC_INTR_CALLBACK_FUNC callback, Interrupts interrupt)
         {
-            HandleError(PInvoke.SetCallback(_hAcsc, callback, interrupt));
+            ValidateAndThrowException(PInvoke.SetCallback(m_Handle, callback, interrupt));
         }
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SetCallbackExt(ACSC_INTR_CALLBACK_FUNC_EXT callback, IntPtr cardContext, Interrupts interrupt)
         {
-            HandleError(PInvoke.SetCallbackExt(_hAcsc, callback, cardContext, interrupt));
+            ValidateAndThrowException(PInvoke.SetCallbackExt(m_Handle, callback, cardContext, interrupt));
         }
 
         /// <summary>
@@ -434,7 +434,7 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void InstallCallback(ACSC_USER_CALLBACK_FUNCTION callback, IntPtr cardContext, Interrupts interrupt)
         {
-            HandleError(PInvoke.InstallCallback(_hAcsc, callback, cardContext, interrupt));
+            ValidateAndThrowException(PInvoke.InstallCallback(m_Handle, callback, cardContext, interrupt));
         }
 
         /// <summary>
@@ -442,12 +442,12 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void InstallCallbackExt(ACSC_USER_CALLBACK_FUNCTION_EXT callback, IntPtr cardContext, Interrupts interrupt)
         {
-            HandleError(PInvoke.InstallCallbackExt(_hAcsc, callback, cardContext, interrupt));
+            ValidateAndThrowException(PInvoke.InstallCallbackExt(m_Handle, callback, cardContext, interrupt));
         }
 
         public void SetCallbackPriority(int priority)
         {
-            HandleError(PInvoke.SetCallbackPriority(_hAcsc, priority));
+            ValidateAndThrowException(PInvoke.SetCallbackPriority(m_Handle, priority));
         }
 
         /// <summary>
@@ -456,26 +456,26 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SetInterruptMask(Interrupts interrupt, uint mask)
         {
-            HandleError(PInvoke.SetInterruptMask(_hAcsc, interrupt, mask));
+            ValidateAndThrowException(PInvoke.SetInterruptMask(m_Handle, interrupt, mask));
         }
 
         public void SetCallbackMaskExt(Interrupts interrupt, AXMASK_EXT mask)
         {
-            HandleError(PInvoke.SetCallbackMaskExt(_hAcsc, interrupt, mask));
+            ValidateAndThrowException(PInvoke.SetCallbackMaskExt(m_Handle, interrupt, mask));
         }
 
         public void SetCallbackMask(Interrupts interrupt, ulong mask)
         {
-            HandleError(PInvoke.SetCallbackMask(_hAcsc, interrupt, mask));
+            ValidateAndThrowException(PInvoke.SetCallbackMask(m_Handle, interrupt, mask));
         }
 
         /// <summary>
-        /// The mask starts at 0 and is returned only if HandleError does not throw.
+        /// The mask starts at 0 and is returned only if ValidateAndThrowException does not throw.
         /// </summary>
         public uint GetInterruptMask(Interrupts interrupt)
         {
             uint mask = 0;
-            HandleError(PInvoke.GetInterruptMask(_hAcsc, interrupt, ref mask));
+            ValidateAndThrowException(PInvoke.GetInterruptMask(m_Handle, interrupt, ref mask));
             return mask;
         }
 
@@ -485,7 +485,7 @@ namespace RALNONO.SPiiPlusNET
         public ulong GetCallbackMask(Interrupts interrupt)
         {
             ulong mask = 0;
-            HandleError(PInvoke.GetCallbackMask(_hAcsc, interrupt, ref mask));
+            ValidateAndThrowException(PInvoke.GetCallbackMask(m_Handle, interrupt, ref mask));
             return mask;
         }
 
@@ -494,25 +494,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void DeclareVariable(AcsplVariableType type, string name)
         {
-            HandleError(PInvoke.DeclareVariable(_hAcsc, type, name, null));
+            ValidateAndThrowException(PInvoke.DeclareVariable(m_Handle, type, name, null));
         }
 
         public ACSC_WAITBLOCK DeclareVariableAsync(AcsplVariableType type, string name)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.DeclareVariable(_hAcsc, type, name, _WaitBlock);
+            PInvoke.DeclareVariable(m_Handle, type, name, _WaitBlock);
             return _WaitBlock;
         }
 
         public void ClearVariables()
         {
-            HandleError(PInvoke.ClearVariables(_hAcsc, null));
+            ValidateAndThrowException(PInvoke.ClearVariables(m_Handle, null));
         }
 
         public ACSC_WAITBLOCK ClearVariablesAsync()
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.ClearVariables(_hAcsc, _WaitBlock);
+            PInvoke.ClearVariables(m_Handle, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -523,8 +523,8 @@ namespace RALNONO.SPiiPlusNET
             var value = new System.Text.StringBuilder(1024);
             int actLen = 0;
             // actLen starts at 0. It is only meaningful once the call has returned without
-            // HandleError throwing.
-            HandleError(PInvoke.GetFirmwareVersion(_hAcsc, value, value.Capacity, ref actLen, null));
+            // ValidateAndThrowException throwing.
+            ValidateAndThrowException(PInvoke.GetFirmwareVersion(m_Handle, value, value.Capacity, ref actLen, null));
             // actLen is the length the native call reports. If the builder holds more characters
             // than that, only the first actLen are returned. For example, with actLen 12 and 15
             // characters in the builder, the first 12 are kept. Otherwise the whole builder
@@ -538,7 +538,7 @@ namespace RALNONO.SPiiPlusNET
             int actLen = 0;
             // No buffer is passed here, only the size 1024 and the wait block. The text is not
             // read into this method, and actLen is a local that the caller never sees.
-            PInvoke.GetFirmwareVersion(_hAcsc, null, 1024, ref actLen, _WaitBlock);
+            PInvoke.GetFirmwareVersion(m_Handle, null, 1024, ref actLen, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -546,7 +546,7 @@ namespace RALNONO.SPiiPlusNET
         {
             var value = new System.Text.StringBuilder(1024);
             int actLen = 0;
-            HandleError(PInvoke.GetSerialNumber(_hAcsc, value, value.Capacity, ref actLen, null));
+            ValidateAndThrowException(PInvoke.GetSerialNumber(m_Handle, value, value.Capacity, ref actLen, null));
             // Same trimming as GetFirmwareVersion: the result is cut to actLen when the builder
             // holds more characters than that.
             if (value.Length > actLen) return value.ToString(0, actLen); else return value.ToString();
@@ -558,7 +558,7 @@ namespace RALNONO.SPiiPlusNET
             int actLen = 0;
             // As with GetFirmwareVersionAsync, a null buffer is passed together with a size of
             // 1024. The caller gets only the wait block.
-            PInvoke.GetSerialNumber(_hAcsc, null, 1024, ref actLen, _WaitBlock);
+            PInvoke.GetSerialNumber(m_Handle, null, 1024, ref actLen, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -567,13 +567,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void KillExt(Axis axis, int reason)
         {
-            HandleError(PInvoke.KillExt(_hAcsc, axis, reason, null));
+            ValidateAndThrowException(PInvoke.KillExt(m_Handle, axis, reason, null));
         }
 
         public ACSC_WAITBLOCK KillExtAsync(Axis axis, int reason)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.KillExt(_hAcsc, axis, reason, _WaitBlock);
+            PInvoke.KillExt(m_Handle, axis, reason, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -582,20 +582,20 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void DisableExt(Axis axis, int reason)
         {
-            HandleError(PInvoke.DisableExt(_hAcsc, axis, reason, null));
+            ValidateAndThrowException(PInvoke.DisableExt(m_Handle, axis, reason, null));
         }
 
         public ACSC_WAITBLOCK DisableExtAsync(Axis axis, int reason)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.DisableExt(_hAcsc, axis, reason, _WaitBlock);
+            PInvoke.DisableExt(m_Handle, axis, reason, _WaitBlock);
             return _WaitBlock;
         }
 
         public int GetMotorError(Axis axis)
         {
             int value = 0;
-            HandleError(PInvoke.GetMotorError(_hAcsc, axis, ref value, null));
+            ValidateAndThrowException(PInvoke.GetMotorError(m_Handle, axis, ref value, null));
             return value;
         }
 
@@ -603,14 +603,14 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             int value = 0;
-            PInvoke.GetMotorError(_hAcsc, axis, ref value, _WaitBlock);
+            PInvoke.GetMotorError(m_Handle, axis, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public int GetMotionError(Axis axis)
         {
             int value = 0;
-            HandleError(PInvoke.GetMotionError(_hAcsc, axis, ref value, null));
+            ValidateAndThrowException(PInvoke.GetMotionError(m_Handle, axis, ref value, null));
             return value;
         }
 
@@ -618,14 +618,14 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             int value = 0;
-            PInvoke.GetMotionError(_hAcsc, axis, ref value, _WaitBlock);
+            PInvoke.GetMotionError(m_Handle, axis, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
         public int GetProgramError(ProgramBuffer buffer)
         {
             int value = 0;
-            HandleError(PInvoke.GetProgramError(_hAcsc, buffer, ref value, null));
+            ValidateAndThrowException(PInvoke.GetProgramError(m_Handle, buffer, ref value, null));
             return value;
         }
 
@@ -633,7 +633,7 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             int value = 0;
-            PInvoke.GetProgramError(_hAcsc, buffer, ref value, _WaitBlock);
+            PInvoke.GetProgramError(m_Handle, buffer, ref value, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -644,25 +644,25 @@ namespace RALNONO.SPiiPlusNET
         private int ReadDPRAMInteger(int index)
         {
             int value = 0;
-            HandleError(PInvoke.ReadDPRAMInteger(_hAcsc, index, ref value));
+            ValidateAndThrowException(PInvoke.ReadDPRAMInteger(m_Handle, index, ref value));
             return value;
         }
 
         private void WriteDPRAMInteger(int index, int value)
         {
-            HandleError(PInvoke.WriteDPRAMInteger(_hAcsc, index, value));
+            ValidateAndThrowException(PInvoke.WriteDPRAMInteger(m_Handle, index, value));
         }
 
         private double ReadDPRAMReal(int index)
         {
             double value = 0;
-            HandleError(PInvoke.ReadDPRAMReal(_hAcsc, index, ref value));
+            ValidateAndThrowException(PInvoke.ReadDPRAMReal(m_Handle, index, ref value));
             return value;
         }
 
         private void WriteDPRAMReal(int index, double value)
         {
-            HandleError(PInvoke.WriteDPRAMReal(_hAcsc, index, value));
+            ValidateAndThrowException(PInvoke.WriteDPRAMReal(m_Handle, index, value));
         }
 
         /// <summary>
@@ -671,7 +671,7 @@ namespace RALNONO.SPiiPlusNET
         public uint GetSharedMemoryAddress(ProgramBuffer nBuf, string var)
         {
             uint address = 0;
-            HandleError(PInvoke.GetSharedMemoryAddress(_hAcsc, nBuf, var, ref address, null));
+            ValidateAndThrowException(PInvoke.GetSharedMemoryAddress(m_Handle, nBuf, var, ref address, null));
             return address;
         }
 
@@ -679,7 +679,7 @@ namespace RALNONO.SPiiPlusNET
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
             uint address = 0;
-            PInvoke.GetSharedMemoryAddress(_hAcsc, nBuf, var, ref address, _WaitBlock);
+            PInvoke.GetSharedMemoryAddress(m_Handle, nBuf, var, ref address, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -689,12 +689,12 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         private void ReadSharedMemoryReal(uint address, int bitsOffset, int bitsNumber, int elementSize, int arraySize, double[] elements)
         {
-            HandleError(PInvoke.ReadSharedMemoryReal(_hAcsc, address, bitsOffset, bitsNumber, elementSize, arraySize, elements));
+            ValidateAndThrowException(PInvoke.ReadSharedMemoryReal(m_Handle, address, bitsOffset, bitsNumber, elementSize, arraySize, elements));
         }
 
         private void ReadSharedMemoryInteger(uint address, int bitsOffset, int bitsNumber, int elementSize, int arraySize, int[] elements)
         {
-            HandleError(PInvoke.ReadSharedMemoryInteger(_hAcsc, address, bitsOffset, bitsNumber, elementSize, arraySize, elements));
+            ValidateAndThrowException(PInvoke.ReadSharedMemoryInteger(m_Handle, address, bitsOffset, bitsNumber, elementSize, arraySize, elements));
         }
 
         /// <summary>
@@ -703,20 +703,20 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         private void WriteSharedMemoryReal(uint address, int bitsOffset, int bitsNumber, int elementSize, int arraySize, double[] elements)
         {
-            HandleError(PInvoke.WriteSharedMemoryReal(_hAcsc, address, bitsOffset, bitsNumber, elementSize, arraySize, elements));
+            ValidateAndThrowException(PInvoke.WriteSharedMemoryReal(m_Handle, address, bitsOffset, bitsNumber, elementSize, arraySize, elements));
         }
 
         private void WriteSharedMemoryInteger(uint address, int bitsOffset, int bitsNumber, int elementSize, int arraySize, int[] elements)
         {
-            HandleError(PInvoke.WriteSharedMemoryInteger(_hAcsc, address, bitsOffset, bitsNumber, elementSize, arraySize, elements));
+            ValidateAndThrowException(PInvoke.WriteSharedMemoryInteger(m_Handle, address, bitsOffset, bitsNumber, elementSize, arraySize, elements));
         }
 
         /// <summary>
-        /// No connection handle is passed, so this setting is not tied to this instance's _hAcsc.
+        /// No connection handle is passed, so this setting is not tied to this instance's m_Handle.
         /// </summary>
         public void SetServerExt(string iP, int port)
         {
-            HandleError(PInvoke.SetServerExt(iP, port));
+            ValidateAndThrowException(PInvoke.SetServerExt(iP, port));
         }
 
         /// <summary>
@@ -724,7 +724,7 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void SetServerExtLogin(string iP, int port, string username, string password, string domain)
         {
-            HandleError(PInvoke.SetServerExtLogin(iP, port, username, password, domain));
+            ValidateAndThrowException(PInvoke.SetServerExtLogin(iP, port, username, password, domain));
         }
 
         /// <summary>
@@ -733,13 +733,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void PegI(MotionFlags flags, Axis axis, double width, int firstPoint, int interval, int lastPoint, int tbNumber, double tbPeriod)
         {
-            HandleError(PInvoke.PegI(_hAcsc, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, null));
+            ValidateAndThrowException(PInvoke.PegI(m_Handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, null));
         }
 
         public ACSC_WAITBLOCK PegIAsync(MotionFlags flags, Axis axis, double width, int firstPoint, int interval, int lastPoint, int tbNumber, double tbPeriod)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.PegI(_hAcsc, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, _WaitBlock);
+            PInvoke.PegI(m_Handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -748,13 +748,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void PegR(MotionFlags flags, Axis axis, double width, string pointArray, string stateArray, int tbNumber, double tbPeriod)
         {
-            HandleError(PInvoke.PegR(_hAcsc, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, null));
+            ValidateAndThrowException(PInvoke.PegR(m_Handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, null));
         }
 
         public ACSC_WAITBLOCK PegRAsync(MotionFlags flags, Axis axis, double width, string pointArray, string stateArray, int tbNumber, double tbPeriod)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.PegR(_hAcsc, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, _WaitBlock);
+            PInvoke.PegR(m_Handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -764,25 +764,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         private void PegInc(MotionFlags flags, Axis axis, double width, double firstPoint, double interval, double lastPoint, int tbNumber, double tbPeriod)
         {
-            HandleError(PInvoke.PegInc(_hAcsc, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, null));
+            ValidateAndThrowException(PInvoke.PegInc(m_Handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, null));
         }
 
         private ACSC_WAITBLOCK PegIncAsync(MotionFlags flags, Axis axis, double width, double firstPoint, double interval, double lastPoint, int tbNumber, double tbPeriod)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.PegInc(_hAcsc, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, _WaitBlock);
+            PInvoke.PegInc(m_Handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, _WaitBlock);
             return _WaitBlock;
         }
 
         private void PegRandom(MotionFlags flags, Axis axis, double width, string pointArray, string stateArray, int tbNumber, double tbPeriod)
         {
-            HandleError(PInvoke.PegRandom(_hAcsc, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, null));
+            ValidateAndThrowException(PInvoke.PegRandom(m_Handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, null));
         }
 
         private ACSC_WAITBLOCK PegRandomAsync(MotionFlags flags, Axis axis, double width, string pointArray, string stateArray, int tbNumber, double tbPeriod)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.PegRandom(_hAcsc, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, _WaitBlock);
+            PInvoke.PegRandom(m_Handle, flags, axis, width, pointArray, stateArray, tbNumber, tbPeriod, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -791,25 +791,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         private void AssignPins(Axis axis, ushort pegDigitalInput)
         {
-            HandleError(PInvoke.AssignPins(_hAcsc, axis, pegDigitalInput, null));
+            ValidateAndThrowException(PInvoke.AssignPins(m_Handle, axis, pegDigitalInput, null));
         }
 
         private ACSC_WAITBLOCK AssignPinsAsync(Axis axis, ushort pegDigitalInput)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.AssignPins(_hAcsc, axis, pegDigitalInput, _WaitBlock);
+            PInvoke.AssignPins(m_Handle, axis, pegDigitalInput, _WaitBlock);
             return _WaitBlock;
         }
 
         private void StopPeg(Axis axis)
         {
-            HandleError(PInvoke.StopPeg(_hAcsc, axis, null));
+            ValidateAndThrowException(PInvoke.StopPeg(m_Handle, axis, null));
         }
 
         private ACSC_WAITBLOCK StopPegAsync(Axis axis)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.StopPeg(_hAcsc, axis, _WaitBlock);
+            PInvoke.StopPeg(m_Handle, axis, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -818,13 +818,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void AssignPegNT(Axis axis, int engToEncBitCode, int gpOutsBitCode)
         {
-            HandleError(PInvoke.AssignPegNT(_hAcsc, axis, engToEncBitCode, gpOutsBitCode, null));
+            ValidateAndThrowException(PInvoke.AssignPegNT(m_Handle, axis, engToEncBitCode, gpOutsBitCode, null));
         }
 
         public ACSC_WAITBLOCK AssignPegNTAsync(Axis axis, int engToEncBitCode, int gpOutsBitCode)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.AssignPegNT(_hAcsc, axis, engToEncBitCode, gpOutsBitCode, _WaitBlock);
+            PInvoke.AssignPegNT(m_Handle, axis, engToEncBitCode, gpOutsBitCode, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -833,49 +833,49 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void AssignPegNTV2(MotionFlags flags, Axis axis, int engToEncBitCode, int gpOutsBitCode)
         {
-            HandleError(PInvoke.AssignPegNTV2(_hAcsc, flags, axis, engToEncBitCode, gpOutsBitCode, null));
+            ValidateAndThrowException(PInvoke.AssignPegNTV2(m_Handle, flags, axis, engToEncBitCode, gpOutsBitCode, null));
         }
 
         public ACSC_WAITBLOCK AssignPegNTV2Async(MotionFlags flags, Axis axis, int engToEncBitCode, int gpOutsBitCode)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.AssignPegNTV2(_hAcsc, flags, axis, engToEncBitCode, gpOutsBitCode, _WaitBlock);
+            PInvoke.AssignPegNTV2(m_Handle, flags, axis, engToEncBitCode, gpOutsBitCode, _WaitBlock);
             return _WaitBlock;
         }
 
         public void AssignPegOutputsNT(Axis axis, int outputIndex, int bitCode)
         {
-            HandleError(PInvoke.AssignPegOutputsNT(_hAcsc, axis, outputIndex, bitCode, null));
+            ValidateAndThrowException(PInvoke.AssignPegOutputsNT(m_Handle, axis, outputIndex, bitCode, null));
         }
 
         public ACSC_WAITBLOCK AssignPegOutputsNTAsync(Axis axis, int outputIndex, int bitCode)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.AssignPegOutputsNT(_hAcsc, axis, outputIndex, bitCode, _WaitBlock);
+            PInvoke.AssignPegOutputsNT(m_Handle, axis, outputIndex, bitCode, _WaitBlock);
             return _WaitBlock;
         }
 
         public void AssignFastInputsNT(Axis axis, int inputIndex, int bitCode)
         {
-            HandleError(PInvoke.AssignFastInputsNT(_hAcsc, axis, inputIndex, bitCode, null));
+            ValidateAndThrowException(PInvoke.AssignFastInputsNT(m_Handle, axis, inputIndex, bitCode, null));
         }
 
         public ACSC_WAITBLOCK AssignFastInputsNTAsync(Axis axis, int inputIndex, int bitCode)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.AssignFastInputsNT(_hAcsc, axis, inputIndex, bitCode, _WaitBlock);
+            PInvoke.AssignFastInputsNT(m_Handle, axis, inputIndex, bitCode, _WaitBlock);
             return _WaitBlock;
         }
 
         public void PegIncNT(MotionFlags flags, Axis axis, double width, double firstPoint, double interval, double lastPoint, int tbNumber, double tbPeriod)
         {
-            HandleError(PInvoke.PegIncNT(_hAcsc, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, null));
+            ValidateAndThrowException(PInvoke.PegIncNT(m_Handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, null));
         }
 
         public ACSC_WAITBLOCK PegIncNTAsync(MotionFlags flags, Axis axis, double width, double firstPoint, double interval, double lastPoint, int tbNumber, double tbPeriod)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.PegIncNT(_hAcsc, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, _WaitBlock);
+            PInvoke.PegIncNT(m_Handle, flags, axis, width, firstPoint, interval, lastPoint, tbNumber, tbPeriod, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -885,13 +885,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void PegIncNTV2(MotionFlags flags, Axis axis, double width, double firstPoint, double interval, double lastPoint, int errMapAxis1, double axisCoord1, int errMapAxis2, double axisCoord2, int errMapMaxSize, double minDirDistance, int tbNumber, double tbPeriod)
         {
-            HandleError(PInvoke.PegIncNTV2(_hAcsc, flags, axis, width, firstPoint, interval, lastPoint, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, errMapMaxSize, minDirDistance, tbNumber, tbPeriod, null));
+            ValidateAndThrowException(PInvoke.PegIncNTV2(m_Handle, flags, axis, width, firstPoint, interval, lastPoint, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, errMapMaxSize, minDirDistance, tbNumber, tbPeriod, null));
         }
 
         public ACSC_WAITBLOCK PegIncNTV2Async(MotionFlags flags, Axis axis, double width, double firstPoint, double interval, double lastPoint, int errMapAxis1, double axisCoord1, int errMapAxis2, double axisCoord2, int errMapMaxSize, double minDirDistance, int tbNumber, double tbPeriod)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.PegIncNTV2(_hAcsc, flags, axis, width, firstPoint, interval, lastPoint, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, errMapMaxSize, minDirDistance, tbNumber, tbPeriod, _WaitBlock);
+            PInvoke.PegIncNTV2(m_Handle, flags, axis, width, firstPoint, interval, lastPoint, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, errMapMaxSize, minDirDistance, tbNumber, tbPeriod, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -901,13 +901,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void PegRandomNT(MotionFlags flags, Axis axis, double width, int mode, int firstIndex, int lastIndex, string pointArray, string stateArray, int tbNumber, double tbPeriod)
         {
-            HandleError(PInvoke.PegRandomNT(_hAcsc, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, tbNumber, tbPeriod, null));
+            ValidateAndThrowException(PInvoke.PegRandomNT(m_Handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, tbNumber, tbPeriod, null));
         }
 
         public ACSC_WAITBLOCK PegRandomNTAsync(MotionFlags flags, Axis axis, double width, int mode, int firstIndex, int lastIndex, string pointArray, string stateArray, int tbNumber, double tbPeriod)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.PegRandomNT(_hAcsc, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, tbNumber, tbPeriod, _WaitBlock);
+            PInvoke.PegRandomNT(m_Handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, tbNumber, tbPeriod, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -916,13 +916,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void PegRandomNTV2(MotionFlags flags, Axis axis, double width, int mode, int firstIndex, int lastIndex, string pointArray, string stateArray, int errMapAxis1, double axisCoord1, int errMapAxis2, double axisCoord2, double minDirDistance, int tbNumber, double tbPeriod)
         {
-            HandleError(PInvoke.PegRandomNTV2(_hAcsc, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, minDirDistance, tbNumber, tbPeriod, null));
+            ValidateAndThrowException(PInvoke.PegRandomNTV2(m_Handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, minDirDistance, tbNumber, tbPeriod, null));
         }
 
         public ACSC_WAITBLOCK PegRandomNTV2Async(MotionFlags flags, Axis axis, double width, int mode, int firstIndex, int lastIndex, string pointArray, string stateArray, int errMapAxis1, double axisCoord1, int errMapAxis2, double axisCoord2, double minDirDistance, int tbNumber, double tbPeriod)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.PegRandomNTV2(_hAcsc, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, minDirDistance, tbNumber, tbPeriod, _WaitBlock);
+            PInvoke.PegRandomNTV2(m_Handle, flags, axis, width, mode, firstIndex, lastIndex, pointArray, stateArray, errMapAxis1, axisCoord1, errMapAxis2, axisCoord2, minDirDistance, tbNumber, tbPeriod, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -932,25 +932,25 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void StartPegNT(Axis axis)
         {
-            HandleError(PInvoke.StartPegNT(_hAcsc, axis, null));
+            ValidateAndThrowException(PInvoke.StartPegNT(m_Handle, axis, null));
         }
 
         public ACSC_WAITBLOCK StartPegNTAsync(Axis axis)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.StartPegNT(_hAcsc, axis, _WaitBlock);
+            PInvoke.StartPegNT(m_Handle, axis, _WaitBlock);
             return _WaitBlock;
         }
 
         public void StopPegNT(Axis axis)
         {
-            HandleError(PInvoke.StopPegNT(_hAcsc, axis, null));
+            ValidateAndThrowException(PInvoke.StopPegNT(m_Handle, axis, null));
         }
 
         public ACSC_WAITBLOCK StopPegNTAsync(Axis axis)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.StopPegNT(_hAcsc, axis, _WaitBlock);
+            PInvoke.StopPegNT(m_Handle, axis, _WaitBlock);
             return _WaitBlock;
         }
 
@@ -960,37 +960,37 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void DynamicErrorCompensationOn(Axis axis, Zone zone)
         {
-            HandleError(PInvoke.DynamicErrorCompensationOn(_hAcsc, axis, zone, null));
+            ValidateAndThrowException(PInvoke.DynamicErrorCompensationOn(m_Handle, axis, zone, null));
         }
 
         public ACSC_WAITBLOCK DynamicErrorCompensationOnAsync(Axis axis, Zone zone)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.DynamicErrorCompensationOn(_hAcsc, axis, zone, _WaitBlock);
+            PInvoke.DynamicErrorCompensationOn(m_Handle, axis, zone, _WaitBlock);
             return _WaitBlock;
         }
 
         public void DynamicErrorCompensationOff(Axis axis, Zone zone)
         {
-            HandleError(PInvoke.DynamicErrorCompensationOff(_hAcsc, axis, zone, null));
+            ValidateAndThrowException(PInvoke.DynamicErrorCompensationOff(m_Handle, axis, zone, null));
         }
 
         public ACSC_WAITBLOCK DynamicErrorCompensationOffAsync(Axis axis, Zone zone)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.DynamicErrorCompensationOff(_hAcsc, axis, zone, _WaitBlock);
+            PInvoke.DynamicErrorCompensationOff(m_Handle, axis, zone, _WaitBlock);
             return _WaitBlock;
         }
 
         public void DynamicErrorCompensationRemove(Axis axis, Zone zone)
         {
-            HandleError(PInvoke.DynamicErrorCompensationRemove(_hAcsc, axis, zone, null));
+            ValidateAndThrowException(PInvoke.DynamicErrorCompensationRemove(m_Handle, axis, zone, null));
         }
 
         public ACSC_WAITBLOCK DynamicErrorCompensationRemoveAsync(Axis axis, Zone zone)
         {
             var _WaitBlock = new ACSC_WAITBLOCK();
-            PInvoke.DynamicErrorCompensationRemove(_hAcsc, axis, zone, _WaitBlock);
+            PInvoke.DynamicErrorCompensationRemove(m_Handle, axis, zone, _WaitBlock);
             return _WaitBlock;
         }
     }

@@ -26,10 +26,10 @@ namespace RALNONO.SPiiPlusNET
             // The 0 is only returned if the native call leaves ret untouched but still reports
             // success.
             double ret = 0;
-            // The null wait block makes the native call blocking. CheckIfResultOk turns a failing
+            // The null wait block makes the native call blocking. ValidateAndThrowException turns a failing
             // result code into an error before ret is returned. All blocking methods here follow
             // this pattern.
-            CheckIfResultOk(PInvoke.GetEtherCATSlaveRevision(bj, slaveIndex, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetEtherCATSlaveRevision(m_Handle, slaveIndex, ref ret, null));
             return ret;
         }
 
@@ -42,7 +42,7 @@ namespace RALNONO.SPiiPlusNET
             // ret exists only to fill the ref parameter, and this method never reads it
             // afterwards. The value must be obtained through the returned wait block, for example
             // with WaitForResult. Every other Async method here follows the same pattern.
-            PInvoke.GetEtherCATSlaveRevision(bj, slaveIndex, ref ret, waitBlock);
+            PInvoke.GetEtherCATSlaveRevision(m_Handle, slaveIndex, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -56,7 +56,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetEtherCATSlaveRevisionV2(EtherCATFlags flags, int slaveIndex)
         {
             double ret = 0;
-            CheckIfResultOk(PInvoke.GetEtherCATSlaveRevisionV2(bj, flags, slaveIndex, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetEtherCATSlaveRevisionV2(m_Handle, flags, slaveIndex, ref ret, null));
             return ret;
         }
 
@@ -64,7 +64,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetEtherCATSlaveRevisionV2(bj, flags, slaveIndex, ref ret, waitBlock);
+            PInvoke.GetEtherCATSlaveRevisionV2(m_Handle, flags, slaveIndex, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -74,7 +74,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetEtherCATSlaveType(int vendorID, int productID)
         {
             double ret = 0;
-            CheckIfResultOk(PInvoke.GetEtherCATSlaveType(bj, vendorID, productID, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetEtherCATSlaveType(m_Handle, vendorID, productID, ref ret, null));
             return ret;
         }
 
@@ -82,7 +82,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetEtherCATSlaveType(bj, vendorID, productID, ref ret, waitBlock);
+            PInvoke.GetEtherCATSlaveType(m_Handle, vendorID, productID, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -93,7 +93,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetEtherCATSlaveState(int slaveIndex)
         {
             double ret = 0;
-            CheckIfResultOk(PInvoke.GetEtherCATSlaveState(bj, slaveIndex, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetEtherCATSlaveState(m_Handle, slaveIndex, ref ret, null));
             return ret;
         }
 
@@ -101,7 +101,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetEtherCATSlaveState(bj, slaveIndex, ref ret, waitBlock);
+            PInvoke.GetEtherCATSlaveState(m_Handle, slaveIndex, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -115,7 +115,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetEtherCATSlaveStateV2(EtherCATFlags flags, int slaveIndex)
         {
             double ret = 0;
-            CheckIfResultOk(PInvoke.GetEtherCATSlaveStateV2(bj, flags, slaveIndex, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetEtherCATSlaveStateV2(m_Handle, flags, slaveIndex, ref ret, null));
             return ret;
         }
 
@@ -123,7 +123,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetEtherCATSlaveStateV2(bj, flags, slaveIndex, ref ret, waitBlock);
+            PInvoke.GetEtherCATSlaveStateV2(m_Handle, flags, slaveIndex, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -133,13 +133,13 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void DownloadFileOverEtherCAT(string path, string filename, int slaveIndex)
         {
-            CheckIfResultOk(PInvoke.DownloadFileOverEtherCAT(bj, path, filename, slaveIndex, null));
+            ValidateAndThrowException(PInvoke.DownloadFileOverEtherCAT(m_Handle, path, filename, slaveIndex, null));
         }
 
         public ACSC_WAITBLOCK DownloadFileOverEtherCATAsync(string path, string filename, int slaveIndex)
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
-            PInvoke.DownloadFileOverEtherCAT(bj, path, filename, slaveIndex, waitBlock);
+            PInvoke.DownloadFileOverEtherCAT(m_Handle, path, filename, slaveIndex, waitBlock);
             return waitBlock;
         }
 
@@ -155,7 +155,7 @@ namespace RALNONO.SPiiPlusNET
         public double ReadSDOValueOverEtherCAT(EtherCATFlags flags, int slaveIndex, int index, int subIndex)
         {
             double ret = 0;
-            CheckIfResultOk(PInvoke.ReadSDOValueOverEtherCAT(bj, flags, slaveIndex, index, subIndex, ref ret, null));
+            ValidateAndThrowException(PInvoke.ReadSDOValueOverEtherCAT(m_Handle, flags, slaveIndex, index, subIndex, ref ret, null));
             return ret;
         }
 
@@ -163,7 +163,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.ReadSDOValueOverEtherCAT(bj, flags, slaveIndex, index, subIndex, ref ret, waitBlock);
+            PInvoke.ReadSDOValueOverEtherCAT(m_Handle, flags, slaveIndex, index, subIndex, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -180,13 +180,13 @@ namespace RALNONO.SPiiPlusNET
         {
             // value is sent as a double whatever the object's real data type is. The conversion is
             // left to the native side.
-            CheckIfResultOk(PInvoke.WriteSDOValueOverEtherCAT(bj, flags, slaveIndex, index, subIndex, value, null));
+            ValidateAndThrowException(PInvoke.WriteSDOValueOverEtherCAT(m_Handle, flags, slaveIndex, index, subIndex, value, null));
         }
 
         public ACSC_WAITBLOCK WriteSDOValueOverEtherCATAsync(EtherCATFlags flags, int slaveIndex, int index, int subIndex, double value)
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
-            PInvoke.WriteSDOValueOverEtherCAT(bj, flags, slaveIndex, index, subIndex, value, waitBlock);
+            PInvoke.WriteSDOValueOverEtherCAT(m_Handle, flags, slaveIndex, index, subIndex, value, waitBlock);
             return waitBlock;
         }
 
@@ -203,7 +203,7 @@ namespace RALNONO.SPiiPlusNET
             double ret = 0;
             // The register arrives as a double, and the caller casts it to the register's actual
             // type, as the returns note says.
-            CheckIfResultOk(PInvoke.GetEtherCATSlaveRegister(bj, flags, slaveIndex, offset, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetEtherCATSlaveRegister(m_Handle, flags, slaveIndex, offset, ref ret, null));
             return ret;
         }
 
@@ -211,7 +211,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetEtherCATSlaveRegister(bj, flags, slaveIndex, offset, ref ret, waitBlock);
+            PInvoke.GetEtherCATSlaveRegister(m_Handle, flags, slaveIndex, offset, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -226,13 +226,13 @@ namespace RALNONO.SPiiPlusNET
         {
             // This writes to the slave. Calling it on the wrong offset clears whatever register is
             // there.
-            CheckIfResultOk(PInvoke.ClearEtherCATSlaveRegister(bj, flags, slaveIndex, offset, null));
+            ValidateAndThrowException(PInvoke.ClearEtherCATSlaveRegister(m_Handle, flags, slaveIndex, offset, null));
         }
 
         public ACSC_WAITBLOCK ClearEtherCATSlaveRegisterAsync(EtherCATFlags flags, int slaveIndex, int offset)
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
-            PInvoke.ClearEtherCATSlaveRegister(bj, flags, slaveIndex, offset, waitBlock);
+            PInvoke.ClearEtherCATSlaveRegister(m_Handle, flags, slaveIndex, offset, waitBlock);
             return waitBlock;
         }
 
@@ -246,7 +246,7 @@ namespace RALNONO.SPiiPlusNET
             // The count is returned as a double. Convert it to an integer before using it as a
             // loop bound or slave index.
             double ret = 0;
-            CheckIfResultOk(PInvoke.GetEtherCATSlavesCount(bj, flags, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetEtherCATSlavesCount(m_Handle, flags, ref ret, null));
             return ret;
         }
 
@@ -254,7 +254,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetEtherCATSlavesCount(bj, flags, ref ret, waitBlock);
+            PInvoke.GetEtherCATSlavesCount(m_Handle, flags, ref ret, waitBlock);
             return waitBlock;
         }
         #endregion EtherCAT Functions
@@ -269,7 +269,7 @@ namespace RALNONO.SPiiPlusNET
             double ret = 0;
             // This is a byte count held in a double. Usage, total and free come from three
             // separate calls, so their sum is not guaranteed to match at a single instant.
-            CheckIfResultOk(PInvoke.GetVolatileMemoryUsage(bj, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetVolatileMemoryUsage(m_Handle, ref ret, null));
             return ret;
         }
 
@@ -277,7 +277,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetVolatileMemoryUsage(bj, ref ret, waitBlock);
+            PInvoke.GetVolatileMemoryUsage(m_Handle, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -288,7 +288,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetVolatileMemoryTotal()
         {
             double ret = 0;
-            CheckIfResultOk(PInvoke.GetVolatileMemoryTotal(bj, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetVolatileMemoryTotal(m_Handle, ref ret, null));
             return ret;
         }
 
@@ -296,7 +296,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetVolatileMemoryTotal(bj, ref ret, waitBlock);
+            PInvoke.GetVolatileMemoryTotal(m_Handle, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -307,7 +307,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetVolatileMemoryFree()
         {
             double ret = 0;
-            CheckIfResultOk(PInvoke.GetVolatileMemoryFree(bj, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetVolatileMemoryFree(m_Handle, ref ret, null));
             return ret;
         }
 
@@ -315,7 +315,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetVolatileMemoryFree(bj, ref ret, waitBlock);
+            PInvoke.GetVolatileMemoryFree(m_Handle, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -328,7 +328,7 @@ namespace RALNONO.SPiiPlusNET
             double ret = 0;
             // This is the same as the volatile readings, and each value is read at a different
             // moment.
-            CheckIfResultOk(PInvoke.GetNonVolatileMemoryUsage(bj, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetNonVolatileMemoryUsage(m_Handle, ref ret, null));
             return ret;
         }
 
@@ -336,7 +336,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetNonVolatileMemoryUsage(bj, ref ret, waitBlock);
+            PInvoke.GetNonVolatileMemoryUsage(m_Handle, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -347,7 +347,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetNonVolatileMemoryTotal()
         {
             double ret = 0;
-            CheckIfResultOk(PInvoke.GetNonVolatileMemoryTotal(bj, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetNonVolatileMemoryTotal(m_Handle, ref ret, null));
             return ret;
         }
 
@@ -355,7 +355,7 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetNonVolatileMemoryTotal(bj, ref ret, waitBlock);
+            PInvoke.GetNonVolatileMemoryTotal(m_Handle, ref ret, waitBlock);
             return waitBlock;
         }
 
@@ -366,7 +366,7 @@ namespace RALNONO.SPiiPlusNET
         public double GetNonVolatileMemoryFree()
         {
             double ret = 0;
-            CheckIfResultOk(PInvoke.GetNonVolatileMemoryFree(bj, ref ret, null));
+            ValidateAndThrowException(PInvoke.GetNonVolatileMemoryFree(m_Handle, ref ret, null));
             return ret;
         }
 
@@ -374,42 +374,42 @@ namespace RALNONO.SPiiPlusNET
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             double ret = 0;
-            PInvoke.GetNonVolatileMemoryFree(bj, ref ret, waitBlock);
+            PInvoke.GetNonVolatileMemoryFree(m_Handle, ref ret, waitBlock);
             return waitBlock;
         }
         #endregion System Info functions
 
         #region Simulator functions
         /// <summary>
-        /// The simulator calls below take no handle and do not depend on bj.
+        /// The simulator calls below take no handle and do not depend on m_Handle.
         /// </summary>
         public void StartSPiiPlusSC()
         {
-            CheckIfResultOk(PInvoke.StartSPiiPlusSC());
+            ValidateAndThrowException(PInvoke.StartSPiiPlusSC());
         }
 
         public void StopSPiiPlusSC()
         {
-            CheckIfResultOk(PInvoke.StopSPiiPlusSC());
+            ValidateAndThrowException(PInvoke.StopSPiiPlusSC());
         }
 
         /// <summary>
-        /// This does not reset bj. Any handle obtained from OpenCommSimulator is left as it stands.
+        /// This does not reset m_Handle. Any handle obtained from OpenCommSimulator is left as it stands.
         /// </summary>
         public void CloseSimulator()
         {
-            CheckIfResultOk(PInvoke.CloseSimulator());
+            ValidateAndThrowException(PInvoke.CloseSimulator());
         }
 
         public void OpenCommSimulator()
         {
-            // The new handle replaces bj before any check, so later calls on this instance use the
+            // The new handle replaces m_Handle before any check, so later calls on this instance use the
             // simulator connection. This native call returns a handle rather than a result code,
-            // which is why ThrowOnError follows instead of CheckIfResultOk.
-            bj = PInvoke.OpenCommSimulator();
+            // which is why ValidateHandleAndThrowExceptionOnInvalid follows instead of ValidateAndThrowException.
+            m_Handle = PInvoke.OpenCommSimulator();
             // This must stay directly after the open call, so that an error from it is reported
             // before anything else can change the error state.
-            ThrowOnError();
+            ValidateHandleAndThrowExceptionOnInvalid();
         }
         #endregion Simulator functions
 
@@ -418,15 +418,15 @@ namespace RALNONO.SPiiPlusNET
         {
             // This is the single blocking wait for any wait block from the Async methods. It
             // reports the returned data through outType, outNumber and pType, and a failure or
-            // expiry of the milliseconds limit surfaces through CheckIfResultOk.
-            CheckIfResultOk(PInvoke.WaitForResult(bj, ref outType, ref outNumber, ref pType, numRetr, milliseconds));
+            // expiry of the milliseconds limit surfaces through ValidateAndThrowException.
+            ValidateAndThrowException(PInvoke.WaitForResult(m_Handle, ref outType, ref outNumber, ref pType, numRetr, milliseconds));
         }
 
         public void ReadTypeless(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, ref IntPtr pValues, ref int dataSize, ref int dim1, ref int dim2, ref int dataOffset)
         {
             // On return pValues points at the data read from var. dataSize, dim1, dim2 and
             // dataOffset describe how to read it, and all of them are written by the native side.
-            CheckIfResultOk(PInvoke.ReadTypeless(bj, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, null));
+            ValidateAndThrowException(PInvoke.ReadTypeless(m_Handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, null));
         }
 
         public ACSC_WAITBLOCK ReadTypelessAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, ref IntPtr pValues, ref int dataSize, ref int dim1, ref int dim2, ref int dataOffset)
@@ -434,14 +434,14 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             // The ref arguments are passed through as they are. Their final contents belong to the
             // wait block's completion, not to this method's return.
-            PInvoke.ReadTypeless(bj, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, waitBlock);
+            PInvoke.ReadTypeless(m_Handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, waitBlock);
             return waitBlock;
         }
 
         private void ReadTypeless2(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, ref IntPtr pValues, ref int dataSize, ref int dim1, ref int dim2, ref int dataOffset, ACSC_RETURN_TYPE type)
         {
             // This matches ReadTypeless, but the caller chooses the return type through type.
-            CheckIfResultOk(PInvoke.ReadTypeless2(bj, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, type, null));
+            ValidateAndThrowException(PInvoke.ReadTypeless2(m_Handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, type, null));
         }
 
         private ACSC_WAITBLOCK ReadTypeless2Async(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, ref IntPtr pValues, ref int dataSize, ref int dim1, ref int dim2, ref int dataOffset, ACSC_RETURN_TYPE type)
@@ -449,7 +449,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             // The result code is not checked here. The outcome comes through the returned wait
             // block.
-            PInvoke.ReadTypeless2(bj, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, type, waitBlock);
+            PInvoke.ReadTypeless2(m_Handle, nBuf, var, from1, to1, from2, to2, ref pValues, ref dataSize, ref dim1, ref dim2, ref dataOffset, type, waitBlock);
             return waitBlock;
         }
 
@@ -458,11 +458,11 @@ namespace RALNONO.SPiiPlusNET
             // The terminator has to be appended before the call below reads sCmd.Length. The
             // length passed then counts the added end-line sign, and the native side receives the
             // full command.
-            sCmd = AddEndLineSignIfNotAdded(sCmd);
+            sCmd = AddLF(sCmd);
 
             // Passing a null wait block selects the blocking form. The reply is written back into
             // sResult as a BSTR.
-            CheckIfResultOk(PInvoke.Transaction2(bj, sCmd, sCmd.Length, ref sResult, null));
+            ValidateAndThrowException(PInvoke.Transaction2(m_Handle, sCmd, sCmd.Length, ref sResult, null));
         }
 
         private ACSC_WAITBLOCK Transaction2Async(string sCmd, [MarshalAs(UnmanagedType.BStr)]ref string sResult)
@@ -470,11 +470,11 @@ namespace RALNONO.SPiiPlusNET
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
 
             // This uses the same order as the blocking form: append first, then take the length.
-            sCmd = AddEndLineSignIfNotAdded(sCmd);
+            sCmd = AddLF(sCmd);
 
             // The result code is not checked here. Completion and errors have to be picked up
             // through the returned wait block.
-            PInvoke.Transaction2(bj, sCmd, sCmd.Length, ref sResult, waitBlock);
+            PInvoke.Transaction2(m_Handle, sCmd, sCmd.Length, ref sResult, waitBlock);
 
             return waitBlock;
         }
@@ -482,18 +482,18 @@ namespace RALNONO.SPiiPlusNET
         private void Transaction3(string sCmd, ref IntPtr pValues, ref uint uSize)
         {
             // The end-line sign is appended before the length is taken, as in Transaction2.
-            sCmd = AddEndLineSignIfNotAdded(sCmd);
+            sCmd = AddLF(sCmd);
             // The cast fixes the type of the null literal, so it binds to the ACSC_WAITBLOCK
             // parameter of Transaction3.
-            CheckIfResultOk(PInvoke.Transaction3(bj, sCmd, sCmd.Length, ref pValues, ref uSize, (ACSC_WAITBLOCK)null));
+            ValidateAndThrowException(PInvoke.Transaction3(m_Handle, sCmd, sCmd.Length, ref pValues, ref uSize, (ACSC_WAITBLOCK)null));
         }
 
         private ACSC_WAITBLOCK Transaction3Async(string sCmd, ref IntPtr pValues, ref uint uSize)
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
-            sCmd = AddEndLineSignIfNotAdded(sCmd);
+            sCmd = AddLF(sCmd);
 
-            PInvoke.Transaction3(bj, sCmd, sCmd.Length, ref pValues, ref uSize, waitBlock);
+            PInvoke.Transaction3(m_Handle, sCmd, sCmd.Length, ref pValues, ref uSize, waitBlock);
 
             return waitBlock;
         }
@@ -502,22 +502,22 @@ namespace RALNONO.SPiiPlusNET
         {
             // The filename goes through the same end-line handling as a command, and
             // filename.Length below includes the added sign.
-            filename = AddEndLineSignIfNotAdded(filename);
+            filename = AddLF(filename);
 
             // On success the native call fills pValues and uSize. The caller owns whatever pValues
             // points to.
-            CheckIfResultOk(PInvoke.UploadEntireBuffer(bj, filename, filename.Length, ref pValues, ref uSize, null));
+            ValidateAndThrowException(PInvoke.UploadEntireBuffer(m_Handle, filename, filename.Length, ref pValues, ref uSize, null));
         }
 
         private ACSC_WAITBLOCK UploadEntireBufferInternalAsync(string filename, ref IntPtr pValues, ref uint uSize)
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
 
-            filename = AddEndLineSignIfNotAdded(filename);
+            filename = AddLF(filename);
 
             // The result code is not checked here. The outcome is reached through the returned
             // wait block.
-            PInvoke.UploadEntireBuffer(bj, filename, filename.Length, ref pValues, ref uSize, waitBlock);
+            PInvoke.UploadEntireBuffer(m_Handle, filename, filename.Length, ref pValues, ref uSize, waitBlock);
             
             return waitBlock;
         }

@@ -153,7 +153,7 @@ namespace RALNONO.SPiiPlusNET
             ACSC_RETURN_TYPE returnType = ACSC_RETURN_TYPE.Binary_Type;
             try
             {
-                GetResult(ref buffIntPtr, ref size, ref returnType, waitBlock, timeout);
+                WaitForResult(ref buffIntPtr, ref size, ref returnType, waitBlock, timeout);
             }
             catch (RALNONOException)
             {
@@ -205,7 +205,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
             return result;
         }
@@ -341,7 +341,7 @@ namespace RALNONO.SPiiPlusNET
             uint bytesReceived = 0;
             try
             {
-                Upload(requestBuffer, ref buffIntPtr, ref bytesReceived);
+                UploadEntireBufferInternal(requestBuffer, ref buffIntPtr, ref bytesReceived);
                 if (bytesReceived == 0 || buffIntPtr == IntPtr.Zero)
                     return null;
 
@@ -359,7 +359,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -375,11 +375,11 @@ namespace RALNONO.SPiiPlusNET
             uint bytesReceived = 0;
             try
             {
-                return UploadAsync(requestBuffer, ref buffIntPtr, ref bytesReceived);
+                return UploadEntireBufferInternalAsync(requestBuffer, ref buffIntPtr, ref bytesReceived);
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -393,11 +393,11 @@ namespace RALNONO.SPiiPlusNET
             string inBuf = "";
             try
             {
-                Transaction(outBuf, ref inBuf);
+                Transaction2(outBuf, ref inBuf);
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
             return inBuf;
         }
@@ -412,11 +412,11 @@ namespace RALNONO.SPiiPlusNET
             string inBuf = "";
             try
             {
-                return TransactionAsync(outBuf, ref inBuf);
+                return Transaction2Async(outBuf, ref inBuf);
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -430,11 +430,11 @@ namespace RALNONO.SPiiPlusNET
             string inBuf = string.Empty;
             try
             {
-                RawTransaction(outBuf, ref inBuf);
+                API_NewConstructor(outBuf, ref inBuf);
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
             return inBuf;
         }
@@ -449,11 +449,11 @@ namespace RALNONO.SPiiPlusNET
             string inBuf = "";
             try
             {
-                return RawTransactionAsync(outBuf, ref inBuf);
+                return NewConstructor(outBuf, ref inBuf);
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -468,7 +468,7 @@ namespace RALNONO.SPiiPlusNET
             uint size = 0;
             try
             {
-                TransactionBinary(command, ref pnRes, ref size);
+                Transaction3(command, ref pnRes, ref size);
                 byte[] result = new byte[size];
                 Marshal.Copy(pnRes, result, 0, result.Length);
                 if (pnRes != IntPtr.Zero)
@@ -477,7 +477,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -493,12 +493,12 @@ namespace RALNONO.SPiiPlusNET
             uint size = 0;
             try
             {
-                return TransactionBinaryAsync(command, ref pnRes, ref size);
+                return Transaction3Async(command, ref pnRes, ref size);
 
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -513,7 +513,7 @@ namespace RALNONO.SPiiPlusNET
             uint size = 0;
             try
             {                
-                outBuf = ValidateMotionControlPackets(outBuf);
+                outBuf = AddLF(outBuf);
                 // The packets are validated, and possibly replaced, before sending, so the length
                 // passed is the length of the validated array.
                 ValidateAndThrowException(PInvoke.Transaction3(m_Handle, outBuf, outBuf.Length, ref pnRes, ref size, null));
@@ -529,7 +529,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -548,7 +548,7 @@ namespace RALNONO.SPiiPlusNET
             try
             {
                 var asyncBlock = new ACSC_WAITBLOCK();
-                outBuf = ValidateMotionControlPackets(outBuf);
+                outBuf = AddLF(outBuf);
                 // The return value of the native call is not checked here. Errors surface later
                 // through GetResult on the wait block.
                 PInvoke.Transaction3(m_Handle, outBuf, outBuf.Length, ref pnRes, ref size, asyncBlock);
@@ -556,7 +556,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -575,7 +575,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -598,7 +598,7 @@ namespace RALNONO.SPiiPlusNET
 
             IntPtr pValue = IntPtr.Zero;
             Int32 svcnt1 = 0, svcnt2 = 0, headerSize = 0, sampleSize = 0;
-            ReadVariable(nBuf, name, from1, to1, from2, to2, ref pValue, ref sampleSize, ref svcnt1, ref svcnt2, ref headerSize, type);
+            ReadTypeless2(nBuf, name, from1, to1, from2, to2, ref pValue, ref sampleSize, ref svcnt1, ref svcnt2, ref headerSize, type);
 
             if (svcnt1 == 0) svcnt1 = 1;
             if (svcnt2 == 0) svcnt2 = 1;
@@ -631,7 +631,7 @@ namespace RALNONO.SPiiPlusNET
 
             IntPtr pValue = IntPtr.Zero;
             Int32 svcnt1 = 0, svcnt2 = 0, headerSize = 0, sampleSize = 0;
-            var asyncBlock = ReadVariableAsync(nBuf, name, from1, to1, from2, to2, ref pValue, ref sampleSize, ref svcnt1, ref svcnt2, ref headerSize, type);
+            var asyncBlock = ReadTypeless2Async(nBuf, name, from1, to1, from2, to2, ref pValue, ref sampleSize, ref svcnt1, ref svcnt2, ref headerSize, type);
 
             // The pointer is freed immediately, so the later reply must come through the wait
             // block, not through pValue.
@@ -660,7 +660,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -682,7 +682,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -704,7 +704,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -739,7 +739,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -769,7 +769,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -792,7 +792,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -812,7 +812,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
                 
@@ -835,7 +835,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -857,7 +857,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -880,7 +880,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 
@@ -902,7 +902,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception e)
             {
-                throw ProcessException(e);
+                throw ParseException(e);
             }
         }
 

@@ -21,7 +21,7 @@ namespace RALNONO.SPiiPlusNET
         {
             bool doubleType;
             // Checked before the try so an empty name reports code 605 directly instead of going
-            // through ConvertException.
+            // through ParseException.
             if (String.IsNullOrEmpty(variable))
                 throw new RALNONOException(605, Tables.strTbl.GetRALNONOString(RALNONOString.NET_0));
             try
@@ -29,17 +29,17 @@ namespace RALNONO.SPiiPlusNET
                 // Normalizes the value into an int[] or double[] and may adjust the range indices
                 // through ref. doubleType reports which array type was produced, and the cast
                 // below must match it.
-                object sendArray = WriteVariablePrepareValue(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
+                object sendArray = ValidateReadVariableType(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
                 if (doubleType)
-                    this.WriteVariable(nBuf, variable, from1, to1, from2, to2, (double[])sendArray);
+                    this.WriteReal(nBuf, variable, from1, to1, from2, to2, (double[])sendArray);
                 else
-                    this.WriteVariable(nBuf, variable, from1, to1, from2, to2, (int[])sendArray);
+                    this.WriteInteger(nBuf, variable, from1, to1, from2, to2, (int[])sendArray);
             }
             catch (Exception exc)
             {
                 // Any failure, including an invalid cast or a native error, reaches the caller as
-                // the exception produced by ConvertException.
-                throw ConvertException(exc);
+                // the exception produced by ParseException.
+                throw ParseException(exc);
             }
         }
 
@@ -66,15 +66,15 @@ namespace RALNONO.SPiiPlusNET
             {
                 // Same preparation as the synchronous write. The returned wait block is the only
                 // way to observe when the asynchronous write completes.
-                object sendArray = WriteVariablePrepareValue(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
+                object sendArray = ValidateReadVariableType(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
                 if (doubleType)
-                    return this.WriteVariableAsync(nBuf, variable, from1, to1, from2, to2, (double[])sendArray);
+                    return this.WriteRealAsync(nBuf, variable, from1, to1, from2, to2, (double[])sendArray);
                 else
-                    return this.WriteVariableAsync(nBuf, variable, from1, to1, from2, to2, (int[])sendArray);
+                    return this.WriteIntegerAsync(nBuf, variable, from1, to1, from2, to2, (int[])sendArray);
             }
             catch (Exception exc)
             {
-                throw ConvertException(exc);
+                throw ParseException(exc);
             }
         }
 
@@ -97,15 +97,15 @@ namespace RALNONO.SPiiPlusNET
             {
                 // Shared memory is addressed by a raw address instead of a name, so there is no
                 // name check before the write.
-                object sendArray = WriteVariablePrepareValue(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
+                object sendArray = ValidateReadVariableType(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
                 if (doubleType)
-                    this.WriteSharedMemoryVariable(address, from1, to1, from2, to2, (double[])sendArray);
+                    this.WriteSharedMemoryReal(address, from1, to1, from2, to2, (double[])sendArray);
                 else
-                    this.WriteSharedMemoryVariable(address, from1, to1, from2, to2, (int[])sendArray);
+                    this.WriteSharedMemoryInteger(address, from1, to1, from2, to2, (int[])sendArray);
             }
             catch (Exception exc)
             {
-                throw ConvertException(exc);
+                throw ParseException(exc);
             }
         }
 
@@ -123,12 +123,12 @@ namespace RALNONO.SPiiPlusNET
                 if (fileName == string.Empty) fileName = null;
                 // The native call allocates the result and hands back a pointer.
                 // ApplicationFileInfo wraps it, and FreeApplication releases it through Handle.
-                ExecuteResult(PInvoke.AnalyzeApplication(bj, fileName, out IntPtr applicationFileInfo, null));
+                ValidateAndThrowException(PInvoke.AnalyzeApplication(m_Handle, fileName, out IntPtr applicationFileInfo, null));
                 return new ApplicationFileInfo(applicationFileInfo);
             }
             catch (Exception exc)
             {
-                throw ConvertException(exc);
+                throw ParseException(exc);
             }
         }
 
@@ -149,12 +149,12 @@ namespace RALNONO.SPiiPlusNET
                 // Returns the index of the section that holds the text produced by a save from
                 // memory, or a negative value when there is none.
                 AxisIndex = info.SaveToNativeForSave(); //Convert managed info to native
-                commandStatus = PInvoke.SaveApplication(bj, fileName, (IntPtr)info, null);
-                // Copied back before ExecuteResult so the managed info is updated even when the
+                commandStatus = PInvoke.SaveApplication(m_Handle, fileName, (IntPtr)info, null);
+                // Copied back before ValidateAndThrowException so the managed info is updated even when the
                 // save fails and an exception follows.
                 info.LoadFromNative();
 
-                ExecuteResult(commandStatus);
+                ValidateAndThrowException(commandStatus);
 
                 // An empty or null file name means save to memory. Only then does the native call
                 // fill the section's Data with the generated source text.
@@ -174,7 +174,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception exc)
             {
-                throw ConvertException(exc);
+                throw ParseException(exc);
             }
 
             // Reached when saving to a file, when no section index was returned, or when the
@@ -203,10 +203,10 @@ namespace RALNONO.SPiiPlusNET
                 AxisIndex = info.SaveToNativeForSave(); //Convert managed info to native
                 // Passing the wait block makes the native save asynchronous. Without it, as in
                 // SaveApplication, the call completes before returning.
-                commandStatus = PInvoke.SaveApplication(bj, fileName, (IntPtr)info, waitBlock);
+                commandStatus = PInvoke.SaveApplication(m_Handle, fileName, (IntPtr)info, waitBlock);
                 info.LoadFromNative();
 
-                ExecuteResult(commandStatus);
+                ValidateAndThrowException(commandStatus);
 
                 if (AxisIndex >= 0 && String.IsNullOrEmpty(fileName)) //Valid only for save from memory
                 {
@@ -222,7 +222,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception exc)
             {
-                throw ConvertException(exc);
+                throw ParseException(exc);
             }
 
             preview = null;
@@ -254,13 +254,13 @@ namespace RALNONO.SPiiPlusNET
                 AxisIndex = info.SaveToNativeForLoad(isPreview); //Convert managed info to native
                 // In preview the connection handle is replaced by -1, so the native loader reads
                 // and parses the file without programming the controller's flash.
-                commandStatus = PInvoke.LoadApplication(isPreview ? new IntPtr(-1) : bj, fileName, (IntPtr)info, null);
+                commandStatus = PInvoke.LoadApplication(isPreview ? new IntPtr(-1) : m_Handle, fileName, (IntPtr)info, null);
                 // Native results are copied back into the managed info before the status is
                 // checked, so the caller's info reflects what the native side wrote even when
-                // ExecuteResult throws.
+                // ValidateAndThrowException throws.
                 info.LoadFromNative();
 
-                ExecuteResult(commandStatus);
+                ValidateAndThrowException(commandStatus);
 
                 if (AxisIndex >= 0 & isPreview) //Valid only for preview from memory
                 {
@@ -276,7 +276,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception exc)
             {
-                throw ConvertException(exc);
+                throw ParseException(exc);
             }
 
             // Reached when not previewing, when no section index was returned, or when the section
@@ -305,10 +305,10 @@ namespace RALNONO.SPiiPlusNET
             try
             {
                 AxisIndex = info.SaveToNativeForLoad(isPreview); //Convert managed info to native
-                commandStatus = PInvoke.LoadApplication(isPreview ? new IntPtr(-1) : bj, fileName, (IntPtr)info, waitBlock);
+                commandStatus = PInvoke.LoadApplication(isPreview ? new IntPtr(-1) : m_Handle, fileName, (IntPtr)info, waitBlock);
                 info.LoadFromNative();
 
-                ExecuteResult(commandStatus);
+                ValidateAndThrowException(commandStatus);
 
                 if (AxisIndex >= 0 & isPreview) //Valid only for preview from memory
                 {
@@ -322,7 +322,7 @@ namespace RALNONO.SPiiPlusNET
             }
             catch (Exception exc)
             {
-                throw ConvertException(exc);
+                throw ParseException(exc);
             }
 
             preview = null;
@@ -332,7 +332,7 @@ namespace RALNONO.SPiiPlusNET
         public void FreeApplication(ApplicationFileInfo info)
         {
             // Null is rejected outside the try so it is reported with its own error code rather
-            // than being wrapped by ConvertException.
+            // than being wrapped by ParseException.
             if (null == info)
                 throw new RALNONOException(604, Tables.strTbl.GetRALNONOString(RALNONOString.NET_zero));
 
@@ -342,15 +342,15 @@ namespace RALNONO.SPiiPlusNET
                 // call is a no-op.
                 if (info.Handle != System.IntPtr.Zero)
                 {
-                    ExecuteResult(PInvoke.FreeApplication(info.Handle));
-                    // Cleared only after a successful free. If ExecuteResult throws, the handle is
+                    ValidateAndThrowException(PInvoke.FreeApplication(info.Handle));
+                    // Cleared only after a successful free. If ValidateAndThrowException throws, the handle is
                     // kept so the free can be retried.
                     info.Handle = System.IntPtr.Zero;
                 }
             }
             catch (Exception exc)
             {
-                throw ConvertException(exc);
+                throw ParseException(exc);
             }
         }
 

@@ -201,15 +201,13 @@ namespace RALNONO.SPiiPlusNET
         [DllImport("ACSCL_x64.dll", EntryPoint = "acsc_UnRegisterFRFUser", CharSet = CharSet.Ansi)]
         private static extern int acsc_UnRegisterFRFUser_x64();
         /// <summary>
-        /// This entry point lacks the acsc_ prefix used everywhere else and is bound exactly as
-        /// written. A mismatch with the exported name shows up as EntryPointNotFoundException on
-        /// first call, not at load. License is a byte array pinned and passed without a length, so
-        /// its extent is decided by the native side.
+        /// License is a byte array pinned and passed without a length, so its extent is decided by
+        /// the native side.
         /// </summary>
-        [DllImport("ACSCL_x86.dll", EntryPoint = "RegisterFRFUser", CharSet = CharSet.Ansi)]
-        private static extern int RegisterFRFUser_x86([In] byte[] License, out int pErrorLine);
-        [DllImport("ACSCL_x64.dll", EntryPoint = "RegisterFRFUser", CharSet = CharSet.Ansi)]
-        private static extern int RegisterFRFUser_x64([In] byte[] License, out int pErrorLine);
+        [DllImport("ACSCL_x86.dll", EntryPoint = "acsc_RegisterFRFUser", CharSet = CharSet.Ansi)]
+        private static extern int acsc_RegisterFRFUser_x86([In] byte[] License, out int pErrorLine);
+        [DllImport("ACSCL_x64.dll", EntryPoint = "acsc_RegisterFRFUser", CharSet = CharSet.Ansi)]
+        private static extern int acsc_RegisterFRFUser_x64([In] byte[] License, out int pErrorLine);
         /// <summary>
         /// This releases the address acsc_FRF_CalculateStabilityMargins wrote into ppStabilityMa.
         /// The caller's nint is left unchanged and goes stale.

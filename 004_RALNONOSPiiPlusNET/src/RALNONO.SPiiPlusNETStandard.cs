@@ -32,12 +32,12 @@ namespace RALNONO.SPiiPlusNET
         private bool recalculate;
 
         /// <summary>
-        /// Default values come from Api.FRFInputCreateDefault rather than from field initializers;
+        /// Default values come from Api.CreateDefaultFrfInput rather than from field initializers;
         /// a plain constructor leaves every field at its zero or null default.
         /// </summary>
         public static FRFInput CreateDefault()
         {
-            return Api.FRFInputCreateDefault();
+            return Api.CreateDefaultFrfInput();
         }
 
         public int Axis
