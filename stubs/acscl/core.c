@@ -113,8 +113,23 @@ static const struct { int code; const char *text; } error_texts[] = {
     { E_NOT_REGISTERED, "Nothing is registered" },
 };
 
+#define MAX_AREA_ERRORS 128
+static struct { int code; const char *text; } area_errors[MAX_AREA_ERRORS];
+static int n_area_errors;
+
+void register_error_text(int code, const char *text)
+{
+    if (n_area_errors < MAX_AREA_ERRORS) {
+        area_errors[n_area_errors].code = code;
+        area_errors[n_area_errors++].text = text;
+    }
+}
+
 static const char *error_text(int code)
 {
+    for (int i = 0; i < n_area_errors; i++)
+        if (area_errors[i].code == code)
+            return area_errors[i].text;
     for (size_t i = 0; i < sizeof error_texts / sizeof error_texts[0]; i++)
         if (error_texts[i].code == code)
             return error_texts[i].text;

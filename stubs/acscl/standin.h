@@ -241,6 +241,16 @@ void raise_interrupt(controller_t *c, int interrupt, uint64_t mask);
 void post_message(controller_t *c, const char *text);   /* unsolicited controller message */
 void record_history(controller_t *c, const char *sent, const char *reply);
 
+/* ---- Axes (axes.c) -------------------------------------------------------------------------- */
+int check_axis(int axis);                  /* 1, or 0 with E_BAD_AXIS */
+/* Reads an axis list ended by -1 (at most CFG_AXES entries); returns the count or -1 with the
+ * last error set. */
+int axis_list(const int *axes, int *out);
+uint64_t axis_mask(const int *axes, int n);
+
+/* ---- Area error codes: each area file registers the texts of the codes it adds. ------------- */
+void register_error_text(int code, const char *text);
+
 /* ---- Small utilities ------------------------------------------------------------------------ */
 char *xstrdup(const char *s);
 void trim(char *s);

@@ -44,8 +44,7 @@ namespace RALNONO.SPiiPlusNET.Tests
         [Fact]
         public void CommandAfterCloseThrowsTheLastError()
         {
-            var api = new Api();
-            api.OpenCommEthernetTCP("127.0.0.1", 701);
+            var api = TestController.Open();
             api.CloseComm();
 
             var e = Assert.Throws<RALNONOException>(() => api.Command("?1"));
@@ -56,8 +55,7 @@ namespace RALNONO.SPiiPlusNET.Tests
         [Fact]
         public void UnparsableCommandThrowsSyntaxError()
         {
-            var api = new Api();
-            api.OpenCommEthernetTCP("127.0.0.1", 701);
+            var api = TestController.Open();
             try
             {
                 var e = Assert.Throws<RALNONOException>(() => api.Command("THIS IS NOT A COMMAND"));
