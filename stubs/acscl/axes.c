@@ -33,6 +33,13 @@ uint64_t axis_mask(const int *axes, int n)
     return m;
 }
 
+void axis_settle(controller_t *c, int axis)
+{
+    axis_t *a = &c->axes[axis];
+    a->fpos = a->rpos + a->dec_correction;
+    a->fvel = a->rvel = 0;
+}
+
 static void set_enabled(controller_t *c, int axis, int enabled)
 {
     axis_t *a = &c->axes[axis];

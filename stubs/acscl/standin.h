@@ -247,6 +247,9 @@ int check_axis(int axis);                  /* 1, or 0 with E_BAD_AXIS */
  * last error set. */
 int axis_list(const int *axes, int *out);
 uint64_t axis_mask(const int *axes, int n);
+/* Brings a still axis's feedback to its reference position plus the error compensation now
+ * applied (dec_correction); motion calls it when a move ends, compensation when it changes. */
+void axis_settle(controller_t *c, int axis);
 
 /* ---- Area error codes: each area file registers the texts of the codes it adds. ------------- */
 void register_error_text(int code, const char *text);
