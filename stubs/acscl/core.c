@@ -205,11 +205,12 @@ void controller_reset(controller_t *c)
 
 controller_t *ctrl(intptr_t handle)
 {
-    if (handle < 1 || handle > CFG_MAX_CONTROLLERS || !controllers[handle - 1]) {
-        fail(E_INVALIDHANDLE);
-        return NULL;
-    }
-    return controllers[handle - 1];
+    if (handle > 0)
+        for (int i = 0; i < CFG_MAX_CONTROLLERS; i++)
+            if (controllers[i] && controllers[i]->handle == handle)
+                return controllers[i];
+    fail(E_INVALIDHANDLE);
+    return NULL;
 }
 
 controller_t *ctrl_at(int index)
@@ -221,7 +222,7 @@ controller_t *ctrl_at(int index)
 
 intptr_t ctrl_handle(controller_t *c)
 {
-    return ctrl_index(c) + 1;
+    return c->handle;
 }
 
 int ctrl_index(controller_t *c)
@@ -231,6 +232,8 @@ int ctrl_index(controller_t *c)
             return i;
     return -1;
 }
+
+static intptr_t last_handle;
 
 static intptr_t open_controller(int kind, const char *address, int port)
 {
@@ -246,10 +249,11 @@ static intptr_t open_controller(int kind, const char *address, int port)
         c->timeout = CFG_DEFAULT_TIMEOUT;
         c->iterations = 1;
         c->queue_timeout = CFG_DEFAULT_TIMEOUT;
+        c->handle = ++last_handle;
         controllers[i] = c;
         pthread_mutex_unlock(&table_lock);
         controller_reset(c);
-        return i + 1;
+        return c->handle;
     }
     pthread_mutex_unlock(&table_lock);
     fail(E_INVALIDHANDLE);
@@ -318,7 +322,7 @@ EXPORT intptr_t acsc_OpenCommSimulator(void)
 {
     intptr_t h = open_controller(CONN_DIRECT, "SIMULATOR", 0);
     if (h > 0) {
-        controllers[h - 1]->simulator = 1;
+        ctrl(h)->simulator = 1;
         simulator_running = 1;
     }
     return h;
@@ -330,7 +334,7 @@ EXPORT int acsc_CloseComm(intptr_t handle)
     if (!c)
         return 0;
     raise_interrupt(c, INTR_COMM_CHANNEL_CLOSED, 0);
-    close_controller((int)handle - 1);
+    close_controller(ctrl_index(c));
     return ok();
 }
 

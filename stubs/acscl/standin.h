@@ -148,6 +148,7 @@ typedef struct {
 
 typedef struct controller {
     int in_use;
+    intptr_t handle;          /* unique for the process: a closed handle never comes back */
     int kind;                 /* connection kind (ACSC_CONNECTION_TYPE value) */
     char address[64];
     int port;

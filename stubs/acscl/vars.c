@@ -659,3 +659,51 @@ EXPORT int acsc_WriteDPRAMReal(intptr_t handle, int address, double value)
     memcpy(c->dpram + address, &value, 8);
     return ok();
 }
+
+/* ---- Strings ---------------------------------------------------------------------------- */
+
+/* A string lives in an integer array, one character per element of [from1..to1]. */
+EXPORT int acsc_WriteString(intptr_t handle, int buffer, const char *name, int f1, int t1, int f2,
+                            int t2, const char *text, unsigned short length, WAITBLOCK *wb)
+{
+    controller_t *c = ctrl(handle);
+    if (!c)
+        return 0;
+    if (!text)
+        return wb_void(wb, fail(E_INVALIDPARAMETERS));
+    int n = count_range(c, buffer, name, f1, t1, f2, t2);
+    if (!n)
+        return wb_void(wb, 0) && 0;
+    double *v = calloc((size_t)n, sizeof(double));
+    size_t len = strnlen(text, length);
+    for (int k = 0; k < n && (size_t)k < len; k++)
+        v[k] = (unsigned char)text[k];
+    int r = write_range(c, buffer, name, f1, t1, f2, t2, v);
+    free(v);
+    return wb ? wb_void(wb, r) : r;
+}
+
+/* Reads the characters up to the first zero element; the text is the wait block's result. */
+EXPORT int acsc_ReadString(intptr_t handle, int buffer, const char *name, int f1, int t1, int f2,
+                           int t2, char *text, unsigned short length, WAITBLOCK *wb)
+{
+    controller_t *c = ctrl(handle);
+    if (!c)
+        return 0;
+    double *v;
+    int rows, cols, is_real;
+    int n = read_range(c, buffer, name, &f1, &t1, &f2, &t2, &v, &rows, &cols, &is_real);
+    if (!n)
+        return wb_void(wb, 0) && 0;
+    char *s = calloc((size_t)n + 1, 1);
+    int k = 0;
+    for (; k < n && (int)v[k] != 0; k++)
+        s[k] = (char)(int)v[k];
+    free(v);
+    /* text arrives as a copy of the caller's string, so the reply is not written into it. */
+    (void)text;
+    (void)length;
+    int r = wb ? wb_finish(wb, 1, RT_DEFAULT, s, k) : ok();
+    free(s);
+    return r;
+}
