@@ -573,6 +573,7 @@ static int run_text(controller_t *c, const char *text, int length, char *reply, 
         }
     }
     record_history(c, copy, reply);
+    log_exchange(c, copy, reply);
     free(copy);
     return result;
 }

@@ -241,6 +241,7 @@ void raise_interrupt(controller_t *c, int interrupt, uint64_t mask);
 /* ---- Messages and history (core.c) ---------------------------------------------------------- */
 void post_message(controller_t *c, const char *text);   /* unsolicited controller message */
 void record_history(controller_t *c, const char *sent, const char *reply);
+void log_exchange(controller_t *c, const char *sent, const char *reply);  /* messages.c */
 
 /* ---- Axes (axes.c) -------------------------------------------------------------------------- */
 int check_axis(int axis);                  /* 1, or 0 with E_BAD_AXIS */
