@@ -287,28 +287,33 @@ EXPORT intptr_t acsc_OpenCommSerial(int port, int baud)
     return open_controller(CONN_SERIAL, address, baud);
 }
 
-static intptr_t open_ethernet(const char *address, int port)
+enum { PROTOCOL_UDP = 0x2BC, PROTOCOL_TCP = 0x2BD };
+
+static intptr_t open_ethernet(const char *address, int port, int protocol)
 {
     if (!address || !*address) {
         fail(E_INVALIDPARAMETERS);
         return -1;
     }
-    return open_controller(CONN_ETHERNET, address, port);
+    intptr_t h = open_controller(CONN_ETHERNET, address, port);
+    if (h > 0)
+        ctrl(h)->protocol = protocol;
+    return h;
 }
 
 EXPORT intptr_t acsc_OpenCommEthernet(const char *address, int port)
 {
-    return open_ethernet(address, port);
+    return open_ethernet(address, port, port == PROTOCOL_UDP ? PROTOCOL_UDP : PROTOCOL_TCP);
 }
 
 EXPORT intptr_t acsc_OpenCommEthernetTCP(const char *address, int port)
 {
-    return open_ethernet(address, port);
+    return open_ethernet(address, port, PROTOCOL_TCP);
 }
 
 EXPORT intptr_t acsc_OpenCommEthernetUDP(const char *address, int port)
 {
-    return open_ethernet(address, port);
+    return open_ethernet(address, port, PROTOCOL_UDP);
 }
 
 EXPORT intptr_t acsc_OpenCommPCI(int slot)

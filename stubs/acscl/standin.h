@@ -35,6 +35,9 @@
 #define CFG_MAX_CONTROLLERS 64
 #define CFG_SHARED_MEMORY   65536       /* bytes of memory shared with programs */
 #define CFG_DPRAM           4096        /* bytes of dual-port RAM */
+#define CFG_MEMORY_BASE     (1024.0 * 1024) /* bytes the firmware itself takes */
+/* Controllers an Ethernet search finds: address, serial number, part number, firmware. */
+#define CFG_NET_CONTROLLERS { { "127.0.0.1", CFG_SERIAL, CFG_PART_NUMBER, CFG_FIRMWARE } }
 
 /* ---- Error codes the stand-in sets --------------------------------------------------------- */
 /* Library-level codes (the values of the library's ErrorCodes). */
@@ -151,7 +154,8 @@ typedef struct controller {
     intptr_t handle;          /* unique for the process: a closed handle never comes back */
     int kind;                 /* connection kind (ACSC_CONNECTION_TYPE value) */
     char address[64];
-    int port;
+    int port;                 /* Ethernet port, serial baud rate or PCI slot */
+    int protocol;             /* Ethernet: 0x2BD stream (TCP), 0x2BC datagram (UDP) */
     int simulator;            /* opened through OpenCommSimulator */
     int timeout, iterations, queue_timeout, comm_options;
     axis_t axes[CFG_AXES];
