@@ -397,17 +397,5 @@ namespace RALNONO.SPiiPlusNET
         public delegate void InputEventHandler(InputMasks axis);
         public delegate void InputExtEventHandler(InputsMasksStruct inputData);
 
-        /// <summary>
-        /// These codes start at 601, which keeps them apart from any lower-numbered codes the rest
-        /// of the library uses.
-        /// </summary>
-        private enum ExtendedErrorCodes
-        {
-            ACSC_INDEXARRAYERR = 601,
-            ACSC_COMMOPENED = 602,
-            ACSC_VARIBLETYPEERR = 603,
-            ACSC_UNINITIALIZEDVALUE = 604,
-            ACSC_EMPTYNAMEVAR = 605
-        }
     }
 }

@@ -1874,5 +1874,18 @@ namespace RALNONO.SPiiPlusNET
             PInvoke.UploadEntireBuffer(m_Handle, outBuf, outBuf.Length, ref reply, ref n, wait);
             return wait;
         }
+
+        /// <summary>
+        /// These codes start at 601, which keeps them apart from any lower-numbered codes the rest
+        /// of the library uses.
+        /// </summary>
+        private enum ExtendedErrorCodes
+        {
+            ACSC_INDEXARRAYERR = 601,
+            ACSC_COMMOPENED = 602,
+            ACSC_VARIBLETYPEERR = 603,
+            ACSC_UNINITIALIZEDVALUE = 604,
+            ACSC_EMPTYNAMEVAR = 605
+        }
     }
 }
