@@ -35,6 +35,14 @@
 #define CFG_MAX_CONTROLLERS 64
 #define CFG_SHARED_MEMORY   65536       /* bytes of memory shared with programs */
 #define CFG_DPRAM           4096        /* bytes of dual-port RAM */
+/* EtherCAT network 0 (the only one), slaves in network order: vendor ID, product ID, revision,
+ * serial number, slave type, state (1 INIT, 2 PRE-OP, 4 SAFE-OP, 8 OP), count of 4-byte inputs
+ * IN0.. (objects 0x6000:1..) and outputs OUT0.. (0x7000:1..), receive errors (register 0x300). */
+#define CFG_ECAT_SLAVES     3
+#define CFG_ECAT_SLAVE_TABLE \
+    { 0x00000A11, 0x00010001, 0x00010000, 0x00003001, 1, 8, 2, 2, 0 }, \
+    { 0x00000B22, 0x00020001, 0x00020000, 0x00003002, 2, 8, 4, 0, 2 }, \
+    { 0x00000A11, 0x00010001, 0x00010002, 0x00003003, 1, 8, 2, 2, 0 }
 
 /* ---- Error codes the stand-in sets --------------------------------------------------------- */
 /* Library-level codes (the values of the library's ErrorCodes). */
