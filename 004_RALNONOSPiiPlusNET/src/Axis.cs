@@ -10,11 +10,7 @@ namespace RALNONO.SPiiPlusNET
 		ACSC_SYSTEM = -3,
 
 		// refer to axes in the range of 0-127 inclusively
-		ACSC_AXIS_0,
-		/// <summary>
-		/// ACSC_AXIS_0 takes value 0 because numbering restarts after the explicit members;
-		/// ACSC_AXIS_n is therefore n.
-		/// </summary>
+		ACSC_AXIS_0 = 0,
 		ACSC_AXIS_1,
 		ACSC_AXIS_2,
 		ACSC_AXIS_3,
