@@ -305,7 +305,9 @@ static int declaration(controller_t *c, int buffer, const char *text, int check_
             result = 0;
             break;
         }
-        if (!check_only && !declare_var(c, name, is_real, d1, d2, global ? -1 : buffer)) {
+        /* The D-buffer's declarations are global but stay tagged with it. */
+        int owner = buffer == CFG_DBUFFER ? CFG_DBUFFER : (global ? -1 : buffer);
+        if (!check_only && !declare_var(c, name, is_real, d1, d2, owner)) {
             result = 0;
             break;
         }

@@ -84,7 +84,7 @@ var_t *find_var(controller_t *c, const char *name, int buffer)
             continue;
         if (v->buffer == buffer && buffer >= 0)
             return v;
-        if (v->buffer < 0)
+        if (v->buffer < 0 || v->buffer == CFG_DBUFFER)
             global = v;
     }
     return global;
