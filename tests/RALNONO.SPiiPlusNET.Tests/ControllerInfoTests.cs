@@ -65,13 +65,24 @@ namespace RALNONO.SPiiPlusNET.Tests
         }
 
         [Fact]
-        public void FactoryDefaultEmptiesTheController()
+        public void BufferSavedToFlashSurvivesReboot()
         {
-            api.Command("GLOBAL INT KEPT");
-            api.ControllerSaveToFlash(null, null, null, "KEPT");
-            api.ControllerFactoryDefault(10);
+            api.LoadBuffer(ProgramBuffer.ACSC_BUFFER_3, "SAVED=1\n");
+            api.SetVelocity(Axis.ACSC_AXIS_1, 321);
+            api.Command("GLOBAL INT KEPT(2)");
+            api.Command("KEPT(1)=8");
+            api.ControllerSaveToFlash(new[] { Axis.ACSC_AXIS_1, Axis.ACSC_NONE }, new[] { ProgramBuffer.ACSC_BUFFER_3, ProgramBuffer.ACSC_NONE }, null, "KEPT");
+            api.LoadBuffer(ProgramBuffer.ACSC_BUFFER_3, "CHANGED=1\n");
+            api.SetVelocity(Axis.ACSC_AXIS_1, 5);
+
             api.ControllerReboot(10);
-            Assert.Equal(1002, Assert.Throws<RALNONOException>(() => api.ReadVariable("KEPT")).ErrorCode);
+            Assert.Equal("SAVED=1\n", api.UploadBuffer(ProgramBuffer.ACSC_BUFFER_3));
+            Assert.Equal(321, api.GetVelocity(Axis.ACSC_AXIS_1));
+            Assert.Equal(8, api.ReadIntegerScalar("KEPT", 1));
+
+            api.ControllerFactoryDefault(10);
+            Assert.Null(api.UploadBuffer(ProgramBuffer.ACSC_BUFFER_3));
+            Assert.Throws<RALNONOException>(() => api.ReadVariable("KEPT"));
         }
 
         [Fact]

@@ -12,6 +12,23 @@ namespace RALNONO.SPiiPlusNET.Tests
         public void Dispose() => api.CloseComm();
 
         [Fact]
+        public void ProgramDisplayLineReachesTheMessageBuffer()
+        {
+            api.OpenMessageBuffer(1000);
+            api.LoadBuffer(ProgramBuffer.ACSC_BUFFER_1, "DISP \"axis ready\"\nSTOP\n");
+            api.CompileBuffer(ProgramBuffer.ACSC_BUFFER_1);
+            api.RunBuffer(ProgramBuffer.ACSC_BUFFER_1, null);
+            api.WaitProgramEnd(ProgramBuffer.ACSC_BUFFER_1, 1000);
+
+            Assert.Equal("axis ready\r", api.GetMessage(true));
+            Assert.Equal((int)ErrorCodes.ACSC_TIMEOUT, Assert.Throws<RALNONOException>(() => api.GetSingleMessage(100)).ErrorCode);
+
+            api.Command("DISP 6*7");
+            Assert.Equal("42", api.GetSingleMessage(100));
+            api.CloseMessageBuffer();
+        }
+
+        [Fact]
         public void HistoryHoldsEachCommandAndItsReply()
         {
             api.OpenHistoryBuffer(1000);
