@@ -10,9 +10,9 @@ namespace RALNONO.SPiiPlusNET
 		ACSC_SYSTEM = -3,
 
 		// refer to axes in the range of 0-127 inclusively
-		ACSC_AXIS_0,
+		ACSC_AXIS_0 = 0,
 		/// <summary>
-		/// ACSC_AXIS_0 takes value 0 because numbering restarts after the explicit members;
+		/// ACSC_AXIS_0 is set to 0, so numbering starts over after the negative sentinels;
 		/// ACSC_AXIS_n is therefore n.
 		/// </summary>
 		ACSC_AXIS_1,
