@@ -108,8 +108,10 @@ namespace RALNONO.SPiiPlusNET.Tests
             Assert.Equal(1010, e.ErrorCode);
 
             api.Jog(MotionFlags.ACSC_NONE, X, 500);
+            Assert.True(api.GetMotorState(X).HasFlag(MotorStates.ACSC_MST_MOVE));
             api.Kill(X);
             Assert.Equal(0, Read(api, "RVEL", X));
+            Assert.False(api.GetMotorState(X).HasFlag(MotorStates.ACSC_MST_MOVE));
             api.WaitMotionEnd(X, 10);
             api.CloseComm();
         }
