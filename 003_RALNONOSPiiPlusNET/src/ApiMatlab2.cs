@@ -41,9 +41,9 @@ namespace RALNONO.SPiiPlusNET
                 // An undefined 0 has no set bits, so it is returned without an error.
                 for (int i = 0; i < 32; i++)
                 {
-                    if ((intValueToCast & (int)Math.Pow(2, i)) == (int)Math.Pow(2, i))
+                    if ((intValueToCast & 1 << i) == 1 << i)
                     {
-                        var valueToLong = Enum.ToObject(enumType, (int)Math.Pow(2, i));
+                        var valueToLong = Enum.ToObject(enumType, 1 << i);
                         if (!Enum.IsDefined(enumType, valueToLong))
                         {
                             throw new ArgumentException($"Invalid value {valueToLong} for type {enumType.Name}");
@@ -108,11 +108,11 @@ namespace RALNONO.SPiiPlusNET
 
         /// <summary>
         /// Wires the matching typed Ex event for one interrupt, then enables the interrupt. Only
-        /// exact single enum values match a case. Combined or unknown flags reach only EnableEvent.
+        /// exact single enum values match a case. Combined or unknown flags reach only EnableEventExt.
         /// </summary>
         public void EnableEventEx(Interrupts flags)
         {
-            // The internal handler is attached before EnableEvent, so the first interrupt after
+            // The internal handler is attached before EnableEventExt, so the first interrupt after
             // enabling already finds it. Calling this twice for the same flag attaches the handler
             // twice, and each interrupt then raises the Ex event twice.
             switch (flags)
@@ -187,7 +187,7 @@ namespace RALNONO.SPiiPlusNET
                     break;
                 default: break;
             }
-            EnableEvent(flags);
+            EnableEventExt(flags);
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public void DisableEventEx(Interrupts flags)
         {
-            DisableEvent(flags);
+            DisableEventExt(flags);
             // Removal works with a new delegate instance because delegates compare equal by target
             // and method. Each call removes one attachment only.
             switch (flags)

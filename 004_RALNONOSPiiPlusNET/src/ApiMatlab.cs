@@ -749,9 +749,9 @@ namespace RALNONO.SPiiPlusNET
                 // is returned even when no member is named zero.
                 for (int i = 0; i < 32; i++)
                 {
-                    if ((valueCast & (int)Math.Pow(2, i)) == (int)Math.Pow(2, i))
+                    if ((valueCast & 1 << i) == 1 << i)
                     {
-                        object res = Enum.ToObject(resultType, (int)Math.Pow(2, i));
+                        object res = Enum.ToObject(resultType, 1 << i);
                         if (!Enum.IsDefined(resultType, res))
                             throw new ArgumentException($"Invalid for enum value {res} of {resultType.Name}");
                     }
@@ -767,7 +767,7 @@ namespace RALNONO.SPiiPlusNET
         public void EnableEventEx(Interrupts flags)
         {
             // Only a single exact flag matches a case; a combined value matches none, so no
-            // forwarding handler is attached, although EnableEvent still receives the full value.
+            // forwarding handler is attached, although EnableEventExt still receives the full value.
             switch (flags)
             {
                 case Interrupts.ACSC_INTR_ACSPL_PROGRAM:
@@ -843,7 +843,7 @@ namespace RALNONO.SPiiPlusNET
 
             // Runs after the handler is attached, so a notification raised as soon as the
             // interrupt is enabled already finds a handler to forward it.
-            EnableEvent(flags);
+            EnableEventExt(flags);
         }
 
         /// <summary>
@@ -854,7 +854,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // Runs before the handler is detached, so the base stops raising the interrupt before
             // forwarding is removed.
-            DisableEvent(flags);
+            DisableEventExt(flags);
 
             // As in EnableEventEx, a combined flag value matches no case and detaches nothing
             // here.

@@ -39,21 +39,18 @@ void raise_interrupt(controller_t *c, int interrupt, uint64_t mask)
     if (!cb)
         return;
     uint64_t reported = mask & cb->mask & (0xFFFFFFFF00000000ULL | cb->interrupt_mask);
-    /* A mask that named something, all of it masked out, reaches nobody. */
-    if (mask && !reported)
-        return;
-    if (cb->fn)
+    AXMASK_EXT m = { mask & cb->mask_ext.m64, 0, 0, 0 };
+    /* A mask that named something, all of it masked out, reaches nobody; the extended callback
+     * follows its own mask, the others the callback and interrupt masks. */
+    int plain = !mask || reported, ext = !mask || m.m64;
+    if (cb->fn && plain)
         cb->fn(reported, cb->context);
-    if (cb->intr_fn)
+    if (cb->intr_fn && plain)
         cb->intr_fn((int)reported);
-    if (cb->intr_fn_ext)
+    if (cb->intr_fn_ext && plain)
         cb->intr_fn_ext((int)reported, cb->context_ext);
-    if (cb->fn_ext) {
-        AXMASK_EXT m = { mask & cb->mask_ext.m64, 0, 0, 0 };
-        if (mask && !m.m64)
-            return;
+    if (cb->fn_ext && ext)
         cb->fn_ext(m, cb->context_ext);
-    }
 }
 
 EXPORT int acsc_InstallCallback(intptr_t handle, user_callback_t fn, void *context, int interrupt)
