@@ -18,14 +18,14 @@ namespace RALNONO.SPiiPlusNET
         public int inuse;
         public int error;
         /// <summary>
-        /// Native buffer pointer; the Data property always returns null.
+        /// Native buffer pointer; the Data property reads its size bytes as text.
         /// </summary>
         public IntPtr pData;
         public String Data
         {
             get
             {
-                return null;
+                return pData == IntPtr.Zero ? null : Marshal.PtrToStringAnsi(pData, (int)size);
             }
         }
     }

@@ -13,25 +13,24 @@ namespace RALNONO.SPiiPlusNET
         IntPtr handle;
 
         /// <summary>
-        /// Getter always returns null and the setter discards input.
+        /// Reads the native text; setting it points the string at a new native copy of the value.
         /// </summary>
         public string Value
         {
             get
             {
-                return null;
+                return handle == IntPtr.Zero ? null : Marshal.PtrToStringAnsi(handle);
             }
             set
             {
+                handle = Marshal.StringToHGlobalAnsi(value);
+                length = value == null ? 0 : value.Length;
             }
         }
         public override string ToString()
         {
             return Value;
         }
-        /// <summary>
-        /// Implicit conversion returns Value, so it always yields null here.
-        /// </summary>
         public static implicit operator System.String(ACSC_APPSL_STRING otherStr)
         {
             return otherStr.Value;

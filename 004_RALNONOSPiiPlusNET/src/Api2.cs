@@ -197,6 +197,7 @@ namespace RALNONO.SPiiPlusNET
             // The same instance is returned to the caller.
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             int commandStatus = 0;
+            preview = null;
 
             try
             {
@@ -225,7 +226,6 @@ namespace RALNONO.SPiiPlusNET
                 throw ParseException(exc);
             }
 
-            preview = null;
             return waitBlock;
         }
 
@@ -301,6 +301,7 @@ namespace RALNONO.SPiiPlusNET
             // progress of the asynchronous load.
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
             int commandStatus = 0;
+            preview = null;
 
             try
             {
@@ -325,7 +326,6 @@ namespace RALNONO.SPiiPlusNET
                 throw ParseException(exc);
             }
 
-            preview = null;
             return waitBlock;
         }
 
