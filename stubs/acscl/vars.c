@@ -555,67 +555,49 @@ EXPORT int acsc_GetSharedMemoryAddress(intptr_t handle, int buffer, const char *
 
 /* Shared memory holds elements of 8 bytes (reals) or 4 bytes (integers) from the address,
  * addressed by [from1..to1] x [from2..to2] of a row-major block with to2-from2+1 columns. */
-static int shared_range(controller_t *c, unsigned int address, int f1, int t1, int f2, int t2,
-                        int element, int *count)
+static int shared_access(intptr_t handle, unsigned int address, int f1, int t1, int f2, int t2,
+                         int element, void *values, int write)
 {
+    controller_t *c = ctrl(handle);
+    if (!c)
+        return 0;
     int n1 = (f1 == -1 && t1 == -1) ? 1 : t1 - f1 + 1;
     int n2 = (f2 == -1 && t2 == -1) ? 1 : t2 - f2 + 1;
-    if (n1 <= 0 || n2 <= 0 || (f1 < -1) || (f2 < -1))
+    if (n1 <= 0 || n2 <= 0 || f1 < -1 || f2 < -1 || !values)
         return fail(E_INDEX_RANGE);
-    int first = (f1 < 0 ? 0 : f1) * n2 + (f2 < 0 ? 0 : f2);
-    size_t end = address + (size_t)(first + n1 * n2) * (size_t)element;
-    if (end > sizeof c->shared)
+    size_t first = (size_t)((f1 < 0 ? 0 : f1) * n2 + (f2 < 0 ? 0 : f2)) * (size_t)element;
+    size_t size = (size_t)n1 * (size_t)n2 * (size_t)element;
+    if (address + first + size > sizeof c->shared)
         return fail(E_INDEX_RANGE);
-    *count = n1 * n2;
+    if (write)
+        memcpy(c->shared + address + first, values, size);
+    else
+        memcpy(values, c->shared + address + first, size);
     return ok();
 }
 
 EXPORT int acsc_ReadSharedMemoryReal(intptr_t handle, unsigned int address, int f1, int t1, int f2,
                                      int t2, double *values)
 {
-    controller_t *c = ctrl(handle);
-    int n;
-    if (!c || !shared_range(c, address, f1, t1, f2, t2, 8, &n))
-        return 0;
-    int first = (f1 < 0 ? 0 : f1) * ((f2 == -1 && t2 == -1) ? 1 : t2 - f2 + 1) + (f2 < 0 ? 0 : f2);
-    memcpy(values, c->shared + address + 8 * first, 8 * (size_t)n);
-    return ok();
+    return shared_access(handle, address, f1, t1, f2, t2, 8, values, 0);
 }
 
 EXPORT int acsc_ReadSharedMemoryInteger(intptr_t handle, unsigned int address, int f1, int t1,
                                         int f2, int t2, int *values)
 {
-    controller_t *c = ctrl(handle);
-    int n;
-    if (!c || !shared_range(c, address, f1, t1, f2, t2, 4, &n))
-        return 0;
-    int first = (f1 < 0 ? 0 : f1) * ((f2 == -1 && t2 == -1) ? 1 : t2 - f2 + 1) + (f2 < 0 ? 0 : f2);
-    memcpy(values, c->shared + address + 4 * first, 4 * (size_t)n);
-    return ok();
+    return shared_access(handle, address, f1, t1, f2, t2, 4, values, 0);
 }
 
 EXPORT int acsc_WriteSharedMemoryReal(intptr_t handle, unsigned int address, int f1, int t1,
-                                      int f2, int t2, const double *values)
+                                      int f2, int t2, double *values)
 {
-    controller_t *c = ctrl(handle);
-    int n;
-    if (!c || !shared_range(c, address, f1, t1, f2, t2, 8, &n))
-        return 0;
-    int first = (f1 < 0 ? 0 : f1) * ((f2 == -1 && t2 == -1) ? 1 : t2 - f2 + 1) + (f2 < 0 ? 0 : f2);
-    memcpy(c->shared + address + 8 * first, values, 8 * (size_t)n);
-    return ok();
+    return shared_access(handle, address, f1, t1, f2, t2, 8, values, 1);
 }
 
 EXPORT int acsc_WriteSharedMemoryInteger(intptr_t handle, unsigned int address, int f1, int t1,
-                                         int f2, int t2, const int *values)
+                                         int f2, int t2, int *values)
 {
-    controller_t *c = ctrl(handle);
-    int n;
-    if (!c || !shared_range(c, address, f1, t1, f2, t2, 4, &n))
-        return 0;
-    int first = (f1 < 0 ? 0 : f1) * ((f2 == -1 && t2 == -1) ? 1 : t2 - f2 + 1) + (f2 < 0 ? 0 : f2);
-    memcpy(c->shared + address + 4 * first, values, 4 * (size_t)n);
-    return ok();
+    return shared_access(handle, address, f1, t1, f2, t2, 4, values, 1);
 }
 
 static int dpram_check(controller_t *c, int address, int size)
