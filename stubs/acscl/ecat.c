@@ -4,9 +4,8 @@
  * status 0x130 holding its state, receive errors 0x300), an object dictionary (SDO writes are
  * kept and read back; objects 0x6000:n and 0x7000:n are its process data inputs and outputs) and
  * process data at offsets of the network's input and output images. A mapping binds a controller
- * variable to an input or output offset: the variable reads the input, its value reaches the
- * output. The variable store has no hook for this, so every entry point here syncs the bindings
- * first (outputs to the image, the image to input variables), and again after an SDO write.
+ * variable to an input or output offset: the variable reads the input (it takes the input's
+ * value when mapped and whenever the input changes), and each write of it reaches the output.
  * Not the real product.
  */
 #include "standin.h"
@@ -162,19 +161,27 @@ static void reset_network(controller_t *c)
     }
 }
 
-/* Outputs take their variables' values; input variables take the inputs. Keeps the last error. */
+/* Input variables take the inputs. Keeps the last error. */
 static void sync(controller_t *c, net_t *n)
 {
     int saved = last_error();
     for (int k = 0; k < n->n_maps; k++) {
         map_t *m = &n->maps[k];
-        double v;
         if (!m->output)
             var_set(c, -1, m->name, -1, -1, get_at(n->in, m->offset, m->flags));
-        else if (var_get(c, -1, m->name, -1, -1, &v, NULL))
-            put_at(n->out, m->offset, m->flags, v);
     }
     set_last_error(saved);
+}
+
+/* A write of a variable mapped to an output reaches the output at once. */
+static void output_written(controller_t *c, const char *name, int i, int j, double value)
+{
+    net_t *n = &nets[ctrl_index(c)];
+    for (int k = 0; k < n->n_maps; k++) {
+        map_t *m = &n->maps[k];
+        if (m->output && i <= 0 && j <= 0 && streq_nocase(m->name, name))
+            put_at(n->out, m->offset, m->flags, value);
+    }
 }
 
 /* The network the flags choose (network 0 without a network flag), its bindings synced; NULL
@@ -182,7 +189,6 @@ static void sync(controller_t *c, net_t *n)
 static net_t *network(controller_t *c, int flags)
 {
     net_t *n = &nets[ctrl_index(c)];
-    sync(c, n);
     if ((flags & ~F_KNOWN) || !width(flags, 4) || (flags & F_NET0 && flags & F_NET1)) {
         fail(E_INVALIDPARAMETERS);
         return NULL;
@@ -619,6 +625,7 @@ EXPORT int acsc_DownloadFileOverEtherCAT(intptr_t handle, const char *source,
 __attribute__((constructor)) static void register_ecat(void)
 {
     on_controller_reset(reset_network);
+    on_variable_written(output_written);
     register_error_text(E_ECAT_SLAVE, "EtherCAT slave index outside the network");
     register_error_text(E_ECAT_NETWORK, "No such EtherCAT network");
     register_error_text(E_ECAT_OFFSET, "Offset outside the EtherCAT process image");

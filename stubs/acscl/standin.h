@@ -229,6 +229,9 @@ void clear_user_vars(controller_t *c, int keep_dbuffer);
 /* Element access by name; index -1 means "none". Returns 1 or 0 with the last error. */
 int var_get(controller_t *c, int buffer, const char *name, int i, int j, double *out, int *is_real);
 int var_set(controller_t *c, int buffer, const char *name, int i, int j, double value);
+/* Called after every successful write of an element, with the value stored. */
+typedef void (*var_hook_t)(controller_t *c, const char *name, int i, int j, double value);
+void on_variable_written(var_hook_t hook);
 /* Shape of a variable: dims (0 for absent), and whether real. */
 int var_shape(controller_t *c, int buffer, const char *name, int *d1, int *d2, int *is_real);
 

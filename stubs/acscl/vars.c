@@ -200,10 +200,18 @@ int var_get(controller_t *c, int buffer, const char *name, int i, int j, double 
     return ok();
 }
 
-int var_set(controller_t *c, int buffer, const char *name, int i, int j, double value)
+#define MAX_VAR_HOOKS 8
+static var_hook_t var_hooks[MAX_VAR_HOOKS];
+static int n_var_hooks;
+
+void on_variable_written(var_hook_t hook)
 {
-    if (!name || !*name)
-        return fail(E_EMPTYNAMEVAR);
+    if (n_var_hooks < MAX_VAR_HOOKS)
+        var_hooks[n_var_hooks++] = hook;
+}
+
+static int store(controller_t *c, int buffer, const char *name, int i, int j, double value)
+{
     const stdvar_t *s = find_stdvar(name);
     if (s) {
         if (!check_index(s->d1, i) || !check_index(0, j))
@@ -221,6 +229,19 @@ int var_set(controller_t *c, int buffer, const char *name, int i, int j, double 
         return fail(E_INDEX_RANGE);
     int cols = v->d2 ? v->d2 : 1;
     v->v[(i < 0 ? 0 : i) * cols + (j < 0 ? 0 : j)] = v->is_real ? value : (double)(int)value;
+    return ok();
+}
+
+int var_set(controller_t *c, int buffer, const char *name, int i, int j, double value)
+{
+    if (!name || !*name)
+        return fail(E_EMPTYNAMEVAR);
+    if (!store(c, buffer, name, i, j, value))
+        return 0;
+    double stored;
+    if (n_var_hooks && var_get(c, buffer, name, i, j, &stored, NULL))
+        for (int k = 0; k < n_var_hooks; k++)
+            var_hooks[k](c, name, i, j, stored);
     return ok();
 }
 
