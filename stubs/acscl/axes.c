@@ -58,9 +58,18 @@ uint64_t axis_mask(const int *axes, int n)
     return m;
 }
 
+static compensation_fn compensation;
+
+void set_compensation_source(compensation_fn fn)
+{
+    compensation = fn;
+}
+
 void axis_settle(controller_t *c, int axis)
 {
     axis_t *a = &c->axes[axis];
+    if (compensation)
+        a->dec_correction = compensation(c, axis);
     a->fpos = a->rpos + a->dec_correction;
     a->fvel = a->rvel = 0;
 }

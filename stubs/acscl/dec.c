@@ -56,9 +56,12 @@ static void reset_zones(controller_t *c)
     memset(zones[ctrl_index(c)], 0, sizeof zones[0]);
 }
 
+static double axis_correction(controller_t *c, int axis);
+
 __attribute__((constructor)) static void register_dec(void)
 {
     on_controller_reset(reset_zones);
+    set_compensation_source(axis_correction);
     register_error_text(E_DEC_ZONE_RANGE, "The compensation zone number is out of range");
     register_error_text(E_DEC_OTHER_AXIS, "The compensation zone belongs to another axis");
     register_error_text(E_DEC_SAME_AXIS, "The axes of a compensation zone must differ");
@@ -143,26 +146,36 @@ static double correction(controller_t *c, const zone_t *z)
     return sum;
 }
 
-/* Brings every axis's applied correction to the sum of its active zones' and settles each axis
- * that is compensated or whose correction changed. */
-static void apply(controller_t *c)
+/* The sum of the corrections of an axis's active zones, at the positions they read now. */
+static double axis_correction(controller_t *c, int axis)
 {
     int saved = last_error();
-    double corr[CFG_AXES] = { 0 };
-    int active[CFG_AXES] = { 0 };
+    double sum = 0;
     for (int n = 0; n < ZONES; n++) {
         zone_t *z = &zones[ctrl_index(c)][n];
-        if (z->defined && z->active) {
-            corr[z->axis[0]] += correction(c, z);
-            active[z->axis[0]] = 1;
-        }
+        if (z->defined && z->active && z->axis[0] == axis)
+            sum += correction(c, z);
     }
-    for (int i = 0; i < CFG_AXES; i++)
-        if (active[i] || corr[i] != c->axes[i].dec_correction) {
-            c->axes[i].dec_correction = corr[i];
-            axis_settle(c, i);
-        }
     set_last_error(saved);
+    return sum;
+}
+
+static int compensated(controller_t *c, int axis)
+{
+    for (int n = 0; n < ZONES; n++) {
+        zone_t *z = &zones[ctrl_index(c)][n];
+        if (z->defined && z->active && z->axis[0] == axis)
+            return 1;
+    }
+    return 0;
+}
+
+/* Settles every axis that is compensated or whose applied correction is no longer current. */
+static void apply(controller_t *c)
+{
+    for (int i = 0; i < CFG_AXES; i++)
+        if (compensated(c, i) || axis_correction(c, i) != c->axes[i].dec_correction)
+            axis_settle(c, i);
 }
 
 /* ---- Definitions ----------------------------------------------------------------------- */

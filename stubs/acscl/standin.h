@@ -264,9 +264,13 @@ int check_axis(int axis);                  /* 1, or 0 with E_BAD_AXIS */
  * last error set. */
 int axis_list(const int *axes, int *out);
 uint64_t axis_mask(const int *axes, int n);
-/* Brings a still axis's feedback to its reference position plus the error compensation now
- * applied (dec_correction); motion calls it when a move ends, compensation when it changes. */
+/* Brings a still axis's feedback to its reference position plus the error compensation at that
+ * position (dec_correction, asked of the compensation source when one is set); motion calls it
+ * when a move ends, compensation when it changes, a write of the reference position of a still
+ * axis. */
 void axis_settle(controller_t *c, int axis);
+typedef double (*compensation_fn)(controller_t *c, int axis);
+void set_compensation_source(compensation_fn fn);
 
 /* ---- Area error codes: each area file registers the texts of the codes it adds. ------------- */
 void register_error_text(int code, const char *text);

@@ -43,12 +43,15 @@ AXIS_GET(rpos) AXIS_GET(fpos) AXIS_GET(fvel) AXIS_GET(rvel)
 AXIS_GET(vel) AXIS_GET(acc) AXIS_GET(dec) AXIS_GET(jerk) AXIS_GET(kdec)
 AXIS_SET(vel) AXIS_SET(acc) AXIS_SET(dec) AXIS_SET(jerk) AXIS_SET(kdec)
 
-/* The feedback follows the reference of a still axis (see axis_settle), so setting one position
- * moves the other's origin by the same amount. */
+/* The feedback follows the reference of a still axis (see axis_settle); setting the feedback
+ * moves the reference's origin by the same amount. */
 static int set_rpos(controller_t *c, int i, double v)
 {
-    c->axes[i].fpos += v - c->axes[i].rpos;
+    if (c->axes[i].moving)
+        c->axes[i].fpos += v - c->axes[i].rpos;
     c->axes[i].rpos = v;
+    if (!c->axes[i].moving)
+        axis_settle(c, i);
     return 1;
 }
 

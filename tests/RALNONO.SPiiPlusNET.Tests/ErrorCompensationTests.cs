@@ -23,6 +23,10 @@ namespace RALNONO.SPiiPlusNET.Tests
 
                 api.DynamicErrorCompensationOn(Axis.ACSC_AXIS_0, Zone.ACSC_ZONE_0);
                 Assert.Equal(29.5, Fpos(api, 0), 9);
+                api.Enable(Axis.ACSC_AXIS_0);
+                api.ToPoint(MotionFlags.ACSC_NONE, Axis.ACSC_AXIS_0, 30);
+                Assert.Equal(36, Fpos(api, 0), 9);
+                api.Command("RPOS(0)=25");
                 api.DynamicErrorCompensationOff(Axis.ACSC_AXIS_0, Zone.ACSC_ZONE_0);
                 Assert.Equal(25, Fpos(api, 0), 9);
             }
