@@ -472,6 +472,19 @@ int wb_void(WAITBLOCK *wb, int success)
     return wb_finish(wb, success, RT_DEFAULT, NULL, 0);
 }
 
+int reply_text(const char *text, char *out, int size, int *quantity, WAITBLOCK *wb)
+{
+    int n = (int)strlen(text);
+    if (wb)
+        return wb_finish(wb, 1, RT_DEFAULT, text, n);
+    if (!out || size <= n)
+        return fail(E_RECEIVEDTOOSMALL);
+    memcpy(out, text, (size_t)n + 1);
+    if (quantity)
+        *quantity = n;
+    return ok();
+}
+
 /* Hands back the result kept in the block: a malloc'd copy the caller frees with HeapFree. */
 EXPORT int acsc_WaitForResult(intptr_t handle, void **data, int *size, int *type, WAITBLOCK *wb,
                               int timeout)
@@ -604,18 +617,9 @@ EXPORT int acsc_Transaction(intptr_t handle, const char *command, int length, ch
         return wb_void(wb, fail(E_INVALIDPARAMETERS));
     char reply[65536];
     int r = run_text(c, command, length, reply, sizeof reply);
-    if (wb)
-        return wb_finish(wb, r, RT_DEFAULT, reply, (int)strlen(reply));
     if (!r)
-        return 0;
-    if (response && size > 0) {
-        if ((int)strlen(reply) >= size)
-            return fail(E_RECEIVEDTOOSMALL);
-        strcpy(response, reply);
-    }
-    if (received)
-        *received = (int)strlen(reply);
-    return ok();
+        return wb ? wb_void(wb, 0) : 0;
+    return reply_text(reply, response, size, received, wb);
 }
 
 /* A BSTR as the .NET runtime keeps it off Windows: a malloc'd block of a pointer-sized header

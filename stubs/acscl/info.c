@@ -12,28 +12,15 @@
 
 /* ---- Identity ---------------------------------------------------------------------------- */
 
-static int copy_text(const char *text, char *out, int size, int *quantity, WAITBLOCK *wb)
-{
-    int n = (int)strlen(text);
-    if (wb)
-        return wb_finish(wb, 1, RT_DEFAULT, text, n);
-    if (!out || size <= n)
-        return fail(E_RECEIVEDTOOSMALL);
-    memcpy(out, text, (size_t)n + 1);
-    if (quantity)
-        *quantity = n;
-    return ok();
-}
-
 EXPORT int acsc_GetFirmwareVersion(intptr_t handle, char *out, int size, int *quantity,
                                    WAITBLOCK *wb)
 {
-    return ctrl(handle) ? copy_text(CFG_FIRMWARE, out, size, quantity, wb) : 0;
+    return ctrl(handle) ? reply_text(CFG_FIRMWARE, out, size, quantity, wb) : 0;
 }
 
 EXPORT int acsc_GetSerialNumber(intptr_t handle, char *out, int size, int *quantity, WAITBLOCK *wb)
 {
-    return ctrl(handle) ? copy_text(CFG_SERIAL, out, size, quantity, wb) : 0;
+    return ctrl(handle) ? reply_text(CFG_SERIAL, out, size, quantity, wb) : 0;
 }
 
 EXPORT unsigned int acsc_GetUMDVersion(void)

@@ -322,15 +322,7 @@ EXPORT int acsc_GetLogData(intptr_t handle, char *out, int size, int *quantity, 
     if (!c)
         return 0;
     log_state_t *l = logs(c);
-    const char *text = l->data ? l->data : "";
-    int n = (int)strlen(text);
-    if (wb)
-        return wb_finish(wb, 1, RT_DEFAULT, text, n);
-    if (!out || size <= n)
-        return fail(E_RECEIVEDTOOSMALL);
-    memcpy(out, text, (size_t)n + 1);
-    *quantity = n;
-    return ok();
+    return reply_text(l->data ? l->data : "", out, size, quantity, wb);
 }
 
 /* Detail levels and presentations of the library's ACSC_LOG_* enums. */

@@ -203,6 +203,9 @@ int wb_finish(WAITBLOCK *wb, int success, int type, const void *data, int size);
 int wb_int(WAITBLOCK *wb, int success, int value);
 int wb_real(WAITBLOCK *wb, int success, double value);
 int wb_void(WAITBLOCK *wb, int success);
+/* Hands back a text: into out (size bytes, its length in quantity) or, given a wait block, as
+ * its result. */
+int reply_text(const char *text, char *out, int size, int *quantity, WAITBLOCK *wb);
 
 /* Hooks an area registers to reset its own state when a controller opens or is reset. */
 typedef void (*ctrl_hook_t)(controller_t *c);
