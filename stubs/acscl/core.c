@@ -600,7 +600,7 @@ EXPORT int acsc_Command(intptr_t handle, const char *command, int length, WAITBL
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     if (!command)
         return wb_void(wb, fail(E_INVALIDPARAMETERS));
     int r = run_text(c, command, length, NULL, 0);

@@ -87,7 +87,7 @@ static int read_bit(intptr_t handle, int kind, int port, int bit, int *value, WA
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     int *p = port_of(c, kind, port);
     int r = p && check_bit(bit);
     int v = r ? bit_of(*p, bit) : 0;
@@ -100,7 +100,7 @@ static int read_port(intptr_t handle, int kind, int port, int *value, WAITBLOCK 
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     int *p = port_of(c, kind, port);
     if (p && value)
         *value = *p;
@@ -112,7 +112,7 @@ static int write_bit(intptr_t handle, int kind, int port, int bit, int value, WA
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     int *p = port_of(c, kind, port);
     int r = p && check_bit(bit) && (value == 0 || value == 1 ? ok() : fail(E_BAD_VALUE));
     if (r)
@@ -124,7 +124,7 @@ static int write_port(intptr_t handle, int kind, int port, int value, WAITBLOCK 
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     int *p = port_of(c, kind, port);
     if (p)
         *p = value;
@@ -214,7 +214,7 @@ static int read_analog(intptr_t handle, int output, int channel, double *real, i
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     int r = check_channel(channel);
     double v = r ? (output ? c->aout : c->ain)[channel] : 0;
     if (r && real)
@@ -228,7 +228,7 @@ static int write_analog(intptr_t handle, int channel, double value, WAITBLOCK *w
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     int r = check_channel(channel);
     if (r)
         c->aout[channel] = value;

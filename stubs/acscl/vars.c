@@ -321,7 +321,7 @@ EXPORT int acsc_ReadInteger(intptr_t handle, int buffer, const char *name, int f
     int rows, cols, is_real;
     int n = read_range(c, buffer, name, &f1, &t1, &f2, &t2, &v, &rows, &cols, &is_real);
     if (!n)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     int *ints = malloc(sizeof(int) * (size_t)n);
     for (int k = 0; k < n; k++)
         ints[k] = (int)v[k];
@@ -343,7 +343,7 @@ EXPORT int acsc_ReadReal(intptr_t handle, int buffer, const char *name, int f1, 
     int rows, cols, is_real;
     int n = read_range(c, buffer, name, &f1, &t1, &f2, &t2, &v, &rows, &cols, &is_real);
     if (!n)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     if (values)
         memcpy(values, v, sizeof(double) * (size_t)n);
     int r = wb ? wb_finish(wb, 1, RT_REAL, v, (int)sizeof(double) * n) : ok();
@@ -373,7 +373,7 @@ EXPORT int acsc_WriteInteger(intptr_t handle, int buffer, const char *name, int 
         return wb_void(wb, fail(E_INVALIDPARAMETERS));
     int n = count_range(c, buffer, name, f1, t1, f2, t2);
     if (!n)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     double *v = malloc(sizeof(double) * (size_t)n);
     for (int k = 0; k < n; k++)
         v[k] = values[k];
@@ -438,9 +438,9 @@ static int read_typeless(intptr_t handle, int buffer, const char *name, int f1, 
     double *v;
     int rows, cols, is_real, d1, d2;
     if (!var_shape(c, buffer, name, &d1, &d2, &is_real))
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     if (!read_range(c, buffer, name, &f1, &t1, &f2, &t2, &v, &rows, &cols, &is_real))
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     int size, r_out, c_out;
     unsigned char *reply = typeless_reply(v, rows, cols, d2, is_real, &size, &r_out, &c_out);
     free(v);
@@ -557,7 +557,7 @@ EXPORT int acsc_GetSharedMemoryAddress(intptr_t handle, int buffer, const char *
         return 0;
     var_t *target = name && *name ? find_var(c, name, buffer) : NULL;
     if (!target)
-        return wb_int(wb, fail(name && *name ? E_UNDEFINED_VAR : E_EMPTYNAMEVAR), 0) && 0;
+        return wb_int(wb, fail(name && *name ? E_UNDEFINED_VAR : E_EMPTYNAMEVAR), 0);
     /* Variables are listed newest first; addresses run from the oldest. */
     var_t *order[1024];
     int n = 0;
@@ -571,7 +571,7 @@ EXPORT int acsc_GetSharedMemoryAddress(intptr_t handle, int buffer, const char *
                                  (order[k]->d2 ? order[k]->d2 : 1));
     }
     if (offset >= CFG_SHARED_MEMORY)
-        return wb_int(wb, fail(E_INVALIDPARAMETERS), 0) && 0;
+        return wb_int(wb, fail(E_INVALIDPARAMETERS), 0);
     if (address)
         *address = offset;
     return wb ? wb_int(wb, 1, (int)offset) : ok();
@@ -681,7 +681,7 @@ EXPORT int acsc_WriteString(intptr_t handle, int buffer, const char *name, int f
         return wb_void(wb, fail(E_INVALIDPARAMETERS));
     int n = count_range(c, buffer, name, f1, t1, f2, t2);
     if (!n)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     double *v = calloc((size_t)n, sizeof(double));
     size_t len = strnlen(text, length);
     for (int k = 0; k < n && (size_t)k < len; k++)
@@ -702,7 +702,7 @@ EXPORT int acsc_ReadString(intptr_t handle, int buffer, const char *name, int f1
     int rows, cols, is_real;
     int n = read_range(c, buffer, name, &f1, &t1, &f2, &t2, &v, &rows, &cols, &is_real);
     if (!n)
-        return wb_void(wb, 0) && 0;
+        return wb_void(wb, 0);
     char *s = calloc((size_t)n + 1, 1);
     int k = 0;
     for (; k < n && (int)v[k] != 0; k++)
