@@ -382,7 +382,7 @@ namespace RALNONO.SPiiPlusNET
                 IntPtr frdResultPointer = IntPtr.Zero;
                 int errorCode = 0;
 
-                ValidateAndThrowException(PInvoke.FRFCalculateLoopDataFRD(ref parameters, ref frdResultPointer, ref errorCode));
+                ValidateAndThrowException(PInvoke.FRFCalculateLoop(ref parameters, ref frdResultPointer, ref errorCode));
 
                 // The result is copied into managed arrays before MemoryFree releases the native
                 // buffer. The order matters because the pointer is invalid after the free.
@@ -426,7 +426,7 @@ namespace RALNONO.SPiiPlusNET
                 double magnitude = 0;
                 int errorCode = 0;
 
-                ValidateAndThrowException(PInvoke.FRFCalculateSLVRAT(parameters, ref magnitude, ref errorCode));
+                ValidateAndThrowException(PInvoke.FRFSlvRateCalculation(parameters, ref magnitude, ref errorCode));
 
                 return magnitude;
             }
@@ -528,7 +528,7 @@ namespace RALNONO.SPiiPlusNET
 
                 IntPtr ptr = IntPtr.Zero;
                 int errorCode = 0;
-                int res = (PInvoke.FRFCrossCouplingMeasure(m_Handle, ref @in, out ptr, ref errorCode));
+                int res = (PInvoke.FRFCCStart_Internal(m_Handle, ref @in, out ptr, ref errorCode));
 
                 ValidateAndThrowException(res, errorCode);
 
@@ -541,7 +541,7 @@ namespace RALNONO.SPiiPlusNET
                 // function, which also releases the buffers it owns.
                 FRFCrossCouplingOutput output = FRF_CROSS_COUPLING_OUTPUT.CreateFRFOutput(ptr);
 
-                res = (PInvoke.FRFCrossCouplingOutputFree(ptr, out errorCode));
+                res = (PInvoke.FRFDestroy(ptr, out errorCode));
                 ValidateAndThrowException(res, errorCode);
 
                 return output;

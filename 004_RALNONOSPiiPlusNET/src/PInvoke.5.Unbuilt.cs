@@ -18,21 +18,6 @@ namespace RALNONO.SPiiPlusNET
 		}
 
 		/// <summary>
-		/// This mirrors FRFStart_Internal for cross-coupling input. The id returned here is used by
-		/// the other FRF calls that take an id.
-		/// </summary>
-		internal static int FRFCCStart_Internal(IntPtr handle,
-												ref FRF_CROSS_COUPLING_INPUT input,
-												out IntPtr id,
-												ref int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFCCStart_Internal_x86(handle, ref input, out id, ref errorCode);
-
-			return FRFCCStart_Internal_x64(handle, ref input, out id, ref errorCode);
-		}
-
-		/// <summary>
 		/// len is an out value filled from the measurement identified by id.
 		/// </summary>
 		internal static int FRFGetDataLength(IntPtr id,
@@ -102,18 +87,6 @@ namespace RALNONO.SPiiPlusNET
 				return FRFGetVersion_x86(version, out errorCode);
 
 			return FRFGetVersion_x64(version, out errorCode);
-		}
-
-		/// <summary>
-		/// This destroys the FRF object behind id. The id should not be used again after this call.
-		/// </summary>
-		internal static int FRFDestroy(IntPtr id,
-										out int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFDestroy_x86(id, out errorCode);
-
-			return FRFDestroy_x64(id, out errorCode);
 		}
 
 		/// <summary>
@@ -218,34 +191,6 @@ namespace RALNONO.SPiiPlusNET
 				return FRFGetControllerInfo_x86(infoArray, sizeOfInfo, arraySize, ref errorCode, version);
 
 			return FRFGetControllerInfo_x64(infoArray, sizeOfInfo, arraySize, ref errorCode, version);
-		}
-
-		/// <summary>
-		/// frdPrivData is ref, so it receives the calculated loop data.
-		/// </summary>
-		internal static int FRFCalculateLoop(ref FRF_CALCULATE_LOOP_DATA input,
-												ref IntPtr frdPrivData,
-												ref int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFCalculateLoop_x86(ref input, ref frdPrivData, ref errorCode);
-
-			return FRFCalculateLoop_x64(ref input, ref frdPrivData, ref errorCode);
-
-		}
-
-		/// <summary>
-		/// input is taken by value here and then passed by ref to the native call. Any change the
-		/// native side makes lands in this local copy and is not seen by the caller.
-		/// </summary>
-		internal static int FRFSlvRateCalculation(FRF_CALCULATE_SLVRAT_DATA input,
-													ref double slvRatDac,
-													ref int errorCode)
-		{
-			if (IntPtr.Size == 4) // 32-bit system
-				return FRFSlvRateCalculation_x86(ref input, ref slvRatDac, ref errorCode);
-
-			return FRFSlvRateCalculation_x64(ref input, ref slvRatDac, ref errorCode);
 		}
 
 		/// <summary>

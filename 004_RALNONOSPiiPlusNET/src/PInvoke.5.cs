@@ -208,6 +208,33 @@ namespace RALNONO.SPiiPlusNET
 		// FRF Functions
 		//
 
+		/// <summary>
+		/// This mirrors FRFStart_Internal for cross-coupling input. The id returned here is used by
+		/// the other FRF calls that take an id.
+		/// </summary>
+		internal static int FRFCCStart_Internal(IntPtr handle,
+												ref FRF_CROSS_COUPLING_INPUT input,
+												out IntPtr id,
+												ref int errorCode)
+		{
+			if (IntPtr.Size == 4) // 32-bit system
+				return acsc_FRF_CrossCouplingMeasure_x86(handle, ref input, out id, ref errorCode);
+
+			return acsc_FRF_CrossCouplingMeasure_x64(handle, ref input, out id, ref errorCode);
+		}
+
+		/// <summary>
+		/// This destroys the FRF object behind id. The id should not be used again after this call.
+		/// </summary>
+		internal static int FRFDestroy(IntPtr id,
+										out int errorCode)
+		{
+			if (IntPtr.Size == 4) // 32-bit system
+				return acsc_FRF_FreeCrossCouplingOutput_x86(id, out errorCode);
+
+			return acsc_FRF_FreeCrossCouplingOutput_x64(id, out errorCode);
+		}
+
 		/**
 			 \fn FRFCalculateDuration
 
@@ -278,6 +305,34 @@ namespace RALNONO.SPiiPlusNET
 				return acsc_GetCallbackMaskExt_x86(handle, interrupt, ref mask);
 
 			return acsc_GetCallbackMaskExt_x64(handle, interrupt, ref mask);
+		}
+
+		/// <summary>
+		/// frdPrivData is ref, so it receives the calculated loop data.
+		/// </summary>
+		internal static int FRFCalculateLoop(ref FRF_CALCULATE_LOOP_DATA input,
+												ref IntPtr frdPrivData,
+												ref int errorCode)
+		{
+			if (IntPtr.Size == 4) // 32-bit system
+				return acsc_FRF_CalculateLoopDataFRD_x86(ref input, ref frdPrivData, ref errorCode);
+
+			return acsc_FRF_CalculateLoopDataFRD_x64(ref input, ref frdPrivData, ref errorCode);
+
+		}
+
+		/// <summary>
+		/// input is taken by value here and then passed by ref to the native call. Any change the
+		/// native side makes lands in this local copy and is not seen by the caller.
+		/// </summary>
+		internal static int FRFSlvRateCalculation(FRF_CALCULATE_SLVRAT_DATA input,
+													ref double slvRatDac,
+													ref int errorCode)
+		{
+			if (IntPtr.Size == 4) // 32-bit system
+				return acsc_FRF_CalculateSLVRAT_x86(ref input, ref slvRatDac, ref errorCode);
+
+			return acsc_FRF_CalculateSLVRAT_x64(ref input, ref slvRatDac, ref errorCode);
 		}
 
     }

@@ -178,37 +178,5 @@ namespace RALNONO.SPiiPlusNET
                 return acsc_GetEthernetCardsExt_x86(ControllerInfoArray, (uint)Max, (int)ControllerInfoSize, ref Ncontrollers, BroadcastAddress);
             }
         }
-
-        internal static int FRFCalculateLoopDataFRD(ref FRF_CALCULATE_LOOP_DATA data, ref IntPtr result, ref int errorCode)
-        {
-            if (IntPtr.Size == 4) // 32-bit system
-                return acsc_FRF_CalculateLoopDataFRD_x86(ref data, ref result, ref errorCode);
-
-            return acsc_FRF_CalculateLoopDataFRD_x64(ref data, ref result, ref errorCode);
-        }
-
-        internal static int FRFCalculateSLVRAT(FRF_CALCULATE_SLVRAT_DATA data, ref double slvrat, ref int errorCode)
-        {
-            if (IntPtr.Size == 4) // 32-bit system
-                return acsc_FRF_CalculateSLVRAT_x86(ref data, ref slvrat, ref errorCode);
-
-            return acsc_FRF_CalculateSLVRAT_x64(ref data, ref slvrat, ref errorCode);
-        }
-
-        internal static int FRFCrossCouplingMeasure(IntPtr handle, ref FRF_CROSS_COUPLING_INPUT input, out IntPtr output, ref int errorCode)
-        {
-            if (IntPtr.Size == 4) // 32-bit system
-                return acsc_FRF_CrossCouplingMeasure_x86(handle, ref input, out output, ref errorCode);
-
-            return acsc_FRF_CrossCouplingMeasure_x64(handle, ref input, out output, ref errorCode);
-        }
-
-        internal static int FRFCrossCouplingOutputFree(IntPtr output, out int errorCode)
-        {
-            if (IntPtr.Size == 4) // 32-bit system
-                return acsc_FRF_FreeCrossCouplingOutput_x86(output, out errorCode);
-
-            return acsc_FRF_FreeCrossCouplingOutput_x64(output, out errorCode);
-        }
     }
 }
