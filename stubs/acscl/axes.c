@@ -404,7 +404,7 @@ static int wait_motor(intptr_t handle, int axis, int state, int timeout, int com
         if ((commutation ? a->commutated : a->enabled) == state)
             return ok();
         clock_gettime(CLOCK_MONOTONIC, &now);
-        long elapsed = (now.tv_sec - start.tv_sec) * 1000 + (now.tv_nsec - start.tv_nsec) / 1000000;
+        long long elapsed = ((now.tv_sec - start.tv_sec) * 1000000000LL + now.tv_nsec - start.tv_nsec) / 1000000;
         if (timeout >= 0 && elapsed >= timeout)
             return fail(E_TIMEOUT);
         nanosleep(&tick, NULL);
