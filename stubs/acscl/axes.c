@@ -107,6 +107,7 @@ static void disable(controller_t *c, int axis, int reason)
         return;
     int was_moving = a->moving;
     set_enabled(c, axis, 0);
+    drop_disabled_motions(c);
     a->motor_error = reason;
     if (was_moving) {
         a->motion_error = reason;
@@ -216,6 +217,7 @@ static int set_safini(controller_t *c, int i, double v)
 static int set_tpos(controller_t *c, int i, double v)
 {
     c->axes[i].tpos = v;
+    follow_target(c, i);
     return 1;
 }
 

@@ -5,7 +5,8 @@
  *
  * Motion completes at once: a move takes the axes' reference position to its target, settles the
  * feedback and raises the motion interrupts. A jog, track or slaved motion keeps its axes moving
- * until it is halted, killed or broken. A sequence or path runs its points as they come and ends at
+ * until it is halted, killed or broken, or one of its axes is disabled; a tracking axis follows each
+ * new target. A sequence or path runs its points as they come and ends at
  * its last point when EndSequence closes it. A motion given the wait flag starts on Go. A motion on
  * an axis that is busy queues behind it (one per axis) and starts when its axes are free. Slaved axes
  * follow their master formula whenever a motion here moves an axis.
@@ -267,7 +268,7 @@ static void run_queue(controller_t *c)
 }
 
 /* A motion stops when one of its axes is disabled. */
-static void sync(controller_t *c)
+void drop_disabled_motions(controller_t *c)
 {
     mstate_t *s = ms(c);
     int dropped = 0;
@@ -289,6 +290,16 @@ static void sync(controller_t *c)
     }
     if (dropped)
         run_queue(c);
+}
+
+/* A tracking axis follows each new target at once. */
+void follow_target(controller_t *c, int axis)
+{
+    motion_t *m = find(c, axis, 0);
+    if (m && m->kind == K_TRACK && m->state == RUNNING) {
+        set_pos(c, axis, c->axes[axis].tpos);
+        update_slaves(c);
+    }
 }
 
 /* A new motion on the axes: it runs now, waits for Go, or queues behind a busy axis. The caller
@@ -667,7 +678,7 @@ static int projection(controller_t *c, const int *list, int n, const char *name)
 
 /* ---- Entry points ------------------------------------------------------------------------- */
 
-#define ENTER controller_t *c = ctrl(handle); if (!c) return 0; sync(c);
+#define ENTER controller_t *c = ctrl(handle); if (!c) return 0;
 #define ONE(axis) int list[CFG_AXES + 1] = { axis }; int n = check_axis(axis);
 #define MANY(axes) int list[CFG_AXES + 1]; int n = axes_of(axes, list);
 

@@ -275,6 +275,10 @@ void axis_settle(controller_t *c, int axis);
 typedef double (*compensation_fn)(controller_t *c, int axis);
 void set_compensation_source(compensation_fn fn);
 
+/* ---- Motion (motion.c) --------------------------------------------------------------------- */
+void drop_disabled_motions(controller_t *c);   /* ends at once the motions of disabled axes */
+void follow_target(controller_t *c, int axis); /* a tracking axis takes its new target */
+
 /* ---- Area error codes: each area file registers the texts of the codes it adds. ------------- */
 void register_error_text(int code, const char *text);
 

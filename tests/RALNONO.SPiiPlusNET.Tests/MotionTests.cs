@@ -115,5 +115,31 @@ namespace RALNONO.SPiiPlusNET.Tests
             api.WaitMotionEnd(X, 10);
             api.CloseComm();
         }
+
+        [Fact]
+        public void TrackingAxisFollowsEachNewTarget()
+        {
+            var api = OpenEnabled();
+            api.SetTargetPosition(X, 7);
+            api.Track(MotionFlags.ACSC_NONE, X);
+            Assert.Equal(7, Read(api, "RPOS", X));
+            api.SetTargetPosition(X, 11);
+            Assert.Equal(11, Read(api, "RPOS", X));
+            Assert.Equal(11, Read(api, "FPOS", X));
+            api.CloseComm();
+        }
+
+        [Fact]
+        public void JogEndedByDisableLetsTheNextMoveRun()
+        {
+            var api = OpenEnabled();
+            api.Jog(MotionFlags.ACSC_NONE, X, 10);
+            api.Disable(X);
+            api.Enable(X);
+            api.ToPoint(MotionFlags.ACSC_NONE, X, 5);
+            Assert.Equal(5, Read(api, "RPOS", X));
+            api.WaitMotionEnd(X, 10);
+            api.CloseComm();
+        }
     }
 }
