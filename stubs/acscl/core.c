@@ -197,7 +197,6 @@ void controller_reset(controller_t *c)
     memset(c->ext_out, 0, sizeof c->ext_out);
     memset(c->safety_in, 0, sizeof c->safety_in);
     memset(c->safety_inv, 0, sizeof c->safety_inv);
-    memset(c->shared, 0, sizeof c->shared);
     memset(c->dpram, 0, sizeof c->dpram);
     for (int i = 0; i < n_reset_hooks; i++)
         reset_hooks[i](c);
@@ -490,10 +489,14 @@ EXPORT int acsc_WaitForResult(intptr_t handle, void **data, int *size, int *type
                               int timeout)
 {
     (void)timeout;
-    if (!ctrl(handle))
+    controller_t *c = ctrl(handle);
+    if (c && (!wb || !wb->record))
+        fail(E_WAITFAILED);
+    if (!c || !wb || !wb->record) {
+        if (wb && !wb->ret)         /* a cancelled block keeps its abort */
+            wb->ret = g_last_error;
         return 0;
-    if (!wb || !wb->record)
-        return fail(E_WAITFAILED);
+    }
     wb_record_t *r = wb->record;
     wb->record = NULL;
     if (r->error) {
@@ -574,8 +577,8 @@ static int run_text(controller_t *c, const char *text, int length, char *reply, 
     if (reply && size)
         reply[0] = 0;
     int result = 1;
-    char *save = NULL;
-    for (char *line = strtok_r(copy, "\r\n", &save); line; line = strtok_r(NULL, "\r\n", &save)) {
+    char *save = NULL, *lines = xstrdup(copy);
+    for (char *line = strtok_r(lines, "\r\n", &save); line; line = strtok_r(NULL, "\r\n", &save)) {
         char one[4096];
         one[0] = 0;
         trim(line);
@@ -592,6 +595,7 @@ static int run_text(controller_t *c, const char *text, int length, char *reply, 
     }
     record_history(c, copy, reply);
     log_exchange(c, copy, reply);
+    free(lines);
     free(copy);
     return result;
 }
@@ -612,7 +616,7 @@ EXPORT int acsc_Transaction(intptr_t handle, const char *command, int length, ch
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return 0;
+        return wb_void(wb, 0);
     if (!command)
         return wb_void(wb, fail(E_INVALIDPARAMETERS));
     char reply[65536];
@@ -644,7 +648,7 @@ static int transaction_bstr(intptr_t handle, const char *command, int length, ui
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return 0;
+        return wb_void(wb, 0);
     if (!command || !response)
         return wb_void(wb, fail(E_INVALIDPARAMETERS));
     char reply[65536];
@@ -674,7 +678,7 @@ EXPORT int acsc_Transaction3(intptr_t handle, const char *command, int length, v
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return 0;
+        return wb_void(wb, 0);
     if (!command || length < 0)
         return wb_void(wb, fail(E_INVALIDPARAMETERS));
     char reply[65536];
@@ -694,7 +698,7 @@ EXPORT int acsc_Send(intptr_t handle, const char *command, int length, WAITBLOCK
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return 0;
+        return wb_void(wb, 0);
     if (!command)
         return wb_void(wb, fail(E_INVALIDPARAMETERS));
     char reply[65536];
@@ -711,7 +715,7 @@ EXPORT int acsc_Receive(intptr_t handle, char *response, int size, int *received
 {
     controller_t *c = ctrl(handle);
     if (!c)
-        return 0;
+        return wb_void(wb, 0);
     const char *text = c->pending_reply ? c->pending_reply : "";
     size_t n = strlen(text);
     if (wb) {

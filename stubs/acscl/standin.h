@@ -33,7 +33,7 @@
 #define CFG_NONVOLATILE_TOTAL   (16.0 * 1024 * 1024)
 #define CFG_DEFAULT_TIMEOUT 2000
 #define CFG_MAX_CONTROLLERS 64
-#define CFG_SHARED_MEMORY   65536       /* bytes of memory shared with programs */
+#define CFG_SHARED_MEMORY   65536       /* bytes of memory shared with programs (the variables) */
 #define CFG_DPRAM           4096        /* bytes of dual-port RAM */
 #define CFG_MEMORY_BASE     (1024.0 * 1024) /* bytes the firmware itself takes */
 /* Controllers an Ethernet search finds: address, serial number, part number, firmware. */
@@ -173,7 +173,6 @@ typedef struct controller {
     double ain[CFG_ANALOG], aout[CFG_ANALOG];
     int ext_in[CFG_EXT_PORTS], ext_out[CFG_EXT_PORTS];
     int safety_in[CFG_SAFETY_PORTS], safety_inv[CFG_SAFETY_PORTS];
-    unsigned char shared[CFG_SHARED_MEMORY];
     unsigned char dpram[CFG_DPRAM];
     callback_t callbacks[INTR_COUNT];
     int callback_priority;

@@ -547,8 +547,22 @@ EXPORT int acsc_ClearVariables(intptr_t handle, WAITBLOCK *wb)
 
 /* ---- Shared memory and DPRAM ---------------------------------------------------------- */
 
-/* A variable's shared-memory address: its place in the controller's shared area, found by a
- * running total over the declared variables in declaration order. */
+/* Variables sit in the controller's shared area in declaration order, 8 bytes an element; the
+ * list runs newest first, so a variable's place is the size of those after it. */
+static unsigned int shared_size(const var_t *v)
+{
+    return (unsigned int)(8 * (v->d1 ? v->d1 : 1) * (v->d2 ? v->d2 : 1));
+}
+
+static unsigned int shared_offset(const var_t *v)
+{
+    unsigned int offset = 0;
+    for (v = v->next; v; v = v->next)
+        offset += shared_size(v);
+    return offset;
+}
+
+/* A variable's shared-memory address: its place in the controller's shared area. */
 EXPORT int acsc_GetSharedMemoryAddress(intptr_t handle, int buffer, const char *name,
                                        unsigned int *address, WAITBLOCK *wb)
 {
@@ -558,18 +572,7 @@ EXPORT int acsc_GetSharedMemoryAddress(intptr_t handle, int buffer, const char *
     var_t *target = name && *name ? find_var(c, name, buffer) : NULL;
     if (!target)
         return wb_int(wb, fail(name && *name ? E_UNDEFINED_VAR : E_EMPTYNAMEVAR), 0);
-    /* Variables are listed newest first; addresses run from the oldest. */
-    var_t *order[1024];
-    int n = 0;
-    for (var_t *v = c->vars; v && n < 1024; v = v->next)
-        order[n++] = v;
-    unsigned int offset = 0;
-    for (int k = n - 1; k >= 0; k--) {
-        if (order[k] == target)
-            break;
-        offset += (unsigned int)(8 * (order[k]->d1 ? order[k]->d1 : 1) *
-                                 (order[k]->d2 ? order[k]->d2 : 1));
-    }
+    unsigned int offset = shared_offset(target);
     if (offset >= CFG_SHARED_MEMORY)
         return wb_int(wb, fail(E_INVALIDPARAMETERS), 0);
     if (address)
@@ -577,8 +580,9 @@ EXPORT int acsc_GetSharedMemoryAddress(intptr_t handle, int buffer, const char *
     return wb ? wb_int(wb, 1, (int)offset) : ok();
 }
 
-/* Shared memory holds elements of 8 bytes (reals) or 4 bytes (integers) from the address,
- * addressed by [from1..to1] x [from2..to2] of a row-major block with to2-from2+1 columns. */
+/* An access at an address reads or writes the elements of the variable that lies there, 8 bytes
+ * (reals) or 4 bytes (integers) each in values: [from1..to1] x [from2..to2] of the variable, in
+ * a row-major block with to2-from2+1 columns, counted from the element the address names. */
 static int shared_access(intptr_t handle, unsigned int address, int f1, int t1, int f2, int t2,
                          int element, void *values, int write)
 {
@@ -589,14 +593,24 @@ static int shared_access(intptr_t handle, unsigned int address, int f1, int t1, 
     int n2 = (f2 == -1 && t2 == -1) ? 1 : t2 - f2 + 1;
     if (n1 <= 0 || n2 <= 0 || f1 < -1 || f2 < -1 || !values)
         return fail(E_INDEX_RANGE);
-    size_t first = (size_t)((f1 < 0 ? 0 : f1) * n2 + (f2 < 0 ? 0 : f2)) * (size_t)element;
-    size_t size = (size_t)n1 * (size_t)n2 * (size_t)element;
-    if (address + first + size > sizeof c->shared)
+    var_t *v = c->vars;
+    while (v && (address < shared_offset(v) || address >= shared_offset(v) + shared_size(v)))
+        v = v->next;
+    if (!v)
         return fail(E_INDEX_RANGE);
-    if (write)
-        memcpy(c->shared + address + first, values, size);
-    else
-        memcpy(values, c->shared + address + first, size);
+    int cols = v->d2 ? v->d2 : 1, base = (int)(address - shared_offset(v)) / 8;
+    for (int a = 0; a < n1; a++)
+        for (int b = 0; b < n2; b++) {
+            int k = base + ((f1 < 0 ? 0 : f1) + a) * cols + (f2 < 0 ? 0 : f2) + b, at = a * n2 + b;
+            double d = !write ? 0 : element == 4 ? ((int *)values)[at] : ((double *)values)[at];
+            if (write ? !var_set(c, v->buffer, v->name, k / cols, k % cols, d)
+                      : !var_get(c, v->buffer, v->name, k / cols, k % cols, &d, NULL))
+                return 0;
+            if (!write && element == 4)
+                ((int *)values)[at] = (int)d;
+            else if (!write)
+                ((double *)values)[at] = d;
+        }
     return ok();
 }
 

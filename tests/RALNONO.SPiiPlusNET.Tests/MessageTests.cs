@@ -32,13 +32,13 @@ namespace RALNONO.SPiiPlusNET.Tests
         public void HistoryHoldsEachCommandAndItsReply()
         {
             api.OpenHistoryBuffer(1000);
-            api.Command("GLOBAL INT H");
+            api.Command("GLOBAL INT H\rH=5");
             api.Transaction("?H+7");
 
             string history = api.GetHistory(true);
-            Assert.Contains("GLOBAL INT H", history);
+            Assert.Contains("GLOBAL INT H\rH=5", history);
             Assert.Contains("?H+7", history);
-            Assert.Contains("7", history.Substring(history.IndexOf("?H+7") + 4));
+            Assert.Contains("12", history.Substring(history.IndexOf("?H+7") + 4));
             Assert.Equal("", api.GetHistory(false));
 
             api.CloseHistoryBuffer();

@@ -152,6 +152,18 @@ namespace RALNONO.SPiiPlusNET.Tests
             api.WriteSharedMemoryVariable(2.5, 0);
             Assert.Equal(new[] { 5, 6 }, (int[])api.ReadSharedMemoryInteger(address, 0, 1));
             Assert.Equal(2.5, api.ReadSharedMemoryReal(0));
+            Assert.Equal(new[] { 5, 6 }, (int[])api.ReadVariable("SECOND"));
+            api.Command("FIRST(3)=4.5");
+            Assert.Equal(4.5, api.ReadSharedMemoryReal(0, 3, 3));
+        }
+
+        [Fact]
+        public void AsynchronousTransactionOnAClosedConnectionKeepsItsError()
+        {
+            var closed = TestController.Open();
+            closed.CloseComm();
+            var e = Assert.Throws<RALNONOException>(() => closed.GetResult(closed.TransactionAsync("?1"), 1000));
+            Assert.Equal((int)ErrorCodes.ACSC_INVALIDHANDLE, e.ErrorCode);
         }
 
         [Fact]
