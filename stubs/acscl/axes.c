@@ -68,10 +68,14 @@ void set_compensation_source(compensation_fn fn)
 void axis_settle(controller_t *c, int axis)
 {
     axis_t *a = &c->axes[axis];
-    if (compensation)
-        a->dec_correction = compensation(c, axis);
     a->fpos = a->rpos + a->dec_correction;
     a->fvel = a->rvel = 0;
+    /* A zone may read this axis's position: every axis's correction follows. */
+    for (int k = 0; compensation && k < CFG_AXES; k++) {
+        double now = compensation(c, k);
+        c->axes[k].fpos += now - c->axes[k].dec_correction;
+        c->axes[k].dec_correction = now;
+    }
 }
 
 static void reset_axes(controller_t *c)

@@ -546,10 +546,11 @@ static void append_text(char **buf, size_t *len, int limit, const char *text)
 
 void post_message(controller_t *c, const char *text)
 {
-    if (!c->messages_open)
-        return;
-    append_text(&c->messages, &c->messages_len, c->messages_size, text);
-    append_text(&c->messages, &c->messages_len, c->messages_size, "\r");
+    if (c->messages_open) {
+        append_text(&c->messages, &c->messages_len, c->messages_size, text);
+        append_text(&c->messages, &c->messages_len, c->messages_size, "\r");
+    }
+    raise_interrupt(c, INTR_MESSAGE, 0);
 }
 
 void record_history(controller_t *c, const char *sent, const char *reply)

@@ -1,6 +1,7 @@
 /*
  * Stand-in of the native library (see standin.h): the controller's file system, a list of named
- * files of bytes per controller (emptied when the controller is reset), and local text files of
+ * files of bytes per controller (in its non-volatile memory: a reboot keeps them, a factory
+ * default empties them), and local text files of
  * numbers loaded into and uploaded from the controller's variables. Numbers in a data file are
  * separated by blanks, commas or line ends; a range [from..to] of -1..-1 is the whole dimension,
  * as for variable reads. The number-format codes (int) of LoadDataToController and
@@ -65,7 +66,7 @@ static int cfile_delete(controller_t *c, const char *name)
     return fail(E_FILE_NOT_FOUND);
 }
 
-static void files_clear(controller_t *c)
+void files_clear(controller_t *c)
 {
     while (cfile_list(c))
         cfile_delete(c, cfile_list(c)->name);
@@ -73,7 +74,6 @@ static void files_clear(controller_t *c)
 
 __attribute__((constructor)) static void register_files(void)
 {
-    on_controller_reset(files_clear);
     on_controller_close(files_clear);
     register_error_text(E_FILE_EXISTS, "The controller already has a file of that name");
     register_error_text(E_NOT_A_NUMBER, "The data file holds text that is not a number of that kind");

@@ -18,6 +18,7 @@ typedef struct cfile {
 cfile_t *cfile_list(controller_t *c);                       /* in the order they came */
 cfile_t *cfile_find(controller_t *c, const char *name);     /* NULL when there is none */
 void cfile_put(controller_t *c, const char *name, const void *data, size_t size);
+void files_clear(controller_t *c);                          /* deletes every file */
 /* Reads a local file whole, with a 0 byte after its bytes; NULL with the last error set. */
 unsigned char *read_local_file(const char *path, size_t *size);
 

@@ -3,7 +3,7 @@
  * reboot and factory default, the connections list, the Ethernet search, the emergency stop
  * registration, the soft controller and the server settings. Not the real product.
  */
-#include "standin.h"
+#include "files.h"
 #include <arpa/inet.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -175,6 +175,7 @@ EXPORT int acsc_ControllerFactoryDefault(intptr_t handle, int timeout)
     if (!c)
         return 0;
     flash_clear(flash(c));
+    files_clear(c);
     controller_reset(c);
     return ok();
 }

@@ -256,7 +256,7 @@ void register_command(const char *keyword, command_fn fn);
 void raise_interrupt(controller_t *c, int interrupt, uint64_t mask);
 
 /* ---- Messages and history (core.c) ---------------------------------------------------------- */
-void post_message(controller_t *c, const char *text);   /* unsolicited controller message */
+void post_message(controller_t *c, const char *text);   /* unsolicited message; raises MESSAGE */
 void record_history(controller_t *c, const char *sent, const char *reply);
 void log_exchange(controller_t *c, const char *sent, const char *reply);  /* messages.c */
 
@@ -267,8 +267,9 @@ int check_axis(int axis);                  /* 1, or 0 with E_BAD_AXIS */
 int axis_list(const int *axes, int *out);
 uint64_t axis_mask(const int *axes, int n);
 /* Brings a still axis's feedback to its reference position plus the error compensation at that
- * position (dec_correction, asked of the compensation source when one is set); motion calls it
- * when a move ends, compensation when it changes, a write of the reference position of a still
+ * position (dec_correction, asked of the compensation source when one is set), and every other
+ * axis's feedback to the compensation its zones give now that this axis is there; motion calls
+ * it when a move ends, compensation when it changes, a write of the reference position of a still
  * axis. */
 void axis_settle(controller_t *c, int axis);
 typedef double (*compensation_fn)(controller_t *c, int axis);

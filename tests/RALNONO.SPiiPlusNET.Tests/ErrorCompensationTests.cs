@@ -37,7 +37,7 @@ namespace RALNONO.SPiiPlusNET.Tests
         }
 
         [Fact]
-        public void TwoDimensionalZoneCorrectsFeedbackAtBothReferencePositions()
+        public void TwoDimensionalZoneCorrectsFeedbackAtBothReferencePositionsAsEitherMoves()
         {
             var api = TestController.Open();
             try
@@ -49,6 +49,9 @@ namespace RALNONO.SPiiPlusNET.Tests
 
                 api.DynamicErrorCompensationOn(Axis.ACSC_AXIS_0, Zone.ACSC_ZONE_1);
                 Assert.Equal(8.25, Fpos(api, 0), 9);
+                api.Enable(Axis.ACSC_AXIS_1);
+                api.ToPoint(MotionFlags.ACSC_NONE, Axis.ACSC_AXIS_1, 5);
+                Assert.Equal(6.25, Fpos(api, 0), 9);
                 api.DynamicErrorCompensationOff(Axis.ACSC_AXIS_0, Zone.ACSC_ZONE_1);
                 Assert.Equal(5, Fpos(api, 0), 9);
             }

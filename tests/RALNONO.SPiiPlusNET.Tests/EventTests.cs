@@ -72,6 +72,20 @@ namespace RALNONO.SPiiPlusNET.Tests
         }
 
         [Fact]
+        public void MessageHandlerIsCalledOnADisplayedMessage()
+        {
+            var api = Open(new Api());
+            int calls = 0;
+            api.MESSAGE += m => calls++;
+            api.EnableEvent(Interrupts.ACSC_INTR_MESSAGE);
+            api.OpenMessageBuffer(1000);
+            api.Command("DISP \"hello\"");
+            Assert.Equal(1, calls);
+            Assert.Equal("hello\r", api.GetMessage(true));
+            api.CloseComm();
+        }
+
+        [Fact]
         public void DisabledEventsCallNoHandler()
         {
             var api = Open(new ApiMatlab());

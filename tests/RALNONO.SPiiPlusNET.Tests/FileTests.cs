@@ -42,6 +42,8 @@ namespace RALNONO.SPiiPlusNET.Tests
             api.CopyFileToController(Local("source.txt"), "copy.txt");
             Assert.Equal("line 1\nline 2\n", ControllerFile("copy.txt"));
             Assert.Equal(1220, ErrorOf(() => api.CopyFileToController(Local("source.txt"), "copy.txt")));
+            api.ControllerReboot(10);
+            Assert.Equal("line 1\nline 2\n", ControllerFile("copy.txt"));
 
             api.GetResult(api.DeleteFileFromControllerAsync("copy.txt"), 1000);
             Assert.Null(ControllerFile("copy.txt"));
