@@ -1887,5 +1887,26 @@ namespace RALNONO.SPiiPlusNET
             ACSC_UNINITIALIZEDVALUE = 604,
             ACSC_EMPTYNAMEVAR = 605
         }
+
+        /// <summary>
+        /// The native function to set the list of protected functions of the program buffer
+        /// </summary>
+        /// <param name="flags">Conditions to satisfy to get access to buffer functions</param>
+        /// <param name="noEditBuffers">Buffers to hide source code for</param>
+        /// <param name="noViewBuffers">Functions to hide presence for</param>
+        /// <param name="standardVariables">Standard variables to hide</param>
+        /// <param name="password">Controller protection password</param>
+        /// <param name="timeout">Maximum time the function to wait for the answer. Actual time is doubled to consider the time to perform reconnect</param>
+        public void DefineControllerProtection(ControllerProtectionFlags flags, ProgramBuffer[] noEditBuffers, ProgramBuffer[] noViewBuffers, string standardVariables, string password, int timeout)
+        {
+            try
+            {
+                ValidateAndThrowException(PInvoke.DefineControllerProtection(m_Handle, flags, noEditBuffers, noViewBuffers, standardVariables, password, timeout));
+            }
+            catch (Exception e)
+            {
+                throw ParseException(e);
+            }
+        }
     }
 }

@@ -663,6 +663,16 @@ namespace RALNONO.SPiiPlusNET
 
 
     /// <summary>
+    /// Conditions to satisfy to get access to the functions of protected program buffers
+    /// (DefineControllerProtection). A caller passes its value.
+    /// </summary>
+    [System.Flags]
+    public enum ControllerProtectionFlags
+    {
+    }
+
+
+    /// <summary>
     /// The sign is the direction, so a value can be multiplied straight into a distance or
     /// velocity.
     /// </summary>

@@ -88,6 +88,24 @@ namespace RALNONO.SPiiPlusNET
 
 			return acsc_ControllerSaveToFlash_x64(handle, parameters, buffers, sPPrograms, userArrays);
 		}
+
+        /// <summary>
+        /// The buffer lists are forwarded as they are, like ControllerSaveToFlash's: each ends with
+        /// ACSC_NONE.
+        /// </summary>
+        public static int DefineControllerProtection(IntPtr handle,
+			ControllerProtectionFlags flags,
+			ProgramBuffer[] noEditBuffers,
+			ProgramBuffer[] noViewBuffers,
+			string standardVariables,
+			string password,
+			int timeout)
+		{
+			if (IntPtr.Size == 4) // 32-bit system
+				return acsc_DefineControllerProtection_x86(handle, flags, noEditBuffers, noViewBuffers, standardVariables, password, timeout);
+
+			return acsc_DefineControllerProtection_x64(handle, flags, noEditBuffers, noViewBuffers, standardVariables, password, timeout);
+		}
         // Application functions
 
         public static int AnalyzeApplication(IntPtr handle,

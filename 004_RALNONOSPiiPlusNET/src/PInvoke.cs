@@ -66,6 +66,10 @@ namespace RALNONO.SPiiPlusNET
         private static extern int acsc_ControllerSaveToFlash_x86(nint Handle, Axis[] pMotorsToSave, ProgramBuffer[] pBuffersToSave, ServoProcessor[] pServoProcessors2Save, string Reserved);
         [DllImport("ACSCL_x64.dll", EntryPoint = "acsc_ControllerSaveToFlash")]
         private static extern int acsc_ControllerSaveToFlash_x64(nint Handle, Axis[] pMotorsToSave, ProgramBuffer[] pBuffersToSave, ServoProcessor[] pServoProcessors2Save, string Reserved);
+        [DllImport("ACSCL_x86.dll", EntryPoint = "acsc_DefineControllerProtection")]
+        private static extern int acsc_DefineControllerProtection_x86(nint Handle, ControllerProtectionFlags Flags, ProgramBuffer[] pNoEditBuffers, ProgramBuffer[] pNoViewBuffers, string StandardVariables, string Password, int Timeout);
+        [DllImport("ACSCL_x64.dll", EntryPoint = "acsc_DefineControllerProtection")]
+        private static extern int acsc_DefineControllerProtection_x64(nint Handle, ControllerProtectionFlags Flags, ProgramBuffer[] pNoEditBuffers, ProgramBuffer[] pNoViewBuffers, string StandardVariables, string Password, int Timeout);
         /// <summary>
         /// pDetails is out, so any earlier value is ignored, and native code writes an address to
         /// memory it owns. The marshaler never frees that memory. The same address is what

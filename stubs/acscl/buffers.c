@@ -20,6 +20,7 @@
 #define E_BAD_LINE           1102  /* line outside the buffer's program */
 #define E_BREAKPOINTS_FULL   1103  /* no room for another breakpoint */
 #define E_NO_BUFFER_SECTION  1104  /* a program file without a "#n" section per buffer */
+#define E_SOURCE_PROTECTED   1105  /* the buffer's source is hidden by controller protection */
 
 #define BUFFER_ALL (-2)            /* ProgramBuffer.ACSC_BUFFER_ALL */
 #define LINE_ALL   (-1)            /* every line, for ClearBreakpoints */
@@ -44,6 +45,7 @@ __attribute__((constructor)) static void register_buffers(void)
     register_error_text(E_BAD_LINE, "The line is outside the buffer's program");
     register_error_text(E_BREAKPOINTS_FULL, "No room for another breakpoint in the buffer");
     register_error_text(E_NO_BUFFER_SECTION, "The file holds no \"#n\" section for each buffer");
+    register_error_text(E_SOURCE_PROTECTED, "The buffer's source is protected");
 }
 
 /* ---- Program text ----------------------------------------------------------------------- */
@@ -608,7 +610,7 @@ EXPORT int acsc_UploadEntireBuffer(intptr_t handle, const char *name, int ret_ty
     if (!end || end == name || *end || (!wb && (!data || !size)))
         return wb_void(wb, fail(E_INVALIDPARAMETERS));
     buffer_t *p = buf(c, (int)b);
-    if (!p)
+    if (!p || (p->no_edit && !fail(E_SOURCE_PROTECTED)))
         return wb_void(wb, 0);
     size_t n = p->text ? strlen(p->text) : 0;
     if (most >= 0 && (size_t)most < n)
@@ -617,5 +619,27 @@ EXPORT int acsc_UploadEntireBuffer(intptr_t handle, const char *name, int ret_ty
         return wb_finish(wb, 1, RT_BUFFER, p->text, (int)n);
     *data = n ? heap_copy(p->text, n) : NULL;
     *size = (unsigned int)n;
+    return ok();
+}
+
+/* ---- Controller protection -------------------------------------------------------------- */
+
+/* The buffers of the no-edit list (ended by -1) hide their source: an upload is refused. A new
+ * definition replaces the last; the other settings are taken and not used. */
+EXPORT int acsc_DefineControllerProtection(intptr_t handle, int flags, const int *no_edit,
+                                           const int *no_view, const char *variables,
+                                           const char *password, int timeout)
+{
+    (void)flags, (void)no_view, (void)variables, (void)password, (void)timeout;
+    controller_t *c = ctrl(handle);
+    if (!c)
+        return 0;
+    for (int k = 0; no_edit && no_edit[k] != -1; k++)
+        if (!buf(c, no_edit[k]))
+            return 0;
+    for (int b = 0; b <= CFG_DBUFFER; b++)
+        c->buffers[b].no_edit = 0;
+    for (int k = 0; no_edit && no_edit[k] != -1; k++)
+        c->buffers[no_edit[k]].no_edit = 1;
     return ok();
 }

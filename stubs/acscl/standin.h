@@ -141,6 +141,7 @@ typedef struct {
     int pc;                 /* next line to run (1-based) */
     int breakpoints[64];
     int n_breakpoints;
+    int no_edit;            /* its source is hidden (controller protection): no upload */
 } buffer_t;
 
 typedef int (*intr_callback_ext_t)(int param, void *context);        /* ..._FUNC_EXT */

@@ -48,6 +48,17 @@ namespace RALNONO.SPiiPlusNET.Tests
         }
 
         [Fact]
+        public void ProtectedBufferRefusesItsUploadAndOthersDoNot()
+        {
+            api.LoadBuffer(ProgramBuffer.ACSC_BUFFER_1, "A=1\n");
+            api.LoadBuffer(B, "A=2\n");
+            api.DefineControllerProtection((ControllerProtectionFlags)0, new[] { B, ProgramBuffer.ACSC_NONE },
+                new[] { ProgramBuffer.ACSC_NONE }, "", "secret", 1000);
+            Assert.Equal(1105, Assert.Throws<RALNONOException>(() => api.UploadBuffer(B)).ErrorCode);
+            Assert.Equal("A=1\n", api.UploadBuffer(ProgramBuffer.ACSC_BUFFER_1));
+        }
+
+        [Fact]
         public void BreakpointsAreListedClearedAndSuspendTheRun()
         {
             api.Command("GLOBAL INT A");
