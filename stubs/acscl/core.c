@@ -490,10 +490,10 @@ EXPORT int acsc_WaitForResult(intptr_t handle, void **data, int *size, int *type
 {
     (void)timeout;
     controller_t *c = ctrl(handle);
-    if (c && (!wb || !wb->record))
-        fail(E_WAITFAILED);
     if (!c || !wb || !wb->record) {
-        if (wb && !wb->ret)         /* a cancelled block keeps its abort */
+        if (c)
+            fail(E_WAITFAILED);
+        if (wb)
             wb->ret = g_last_error;
         return 0;
     }
@@ -513,7 +513,8 @@ EXPORT int acsc_WaitForResult(intptr_t handle, void **data, int *size, int *type
     return ok();
 }
 
-/* Every call completes at once, so there is nothing left to cancel but the kept result. */
+/* Every call completes at once, so there is nothing left to cancel but the kept result: the
+ * block keeps the abort in its place, for the wait to hand back. */
 EXPORT int acsc_CancelOperation(intptr_t handle, WAITBLOCK *wb)
 {
     if (!ctrl(handle))
@@ -522,9 +523,9 @@ EXPORT int acsc_CancelOperation(intptr_t handle, WAITBLOCK *wb)
         return fail(E_INVALIDPARAMETERS);
     wb_record_t *r = wb->record;
     free(r->data);
-    free(r);
-    wb->record = NULL;
-    wb->ret = E_OPERATIONABORTED;
+    r->data = NULL;
+    r->size = 0;
+    r->error = wb->ret = E_OPERATIONABORTED;
     return ok();
 }
 
