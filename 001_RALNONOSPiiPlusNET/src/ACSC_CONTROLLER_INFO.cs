@@ -11,10 +11,16 @@ namespace RALNONO.SPiiPlusNET
     {
         public struct in_addr
         {
+            private uint addr;
+
             /// <summary>
-            /// Declared as long, which is 64-bit in .NET, so it occupies eight bytes in the layout.
+            /// Exposed as long, but stored as a 32-bit value so it occupies four bytes in the layout.
             /// </summary>
-            public long s_addr;
+            public long s_addr
+            {
+                get { return addr; }
+                set { addr = (uint)value; }
+            }
 
             /// <summary>
             /// The four bytes of the IPv4 address, in the order they were packed.

@@ -315,7 +315,7 @@ static int answers(const char *address, unsigned int broadcast)
     return 1;
 }
 
-EXPORT int acsc_GetEthernetCards(int64_t *addresses, int size, int *quantity, unsigned int broadcast)
+EXPORT int acsc_GetEthernetCards(uint32_t *addresses, int size, int *quantity, unsigned int broadcast)
 {
     if (!addresses || size < 0)
         return fail(E_INVALIDPARAMETERS);
@@ -325,14 +325,14 @@ EXPORT int acsc_GetEthernetCards(int64_t *addresses, int size, int *quantity, un
             continue;
         struct in_addr a;
         inet_pton(AF_INET, net[i].address, &a);
-        addresses[n++] = (int64_t)(uint32_t)a.s_addr;
+        addresses[n++] = a.s_addr;
     }
     *quantity = n;
     return ok();
 }
 
 typedef struct {                 /* ACSC_CONTROLLER_INFO */
-    int64_t ip_address;
+    uint32_t ip_address;         /* struct in_addr */
     char serial_number[100], part_number[100], version[100];
 } controller_info_t;
 
@@ -349,7 +349,7 @@ EXPORT int acsc_GetEthernetCardsExt(void *controllers, unsigned int max, int str
         struct in_addr a;
         inet_pton(AF_INET, net[i].address, &a);
         memset(info, 0, sizeof *info);
-        info->ip_address = (int64_t)(uint32_t)a.s_addr;
+        info->ip_address = a.s_addr;
         snprintf(info->serial_number, sizeof info->serial_number, "%s", net[i].serial);
         snprintf(info->part_number, sizeof info->part_number, "%s", net[i].part);
         snprintf(info->version, sizeof info->version, "%s", net[i].version);
