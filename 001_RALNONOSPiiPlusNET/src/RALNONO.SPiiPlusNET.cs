@@ -337,14 +337,14 @@ namespace RALNONO.SPiiPlusNET
 		#endregion
 		#region acsc_GetEthernetCardsExt
 				/// <summary>
-				/// SizeParamIndex = 2 refers to uiControllerType, not wListSize, so the number of
+				/// SizeParamIndex = 1 refers to wListSize, so the number of
 				/// elements marshalled follows that argument.
 				/// </summary>
 				[DllImport("ACSCL_x86.dll", EntryPoint = "acsc_GetEthernetCardsExt")]
-				private static extern int acsc_GetEthernetCardsExt_x86([In, Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] ACSC_CONTROLLER_INFO[] pList, 
+				private static extern int acsc_GetEthernetCardsExt_x86([In, Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)] ACSC_CONTROLLER_INFO[] pList, 
 						uint wListSize, int uiControllerType, ref int pActual, uint flags);
 				[DllImport("ACSCL_x64.dll", EntryPoint = "acsc_GetEthernetCardsExt")]
-				private static extern int acsc_GetEthernetCardsExt_x64([In, Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] ACSC_CONTROLLER_INFO[] pList, 
+				private static extern int acsc_GetEthernetCardsExt_x64([In, Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)] ACSC_CONTROLLER_INFO[] pList, 
 						uint wListSize, int uiControllerType, ref int pActual, uint flags);
 		#endregion
 		#region acsc_GetCallbackMaskExt

@@ -285,9 +285,9 @@ namespace RALNONO.SPiiPlusNET
         /// MaxControllersCount must not exceed pControllers.Length.
         /// </summary>
         [DllImport("ACSCL_x86.dll", EntryPoint = "acsc_GetEthernetCardsExt")]
-        private static extern int acsc_GetEthernetCardsExt_x86([In] [Out] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] ACSC_CONTROLLER_INFO[] pControllers, uint MaxControllersCount, int StructSize, ref int pControllersCount, uint Reserved);
+        private static extern int acsc_GetEthernetCardsExt_x86([In] [Out] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)] ACSC_CONTROLLER_INFO[] pControllers, uint MaxControllersCount, int StructSize, ref int pControllersCount, uint Reserved);
         [DllImport("ACSCL_x64.dll", EntryPoint = "acsc_GetEthernetCardsExt")]
-        private static extern int acsc_GetEthernetCardsExt_x64([In] [Out] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] ACSC_CONTROLLER_INFO[] pControllers, uint MaxControllersCount, int StructSize, ref int pControllersCount, uint Reserved);
+        private static extern int acsc_GetEthernetCardsExt_x64([In] [Out] [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)] ACSC_CONTROLLER_INFO[] pControllers, uint MaxControllersCount, int StructSize, ref int pControllersCount, uint Reserved);
         /// <summary>
         /// The Get form takes the mask by ref, so the struct's current contents go in and the
         /// native result comes back. The Set form takes it by value.
