@@ -1139,7 +1139,7 @@ namespace RALNONO.SPiiPlusNET
             // prefix 16, itemSize 8 and Dim1 = Dim2 = 1 reads a double at offset 16.
             if ((Dim1 <= 1) && (Dim2 <= 1))
             {
-                return itemSize == 4 ? BitConverter.ToInt32(values, startIndex) : BitConverter.ToDouble(values, startIndex);
+                return itemSize == 4 ? (object)BitConverter.ToInt32(values, startIndex) : BitConverter.ToDouble(values, startIndex);
             }
             else
             {
