@@ -1109,9 +1109,9 @@ namespace RALNONO.SPiiPlusNET
                     to1 = from1;
                 if (to2 == ACSC_NONE)
                     to2 = from2;
-                // A scalar is rejected only when both ranges span more than one element. A range
-                // that is one element wide in either dimension is allowed through.
-                if ((to1 != from1) && (to2 != from2))
+                // A scalar is rejected when either range spans more than one element. Both ranges
+                // must be one element wide.
+                if ((to1 != from1) || (to2 != from2))
                     throw new RALNONOException(ErrorNotEnoughParameters, "Requested scalar value but passed parameters imply array");
 
                 // long and ulong go through double so large values are not truncated to Int32.

@@ -181,6 +181,7 @@ namespace RALNONO.SPiiPlusNET.Tests
             api.Command("GLOBAL INT W(2)(2)");
             Assert.Equal(604, Assert.Throws<RALNONOException>(() => api.WriteVariable(null, "W")).ErrorCode);
             Assert.Equal(601, Assert.Throws<RALNONOException>(() => api.WriteVariable(1, "W", ProgramBuffer.ACSC_NONE, 0, 1, 0, 1)).ErrorCode);
+            Assert.Equal(601, Assert.Throws<RALNONOException>(() => api.WriteVariable(1, "W", ProgramBuffer.ACSC_NONE, 0, 0, 0, 1)).ErrorCode);
             Assert.Equal(601, Assert.Throws<RALNONOException>(() => api.WriteVariable(new int[2, 2], "W", ProgramBuffer.ACSC_NONE, 0, 0, 0, 1)).ErrorCode);
             Assert.Equal(605, Assert.Throws<RALNONOException>(() => api.WriteVariable(1, "")).ErrorCode);
             Assert.Equal(601, Assert.Throws<RALNONOException>(() => api.ReadVariable("W", ProgramBuffer.ACSC_NONE, 0)).ErrorCode);
