@@ -126,7 +126,7 @@ namespace RALNONO.SPiiPlusNET
 
             // The length comes from FrequencyHz only. Real and Imag must be at least as long, or
             // native code reads past their ends.
-            buff.arrayLen = (UIntPtr)((ulong)frd.FrequencyHz.Length);
+            buff.arrayLen = (UIntPtr)((ulong)(frd.FrequencyHz == null ? 0 : frd.FrequencyHz.Length));
 
             FRD_Struct.GcHandles handlesToPinnedFRD = new FRD_Struct.GcHandles();
 
