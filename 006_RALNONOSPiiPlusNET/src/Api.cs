@@ -389,6 +389,8 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         private void FreeMemory(IntPtr memory)
         {
+            if (memory != IntPtr.Zero)
+                HeapFree(GetProcessHeap(), 0, memory);
         }
 
         private void RegisterCallbacks()
