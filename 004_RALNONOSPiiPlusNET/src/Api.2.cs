@@ -581,9 +581,9 @@ namespace RALNONO.SPiiPlusNET
                 // loop retries with the newer list, so no subscription is lost.
                 do
                 {
-                    origListenerExtProgram = this.am;
+                    origListenerExtProgram = this._acsplProgramExt;
                     swapListenerExtProgram = (BufferExtEventHandler)Delegate.Combine(origListenerExtProgram, value);
-                } while (Interlocked.CompareExchange<BufferExtEventHandler>(ref this.am, swapListenerExtProgram, origListenerExtProgram) !=
+                } while (Interlocked.CompareExchange<BufferExtEventHandler>(ref this._acsplProgramExt, swapListenerExtProgram, origListenerExtProgram) !=
                          origListenerExtProgram);
             }
             // Removal uses the same compare-and-retry loop. Removing a handler that is not
@@ -595,9 +595,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtProgram = this.am;
+                    origListenerExtProgram = this._acsplProgramExt;
                     swapListenerExtProgram = (BufferExtEventHandler)Delegate.Remove(origListenerExtProgram, value);
-                } while (Interlocked.CompareExchange<BufferExtEventHandler>(ref this.am, swapListenerExtProgram, origListenerExtProgram) !=
+                } while (Interlocked.CompareExchange<BufferExtEventHandler>(ref this._acsplProgramExt, swapListenerExtProgram, origListenerExtProgram) !=
                          origListenerExtProgram);
             }
         }
@@ -614,9 +614,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtProgramEx = this.an;
+                    origListenerExtProgramEx = this._acsplProgramExExt;
                     swapListenerExtProgramEx = (DefaultAxisExtEventHandler)Delegate.Combine(origListenerExtProgramEx, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.an, swapListenerExtProgramEx, origListenerExtProgramEx) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._acsplProgramExExt, swapListenerExtProgramEx, origListenerExtProgramEx) !=
                          origListenerExtProgramEx);
             }
             remove
@@ -625,9 +625,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtProgramEx = this.an;
+                    origListenerExtProgramEx = this._acsplProgramExExt;
                     swapListenerExtProgramEx = (DefaultAxisExtEventHandler)Delegate.Remove(origListenerExtProgramEx, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.an, swapListenerExtProgramEx, origListenerExtProgramEx) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._acsplProgramExExt, swapListenerExtProgramEx, origListenerExtProgramEx) !=
                          origListenerExtProgramEx);
             }
         }
@@ -644,9 +644,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtCommChannelClosed = this.ao;
+                    origListenerExtCommChannelClosed = this._commChannelClosedExt;
                     swapListenerExtCommChannelClosed = (DefaultAxisExtEventHandler)Delegate.Combine(origListenerExtCommChannelClosed, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.ao, swapListenerExtCommChannelClosed, origListenerExtCommChannelClosed) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._commChannelClosedExt, swapListenerExtCommChannelClosed, origListenerExtCommChannelClosed) !=
                          origListenerExtCommChannelClosed);
             }
             remove
@@ -655,9 +655,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtCommChannelClosed = this.ao;
+                    origListenerExtCommChannelClosed = this._commChannelClosedExt;
                     swapListenerExtCommChannelClosed = (DefaultAxisExtEventHandler)Delegate.Remove(origListenerExtCommChannelClosed, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.ao, swapListenerExtCommChannelClosed, origListenerExtCommChannelClosed) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._commChannelClosedExt, swapListenerExtCommChannelClosed, origListenerExtCommChannelClosed) !=
                          origListenerExtCommChannelClosed);
             }
         }
@@ -674,9 +674,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtCycle = this.ap;
+                    origListenerExtCycle = this._cycleExt;
                     swapListenerExtCycle = (DefaultAxisExtEventHandler)Delegate.Combine(origListenerExtCycle, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.ap, swapListenerExtCycle, origListenerExtCycle) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._cycleExt, swapListenerExtCycle, origListenerExtCycle) !=
                          origListenerExtCycle);
             }
             remove
@@ -685,9 +685,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtCycle = this.ap;
+                    origListenerExtCycle = this._cycleExt;
                     swapListenerExtCycle = (DefaultAxisExtEventHandler)Delegate.Remove(origListenerExtCycle, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.ap, swapListenerExtCycle, origListenerExtCycle) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._cycleExt, swapListenerExtCycle, origListenerExtCycle) !=
                          origListenerExtCycle);
             }
         }
@@ -703,9 +703,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtEmergency = this.aq;
+                    origListenerExtEmergency = this._emergencyExt;
                     swapListenerExtEmergency = (DefaultAxisExtEventHandler)Delegate.Combine(origListenerExtEmergency, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.aq, swapListenerExtEmergency, origListenerExtEmergency) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._emergencyExt, swapListenerExtEmergency, origListenerExtEmergency) !=
                          origListenerExtEmergency);
             }
             remove
@@ -714,9 +714,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtEmergency = this.aq;
+                    origListenerExtEmergency = this._emergencyExt;
                     swapListenerExtEmergency = (DefaultAxisExtEventHandler)Delegate.Remove(origListenerExtEmergency, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.aq, swapListenerExtEmergency, origListenerExtEmergency) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._emergencyExt, swapListenerExtEmergency, origListenerExtEmergency) !=
                          origListenerExtEmergency);
             }
         }
@@ -732,9 +732,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtEtherCatError = this.ar;
+                    origListenerExtEtherCatError = this._etherCatErrorExt;
                     swapListenerExtEtherCatError = (DefaultAxisExtEventHandler)Delegate.Combine(origListenerExtEtherCatError, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.ar, swapListenerExtEtherCatError, origListenerExtEtherCatError) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._etherCatErrorExt, swapListenerExtEtherCatError, origListenerExtEtherCatError) !=
                          origListenerExtEtherCatError);
             }
             remove
@@ -743,9 +743,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtEtherCatError = this.ar;
+                    origListenerExtEtherCatError = this._etherCatErrorExt;
                     swapListenerExtEtherCatError = (DefaultAxisExtEventHandler)Delegate.Remove(origListenerExtEtherCatError, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.ar, swapListenerExtEtherCatError, origListenerExtEtherCatError) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._etherCatErrorExt, swapListenerExtEtherCatError, origListenerExtEtherCatError) !=
                          origListenerExtEtherCatError);
             }
         }
@@ -762,9 +762,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtInput = this.at;
+                    origListenerExtInput = this._inputExt;
                     swapListenerExtInput = (InputExtEventHandler)Delegate.Combine(origListenerExtInput, value);
-                } while (Interlocked.CompareExchange<InputExtEventHandler>(ref this.at, swapListenerExtInput, origListenerExtInput) !=
+                } while (Interlocked.CompareExchange<InputExtEventHandler>(ref this._inputExt, swapListenerExtInput, origListenerExtInput) !=
                          origListenerExtInput);
             }
             remove
@@ -773,9 +773,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtInput = this.at;
+                    origListenerExtInput = this._inputExt;
                     swapListenerExtInput = (InputExtEventHandler)Delegate.Remove(origListenerExtInput, value);
-                } while (Interlocked.CompareExchange<InputExtEventHandler>(ref this.at, swapListenerExtInput, origListenerExtInput) !=
+                } while (Interlocked.CompareExchange<InputExtEventHandler>(ref this._inputExt, swapListenerExtInput, origListenerExtInput) !=
                          origListenerExtInput);
             }
         }
@@ -791,9 +791,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtLogicalMotionEnd = this.au;
+                    origListenerExtLogicalMotionEnd = this._logicalMotionEndExt;
                     swapListenerExtLogicalMotionEnd = (AxisExtEventHandler)Delegate.Combine(origListenerExtLogicalMotionEnd, value);
-                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this.au, swapListenerExtLogicalMotionEnd, origListenerExtLogicalMotionEnd) !=
+                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this._logicalMotionEndExt, swapListenerExtLogicalMotionEnd, origListenerExtLogicalMotionEnd) !=
                          origListenerExtLogicalMotionEnd);
             }
             remove
@@ -802,9 +802,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtLogicalMotionEnd = this.au;
+                    origListenerExtLogicalMotionEnd = this._logicalMotionEndExt;
                     swapListenerExtLogicalMotionEnd = (AxisExtEventHandler)Delegate.Remove(origListenerExtLogicalMotionEnd, value);
-                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this.au, swapListenerExtLogicalMotionEnd, origListenerExtLogicalMotionEnd) !=
+                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this._logicalMotionEndExt, swapListenerExtLogicalMotionEnd, origListenerExtLogicalMotionEnd) !=
                          origListenerExtLogicalMotionEnd);
             }
         }
@@ -821,9 +821,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtMark = this.av;
+                    origListenerExtMark = this._mark1Ext;
                     swapListenerExtMark = (AxisExtEventHandler)Delegate.Combine(origListenerExtMark, value);
-                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this.av, swapListenerExtMark, origListenerExtMark) !=
+                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this._mark1Ext, swapListenerExtMark, origListenerExtMark) !=
                          origListenerExtMark);
             }
             remove
@@ -832,9 +832,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtMark = this.av;
+                    origListenerExtMark = this._mark1Ext;
                     swapListenerExtMark = (AxisExtEventHandler)Delegate.Remove(origListenerExtMark, value);
-                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this.av, swapListenerExtMark, origListenerExtMark) !=
+                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this._mark1Ext, swapListenerExtMark, origListenerExtMark) !=
                          origListenerExtMark);
             }
         }
@@ -849,9 +849,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtMark = this.aw;
+                    origListenerExtMark = this._mark2Ext;
                     swapListenerExtMark = (AxisExtEventHandler)Delegate.Combine(origListenerExtMark, value);
-                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this.aw, swapListenerExtMark, origListenerExtMark) !=
+                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this._mark2Ext, swapListenerExtMark, origListenerExtMark) !=
                          origListenerExtMark);
             }
             remove
@@ -860,9 +860,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtMark = this.aw;
+                    origListenerExtMark = this._mark2Ext;
                     swapListenerExtMark = (AxisExtEventHandler)Delegate.Remove(origListenerExtMark, value);
-                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this.aw, swapListenerExtMark, origListenerExtMark) !=
+                } while (Interlocked.CompareExchange<AxisExtEventHandler>(ref this._mark2Ext, swapListenerExtMark, origListenerExtMark) !=
                          origListenerExtMark);
             }
         }
@@ -878,9 +878,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtMessage = this.ax;
+                    origListenerExtMessage = this._messageExt;
                     swapListenerExtMessage = (DefaultAxisExtEventHandler)Delegate.Combine(origListenerExtMessage, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.ax, swapListenerExtMessage, origListenerExtMessage) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._messageExt, swapListenerExtMessage, origListenerExtMessage) !=
                          origListenerExtMessage);
             }
             remove
@@ -889,9 +889,9 @@ namespace RALNONO.SPiiPlusNET
 
                 do
                 {
-                    origListenerExtMessage = this.ax;
+                    origListenerExtMessage = this._messageExt;
                     swapListenerExtMessage = (DefaultAxisExtEventHandler)Delegate.Remove(origListenerExtMessage, value);
-                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this.ax, swapListenerExtMessage, origListenerExtMessage) !=
+                } while (Interlocked.CompareExchange<DefaultAxisExtEventHandler>(ref this._messageExt, swapListenerExtMessage, origListenerExtMessage) !=
                          origListenerExtMessage);
             }
         }

@@ -13,68 +13,68 @@ namespace RALNONO.SPiiPlusNET
             // Each extended event is backed by one of the fields that
             // GeneralExtCallbackAsyncFunction reads. The field must match the interrupt case that
             // reads it, or the subscribers of this event receive another interrupt's masks.
-            add { AddExtHandler(ref bf, value); }
-            remove { RemoveExtHandler(ref bf, value); }
+            add { AddExtHandler(ref _programEndExt, value); }
+            remove { RemoveExtHandler(ref _programEndExt, value); }
         }
 
         public event DefaultAxisExtEventHandler SOFTWAREESTOP_EXT
         {
-            add { AddExtHandler(ref bg, value); }
-            remove { RemoveExtHandler(ref bg, value); }
+            add { AddExtHandler(ref _softwareEStopExt, value); }
+            remove { RemoveExtHandler(ref _softwareEStopExt, value); }
         }
 
         public event DefaultAxisExtEventHandler SYSTEMERROR_EXT
         {
-            add { AddExtHandler(ref bh, value); }
-            remove { RemoveExtHandler(ref bh, value); }
+            add { AddExtHandler(ref _systemErrorExt, value); }
+            remove { RemoveExtHandler(ref _systemErrorExt, value); }
         }
 
         public event AxisExtEventHandler TRIGGER_EXT
         {
-            add { AddExtHandler(ref bi, value); }
-            remove { RemoveExtHandler(ref bi, value); }
+            add { AddExtHandler(ref _triggerExt, value); }
+            remove { RemoveExtHandler(ref _triggerExt, value); }
         }
 
         public event AxisExtEventHandler MOTIONFAILURE_EXT
         {
-            add { AddExtHandler(ref ay, value); }
-            remove { RemoveExtHandler(ref ay, value); }
+            add { AddExtHandler(ref _motionFailureExt, value); }
+            remove { RemoveExtHandler(ref _motionFailureExt, value); }
         }
 
         public event AxisExtEventHandler MOTIONPHASECHANGE_EXT
         {
-            add { AddExtHandler(ref az, value); }
-            remove { RemoveExtHandler(ref az, value); }
+            add { AddExtHandler(ref _motionPhaseChangeExt, value); }
+            remove { RemoveExtHandler(ref _motionPhaseChangeExt, value); }
         }
 
         public event AxisExtEventHandler MOTIONSTART_EXT
         {
-            add { AddExtHandler(ref ba, value); }
-            remove { RemoveExtHandler(ref ba, value); }
+            add { AddExtHandler(ref _motionStartExt, value); }
+            remove { RemoveExtHandler(ref _motionStartExt, value); }
         }
 
         public event AxisExtEventHandler MOTORFAILURE_EXT
         {
-            add { AddExtHandler(ref bb, value); }
-            remove { RemoveExtHandler(ref bb, value); }
+            add { AddExtHandler(ref _motorFailureExt, value); }
+            remove { RemoveExtHandler(ref _motorFailureExt, value); }
         }
 
         public event DefaultAxisExtEventHandler NEWSEGM_EXT
         {
-            add { AddExtHandler(ref bc, value); }
-            remove { RemoveExtHandler(ref bc, value); }
+            add { AddExtHandler(ref _newSegmExt, value); }
+            remove { RemoveExtHandler(ref _newSegmExt, value); }
         }
 
         public event AxisExtEventHandler PEG_EXT
         {
-            add { AddExtHandler(ref bd, value); }
-            remove { RemoveExtHandler(ref bd, value); }
+            add { AddExtHandler(ref _pegExt, value); }
+            remove { RemoveExtHandler(ref _pegExt, value); }
         }
 
         public event AxisExtEventHandler PHYSICALMOTIONEND_EXT
         {
-            add { AddExtHandler(ref be, value); }
-            remove { RemoveExtHandler(ref be, value); }
+            add { AddExtHandler(ref _physicalMotionEndExt, value); }
+            remove { RemoveExtHandler(ref _physicalMotionEndExt, value); }
         }
 
         /// <summary>
@@ -122,70 +122,70 @@ namespace RALNONO.SPiiPlusNET
             // handler null, and nothing is raised.
             switch ((Interrupts)(int)cardContext) {
                 case Interrupts.ACSC_INTR_ACSPL_PROGRAM:
-                    handler = am;
+                    handler = _acsplProgramExt;
                     break;
                 case Interrupts.ACSC_INTR_COMMAND:
-                    handler = an;
+                    handler = _acsplProgramExExt;
                     break;
                 case Interrupts.ACSC_INTR_COMM_CHANNEL_CLOSED:
-                    handler = ao;
+                    handler = _commChannelClosedExt;
                     break;
                 case Interrupts.ACSC_INTR_CYCLE:
-                    handler = ap;
+                    handler = _cycleExt;
                     break;
                 case Interrupts.ACSC_INTR_EMERGENCY:
-                    handler = aq;
+                    handler = _emergencyExt;
                     break;
                 case Interrupts.ACSC_INTR_ETHERCAT_ERROR:
-                    handler = ar;
+                    handler = _etherCatErrorExt;
                     break;
                 case Interrupts.ACSC_INTR_INPUT:
-                    handler = at;
+                    handler = _inputExt;
                     break;
                 case Interrupts.ACSC_INTR_LOGICAL_MOTION_END:
-                    handler = au;
+                    handler = _logicalMotionEndExt;
                     break;
                 case Interrupts.ACSC_INTR_MARK1:
-                    handler = av;
+                    handler = _mark1Ext;
                     break;
                 case Interrupts.ACSC_INTR_MARK2:
-                    handler = aw;
+                    handler = _mark2Ext;
                     break;
                 case Interrupts.ACSC_INTR_MESSAGE:
-                    handler = ax;
+                    handler = _messageExt;
                     break;
                 case Interrupts.ACSC_INTR_MOTION_FAILURE:
-                    handler = ay;
+                    handler = _motionFailureExt;
                     break;
                 case Interrupts.ACSC_INTR_MOTION_PHASE_CHANGE:
-                    handler = az;
+                    handler = _motionPhaseChangeExt;
                     break;
                 case Interrupts.ACSC_INTR_MOTION_START:
-                    handler = ba;
+                    handler = _motionStartExt;
                     break;
                 case Interrupts.ACSC_INTR_MOTOR_FAILURE:
-                    handler = bb;
+                    handler = _motorFailureExt;
                     break;
                 case Interrupts.ACSC_INTR_NEWSEGM:
-                    handler = bc;
+                    handler = _newSegmExt;
                     break;
                 case Interrupts.ACSC_INTR_PEG:
-                    handler = bd;
+                    handler = _pegExt;
                     break;
                 case Interrupts.ACSC_INTR_PHYSICAL_MOTION_END:
-                    handler = be;
+                    handler = _physicalMotionEndExt;
                     break;
                 case Interrupts.ACSC_INTR_PROGRAM_END:
-                    handler = bf;
+                    handler = _programEndExt;
                     break;
                 case Interrupts.ACSC_INTR_SOFTWARE_ESTOP:
-                    handler = bg;
+                    handler = _softwareEStopExt;
                     break;
                 case Interrupts.ACSC_INTR_SYSTEM_ERROR:
-                    handler = bh;
+                    handler = _systemErrorExt;
                     break;
                 case Interrupts.ACSC_INTR_TRIGGER:
-                    handler = bi;
+                    handler = _triggerExt;
                     break;
             }
 

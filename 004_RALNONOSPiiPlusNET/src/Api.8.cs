@@ -9,52 +9,52 @@ namespace RALNONO.SPiiPlusNET
     public partial class Api
     {
         // Subscribers of the plain events (Api2.cs), read by GeneralCallbackAsyncFunction.
-        private BufferEventHandler k;
-        private DefaultAxisEventHandler l;
-        private DefaultAxisEventHandler m;
-        private DefaultAxisEventHandler o;
-        private DefaultAxisEventHandler p;
-        private DefaultAxisEventHandler q;
-        private InputEventHandler r;
-        private AxisEventHandler t;
-        private AxisEventHandler u;
-        private AxisEventHandler v;
-        private DefaultAxisEventHandler w;
-        private AxisEventHandler y;
-        private AxisEventHandler z;
-        private AxisEventHandler aa;
-        private AxisEventHandler ab;
-        private DefaultAxisEventHandler ac;
-        private AxisEventHandler ad;
-        private AxisEventHandler ae;
-        private BufferEventHandler af;
-        private DefaultAxisEventHandler ag;
-        private DefaultAxisEventHandler ah;
-        private AxisEventHandler ai;
+        private BufferEventHandler _acsplProgram;
+        private DefaultAxisEventHandler _acsplProgramEx;
+        private DefaultAxisEventHandler _commChannelClosed;
+        private DefaultAxisEventHandler _cycle;
+        private DefaultAxisEventHandler _emergency;
+        private DefaultAxisEventHandler _etherCatError;
+        private InputEventHandler _input;
+        private AxisEventHandler _logicalMotionEnd;
+        private AxisEventHandler _mark1;
+        private AxisEventHandler _mark2;
+        private DefaultAxisEventHandler _message;
+        private AxisEventHandler _motionFailure;
+        private AxisEventHandler _motionPhaseChange;
+        private AxisEventHandler _motionStart;
+        private AxisEventHandler _motorFailure;
+        private DefaultAxisEventHandler _newSegm;
+        private AxisEventHandler _peg;
+        private AxisEventHandler _physicalMotionEnd;
+        private BufferEventHandler _programEnd;
+        private DefaultAxisEventHandler _softwareEStop;
+        private DefaultAxisEventHandler _systemError;
+        private AxisEventHandler _trigger;
 
         // Subscribers of the *_EXT events, read by GeneralExtCallbackAsyncFunction.
-        private BufferExtEventHandler am;
-        private DefaultAxisExtEventHandler an;
-        private DefaultAxisExtEventHandler ao;
-        private DefaultAxisExtEventHandler ap;
-        private DefaultAxisExtEventHandler aq;
-        private DefaultAxisExtEventHandler ar;
-        private InputExtEventHandler at;
-        private AxisExtEventHandler au;
-        private AxisExtEventHandler av;
-        private AxisExtEventHandler aw;
-        private DefaultAxisExtEventHandler ax;
-        private AxisExtEventHandler ay;
-        private AxisExtEventHandler az;
-        private AxisExtEventHandler ba;
-        private AxisExtEventHandler bb;
-        private DefaultAxisExtEventHandler bc;
-        private AxisExtEventHandler bd;
-        private AxisExtEventHandler be;
-        private BufferExtEventHandler bf;
-        private DefaultAxisExtEventHandler bg;
-        private DefaultAxisExtEventHandler bh;
-        private AxisExtEventHandler bi;
+        private BufferExtEventHandler _acsplProgramExt;
+        private DefaultAxisExtEventHandler _acsplProgramExExt;
+        private DefaultAxisExtEventHandler _commChannelClosedExt;
+        private DefaultAxisExtEventHandler _cycleExt;
+        private DefaultAxisExtEventHandler _emergencyExt;
+        private DefaultAxisExtEventHandler _etherCatErrorExt;
+        private InputExtEventHandler _inputExt;
+        private AxisExtEventHandler _logicalMotionEndExt;
+        private AxisExtEventHandler _mark1Ext;
+        private AxisExtEventHandler _mark2Ext;
+        private DefaultAxisExtEventHandler _messageExt;
+        private AxisExtEventHandler _motionFailureExt;
+        private AxisExtEventHandler _motionPhaseChangeExt;
+        private AxisExtEventHandler _motionStartExt;
+        private AxisExtEventHandler _motorFailureExt;
+        private DefaultAxisExtEventHandler _newSegmExt;
+        private AxisExtEventHandler _pegExt;
+        private AxisExtEventHandler _physicalMotionEndExt;
+        private BufferExtEventHandler _programEndExt;
+        private DefaultAxisExtEventHandler _softwareEStopExt;
+        private DefaultAxisExtEventHandler _systemErrorExt;
+        private AxisExtEventHandler _triggerExt;
 
         private int _histrySize;
         private int _messageSize;
@@ -71,28 +71,28 @@ namespace RALNONO.SPiiPlusNET
             // Interrupts without an event on this class leave the handler null.
             switch (interrupt)
             {
-                case Interrupts.ACSC_INTR_PEG: handlerToCall = ad; break;
-                case Interrupts.ACSC_INTR_MARK1: handlerToCall = u; break;
-                case Interrupts.ACSC_INTR_MARK2: handlerToCall = v; break;
-                case Interrupts.ACSC_INTR_EMERGENCY: handlerToCall = p; break;
-                case Interrupts.ACSC_INTR_PHYSICAL_MOTION_END: handlerToCall = ae; break;
-                case Interrupts.ACSC_INTR_LOGICAL_MOTION_END: handlerToCall = t; break;
-                case Interrupts.ACSC_INTR_MOTION_FAILURE: handlerToCall = y; break;
-                case Interrupts.ACSC_INTR_MOTOR_FAILURE: handlerToCall = ab; break;
-                case Interrupts.ACSC_INTR_PROGRAM_END: handlerToCall = af; break;
-                case Interrupts.ACSC_INTR_ACSPL_PROGRAM_EX: handlerToCall = l; break;
-                case Interrupts.ACSC_INTR_ACSPL_PROGRAM: handlerToCall = k; break;
-                case Interrupts.ACSC_INTR_INPUT: handlerToCall = r; break;
-                case Interrupts.ACSC_INTR_MOTION_START: handlerToCall = aa; break;
-                case Interrupts.ACSC_INTR_MOTION_PHASE_CHANGE: handlerToCall = z; break;
-                case Interrupts.ACSC_INTR_TRIGGER: handlerToCall = ai; break;
-                case Interrupts.ACSC_INTR_NEWSEGM: handlerToCall = ac; break;
-                case Interrupts.ACSC_INTR_SYSTEM_ERROR: handlerToCall = ah; break;
-                case Interrupts.ACSC_INTR_ETHERCAT_ERROR: handlerToCall = q; break;
-                case Interrupts.ACSC_INTR_CYCLE: handlerToCall = o; break;
-                case Interrupts.ACSC_INTR_MESSAGE: handlerToCall = w; break;
-                case Interrupts.ACSC_INTR_COMM_CHANNEL_CLOSED: handlerToCall = m; break;
-                case Interrupts.ACSC_INTR_SOFTWARE_ESTOP: handlerToCall = ag; break;
+                case Interrupts.ACSC_INTR_PEG: handlerToCall = _peg; break;
+                case Interrupts.ACSC_INTR_MARK1: handlerToCall = _mark1; break;
+                case Interrupts.ACSC_INTR_MARK2: handlerToCall = _mark2; break;
+                case Interrupts.ACSC_INTR_EMERGENCY: handlerToCall = _emergency; break;
+                case Interrupts.ACSC_INTR_PHYSICAL_MOTION_END: handlerToCall = _physicalMotionEnd; break;
+                case Interrupts.ACSC_INTR_LOGICAL_MOTION_END: handlerToCall = _logicalMotionEnd; break;
+                case Interrupts.ACSC_INTR_MOTION_FAILURE: handlerToCall = _motionFailure; break;
+                case Interrupts.ACSC_INTR_MOTOR_FAILURE: handlerToCall = _motorFailure; break;
+                case Interrupts.ACSC_INTR_PROGRAM_END: handlerToCall = _programEnd; break;
+                case Interrupts.ACSC_INTR_ACSPL_PROGRAM_EX: handlerToCall = _acsplProgramEx; break;
+                case Interrupts.ACSC_INTR_ACSPL_PROGRAM: handlerToCall = _acsplProgram; break;
+                case Interrupts.ACSC_INTR_INPUT: handlerToCall = _input; break;
+                case Interrupts.ACSC_INTR_MOTION_START: handlerToCall = _motionStart; break;
+                case Interrupts.ACSC_INTR_MOTION_PHASE_CHANGE: handlerToCall = _motionPhaseChange; break;
+                case Interrupts.ACSC_INTR_TRIGGER: handlerToCall = _trigger; break;
+                case Interrupts.ACSC_INTR_NEWSEGM: handlerToCall = _newSegm; break;
+                case Interrupts.ACSC_INTR_SYSTEM_ERROR: handlerToCall = _systemError; break;
+                case Interrupts.ACSC_INTR_ETHERCAT_ERROR: handlerToCall = _etherCatError; break;
+                case Interrupts.ACSC_INTR_CYCLE: handlerToCall = _cycle; break;
+                case Interrupts.ACSC_INTR_MESSAGE: handlerToCall = _message; break;
+                case Interrupts.ACSC_INTR_COMM_CHANNEL_CLOSED: handlerToCall = _commChannelClosed; break;
+                case Interrupts.ACSC_INTR_SOFTWARE_ESTOP: handlerToCall = _softwareEStop; break;
             }
 
             // An event with no subscribers is null, so nothing is invoked and the callback still

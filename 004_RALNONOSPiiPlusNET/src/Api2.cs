@@ -360,38 +360,38 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public event BufferEventHandler ACSPLPROGRAM
         {
-            add { k += value; }
-            remove { k -= value; }
+            add { _acsplProgram += value; }
+            remove { _acsplProgram -= value; }
         }
 
         public event DefaultAxisEventHandler ACSPLPROGRAMEX
         {
-            add { l += value; }
-            remove { l -= value; }
+            add { _acsplProgramEx += value; }
+            remove { _acsplProgramEx -= value; }
         }
 
         public event DefaultAxisEventHandler COMMCHANNELCLOSED
         {
-            add { m += value; }
-            remove { m -= value; }
+            add { _commChannelClosed += value; }
+            remove { _commChannelClosed -= value; }
         }
 
         public event DefaultAxisEventHandler CYCLE
         {
-            add { o += value; }
-            remove { o -= value; }
+            add { _cycle += value; }
+            remove { _cycle -= value; }
         }
 
         public event DefaultAxisEventHandler EMERGENCY
         {
-            add { p += value; }
-            remove { p -= value; }
+            add { _emergency += value; }
+            remove { _emergency -= value; }
         }
 
         public event DefaultAxisEventHandler ETHERCATERROR
         {
-            add { q += value; }
-            remove { q -= value; }
+            add { _etherCatError += value; }
+            remove { _etherCatError -= value; }
         }
 
         /// <summary>
@@ -399,74 +399,74 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public event InputEventHandler INPUT
         {
-            add { r += value; }
-            remove { r -= value; }
+            add { _input += value; }
+            remove { _input -= value; }
         }
 
         public event AxisEventHandler LOGICALMOTIONEND
         {
-            add { t += value; }
-            remove { t -= value; }
+            add { _logicalMotionEnd += value; }
+            remove { _logicalMotionEnd -= value; }
         }
 
         public event AxisEventHandler MARK1
         {
-            add { u += value; }
-            remove { u -= value; }
+            add { _mark1 += value; }
+            remove { _mark1 -= value; }
         }
 
         public event AxisEventHandler MARK2
         {
-            add { v += value; }
-            remove { v -= value; }
+            add { _mark2 += value; }
+            remove { _mark2 -= value; }
         }
 
         public event DefaultAxisEventHandler MESSAGE
         {
-            add { w += value; }
-            remove { w -= value; }
+            add { _message += value; }
+            remove { _message -= value; }
         }
 
         public event AxisEventHandler MOTIONFAILURE
         {
-            add { y += value; }
-            remove { y -= value; }
+            add { _motionFailure += value; }
+            remove { _motionFailure -= value; }
         }
 
         public event AxisEventHandler MOTIONPHASECHANGE
         {
-            add { z += value; }
-            remove { z -= value; }
+            add { _motionPhaseChange += value; }
+            remove { _motionPhaseChange -= value; }
         }
 
         public event AxisEventHandler MOTIONSTART
         {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { _motionStart += value; }
+            remove { _motionStart -= value; }
         }
 
         public event AxisEventHandler MOTORFAILURE
         {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { _motorFailure += value; }
+            remove { _motorFailure -= value; }
         }
 
         public event DefaultAxisEventHandler NEWSEGM
         {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { _newSegm += value; }
+            remove { _newSegm -= value; }
         }
 
         public event AxisEventHandler PEG
         {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { _peg += value; }
+            remove { _peg -= value; }
         }
 
         public event AxisEventHandler PHYSICALMOTIONEND
         {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { _physicalMotionEnd += value; }
+            remove { _physicalMotionEnd -= value; }
         }
 
         /// <summary>
@@ -475,26 +475,26 @@ namespace RALNONO.SPiiPlusNET
         /// </summary>
         public event BufferEventHandler PROGRAMEND
         {
-            add { af += value; }
-            remove { af -= value; }
+            add { _programEnd += value; }
+            remove { _programEnd -= value; }
         }
 
         public event DefaultAxisEventHandler SOFTWAREESTOP
         {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { _softwareEStop += value; }
+            remove { _softwareEStop -= value; }
         }
 
         public event DefaultAxisEventHandler SYSTEMERROR
         {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { _systemError += value; }
+            remove { _systemError -= value; }
         }
 
         public event AxisEventHandler TRIGGER
         {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { _trigger += value; }
+            remove { _trigger -= value; }
         }
 
     }
