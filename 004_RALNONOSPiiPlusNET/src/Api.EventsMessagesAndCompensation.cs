@@ -8,7 +8,8 @@ namespace RALNONO.SPiiPlusNET
 {
     public partial class Api
     {
-        // Subscribers of the plain events (Api2.cs), read by GeneralCallbackAsyncFunction.
+        // Subscribers of the plain events (Api.VariablesApplicationsAndEvents.cs), read by
+        // GeneralCallbackAsyncFunction.
         private BufferEventHandler _acsplProgram;
         private DefaultAxisEventHandler _acsplProgramEx;
         private DefaultAxisEventHandler _commChannelClosed;
