@@ -2,7 +2,7 @@
  * Stand-in of the native motion-controller library (ACSCL_x64.dll) and of the controller it talks
  * to. It is not the real product: each open connection gets one in-memory controller that keeps
  * its state here and answers every query from that state, so the library's own code runs end to
- * end on this machine. Exports follow the declarations of 004's PInvoke.cs.
+ * end on this machine. Exports follow the declarations of PInvoke.cs.
  *
  * Layout: standin.h (this file: configuration table, controller state, shared helpers),
  * core.c (connections, errors, wait blocks, settings), vars.c (variable store), interp.c
