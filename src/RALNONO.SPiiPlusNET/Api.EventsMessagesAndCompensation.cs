@@ -251,7 +251,7 @@ namespace RALNONO.SPiiPlusNET
         {
             if (broadcast == null)
             {
-                throw new RALNONOException(603, "Uninitialized argument value");
+                throw new RALNONOException(ErrorBadValue, "Uninitialized argument value");
             }
 
             // At most 100 controllers are collected per broadcast.
@@ -263,7 +263,7 @@ namespace RALNONO.SPiiPlusNET
                 var validatedBroadcastAddress = broadcast.GetAddressBytes();
                 if (validatedBroadcastAddress.Length != 4)
                 {
-                    throw new RALNONOException(601, "Only IP4 supported");
+                    throw new RALNONOException(ErrorNotEnoughParameters, "Only IP4 supported");
                 }
 
                 var broadcastAddr = BitConverter.ToUInt32(validatedBroadcastAddress, 0);
@@ -495,7 +495,7 @@ namespace RALNONO.SPiiPlusNET
 
             if (ex is IndexOutOfRangeException || ex is ArrayTypeMismatchException)
             {
-                return new RALNONOException(601, ex.Message);
+                return new RALNONOException(ErrorNotEnoughParameters, ex.Message);
             }
 
             return new RALNONOException(ErrorCodes.ACSC_ERRORBASE, ex.Message);
@@ -867,7 +867,7 @@ namespace RALNONO.SPiiPlusNET
         {
             double[] value = new double[1];
             // -1 indexes mark a scalar read with no array dimension.
-            ReadReal(nBuf, var, -1, -1, -1, -1, value);
+            ReadReal(nBuf, var, ACSC_NONE, ACSC_NONE, ACSC_NONE, ACSC_NONE, value);
             return value[0];
         }
 
@@ -878,7 +878,7 @@ namespace RALNONO.SPiiPlusNET
         {
             double[] value = new double[1];
             // A single element is read by using the same index as both start and end of the range.
-            ReadReal(nBuf, var, index1, index1, -1, -1, value);
+            ReadReal(nBuf, var, index1, index1, ACSC_NONE, ACSC_NONE, value);
             return value[0];
         }
 
@@ -900,7 +900,7 @@ namespace RALNONO.SPiiPlusNET
             // Indexes are inclusive: from1 2 and to1 5 read 4 values. If to1 is below from1 the
             // length is zero or negative, and a negative length throws.
             double[] value = new double[to1 - from1 + 1];
-            ReadReal(nBuf, var, from1, to1, -1, -1, value);
+            ReadReal(nBuf, var, from1, to1, ACSC_NONE, ACSC_NONE, value);
             return value;
         }
 
@@ -933,7 +933,7 @@ namespace RALNONO.SPiiPlusNET
         public int ReadIntegerScalar(string var, ProgramBuffer nBuf = ProgramBuffer.ACSC_NONE)
         {
             int[] value = new int[1];
-            ReadInteger(nBuf, var, -1, -1, -1, -1, value);
+            ReadInteger(nBuf, var, ACSC_NONE, ACSC_NONE, ACSC_NONE, ACSC_NONE, value);
             return value[0];
         }
 
@@ -943,7 +943,7 @@ namespace RALNONO.SPiiPlusNET
         public int ReadIntegerScalar(string var, int index1, ProgramBuffer nBuf = ProgramBuffer.ACSC_NONE)
         {
             int[] value = new int[1];
-            ReadInteger(nBuf, var, index1, index1, -1, -1, value);
+            ReadInteger(nBuf, var, index1, index1, ACSC_NONE, ACSC_NONE, value);
             return value[0];
         }
 
@@ -964,7 +964,7 @@ namespace RALNONO.SPiiPlusNET
         {
             // Inclusive range, so the length is to1 - from1 + 1.
             int[] value = new int[to1 - from1 + 1];
-            ReadInteger(nBuf, var, from1, to1, -1, -1, value);
+            ReadInteger(nBuf, var, from1, to1, ACSC_NONE, ACSC_NONE, value);
             return value;
         }
 

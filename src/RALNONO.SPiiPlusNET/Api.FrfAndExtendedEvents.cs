@@ -308,7 +308,7 @@ namespace RALNONO.SPiiPlusNET
             // an IPv6 address is rejected here.
             if (broadcastBytes.Length != 4)
             {
-                throw new RALNONOException(601, nameof(broadcast));
+                throw new RALNONOException(ErrorNotEnoughParameters, nameof(broadcast));
             }
 
             uint ipAddress = BitConverter.ToUInt32(broadcastBytes, 0);

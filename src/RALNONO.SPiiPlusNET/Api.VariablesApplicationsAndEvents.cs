@@ -23,7 +23,7 @@ namespace RALNONO.SPiiPlusNET
             // Checked before the try so an empty name reports code 605 directly instead of going
             // through ParseException.
             if (String.IsNullOrEmpty(variable))
-                throw new RALNONOException(605, Tables.strTbl.GetRALNONOString(RALNONOString.NET_0));
+                throw new RALNONOException(ErrorBadFormat, Tables.strTbl.GetRALNONOString(RALNONOString.NET_0));
             try
             {
                 // Normalizes the value into an int[] or double[] and may adjust the range indices
@@ -61,7 +61,7 @@ namespace RALNONO.SPiiPlusNET
         {
             bool doubleType;
             if (String.IsNullOrEmpty(variable))
-                throw new RALNONOException(605, Tables.strTbl.GetRALNONOString(RALNONOString.NET_0));
+                throw new RALNONOException(ErrorBadFormat, Tables.strTbl.GetRALNONOString(RALNONOString.NET_0));
             try
             {
                 // Same preparation as the synchronous write. The returned wait block is the only
@@ -241,7 +241,7 @@ namespace RALNONO.SPiiPlusNET
             // Loading needs a real file. An empty name is rejected before any native memory is
             // touched, whereas SaveApplication treats an empty name as a save to memory.
             if (String.IsNullOrEmpty(fileName))
-                throw new RALNONOException(605, Tables.strTbl.GetRALNONOString(RALNONOString.NET_0));
+                throw new RALNONOException(ErrorBadFormat, Tables.strTbl.GetRALNONOString(RALNONOString.NET_0));
 
             int AxisIndex = -1;
             int commandStatus = 0;
@@ -294,7 +294,7 @@ namespace RALNONO.SPiiPlusNET
         public ACSC_WAITBLOCK LoadApplicationAsync(String fileName, ApplicationFileInfo info, bool isPreview, out string preview)
         {
             if (String.IsNullOrEmpty(fileName))
-                throw new RALNONOException(605, Tables.strTbl.GetRALNONOString(RALNONOString.NET_0));
+                throw new RALNONOException(ErrorBadFormat, Tables.strTbl.GetRALNONOString(RALNONOString.NET_0));
 
             int AxisIndex = -1;
             // Created up front and passed to the native loader, which uses it to report the
@@ -334,7 +334,7 @@ namespace RALNONO.SPiiPlusNET
             // Null is rejected outside the try so it is reported with its own error code rather
             // than being wrapped by ParseException.
             if (null == info)
-                throw new RALNONOException(604, Tables.strTbl.GetRALNONOString(RALNONOString.NET_zero));
+                throw new RALNONOException(ErrorNullValue, Tables.strTbl.GetRALNONOString(RALNONOString.NET_zero));
 
             try
             {
