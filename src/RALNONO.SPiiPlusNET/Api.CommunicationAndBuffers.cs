@@ -229,7 +229,7 @@ namespace RALNONO.SPiiPlusNET
             var ext = new ACSC_USER_CALLBACK_FUNCTION_EXT(GeneralExtCallbackAsyncFunction);
 
             try {
-                ValidateAndThrowException(PInvoke.InstallCallbackExt(m_Handle, ext, (IntPtr)(int)flags, flags));
+                ValidateAndThrowException(PInvoke.InstallCallbackExt(m_Handle, ext, (IntPtr)flags, flags));
                 // The delegate is stored only after the native install succeeded. Keeping it in
                 // the dictionary holds a managed reference while native code keeps the function
                 // pointer, because the garbage collector would otherwise be free to reclaim it.
@@ -248,7 +248,7 @@ namespace RALNONO.SPiiPlusNET
                 // afterwards, so the delegate stays referenced for as long as native code may
                 // still call it. If the native call fails, ValidateAndThrowException throws and the entry stays
                 // in the dictionary.
-                ValidateAndThrowException(PInvoke.SetCallbackExt(m_Handle, null, (IntPtr)(int)flags, flags));
+                ValidateAndThrowException(PInvoke.SetCallbackExt(m_Handle, null, (IntPtr)flags, flags));
                 // The guard keeps disabling an interrupt that was never enabled from touching the
                 // dictionary.
                 if (_handleExternalEvents.ContainsKey(flags))

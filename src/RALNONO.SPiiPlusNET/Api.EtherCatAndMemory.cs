@@ -485,7 +485,7 @@ namespace RALNONO.SPiiPlusNET
             sCmd = AddLF(sCmd);
             // The cast fixes the type of the null literal, so it binds to the ACSC_WAITBLOCK
             // parameter of Transaction3.
-            ValidateAndThrowException(PInvoke.Transaction3(m_Handle, sCmd, sCmd.Length, ref pValues, ref uSize, (ACSC_WAITBLOCK)null));
+            ValidateAndThrowException(PInvoke.Transaction3(m_Handle, sCmd, sCmd.Length, ref pValues, ref uSize, null));
         }
 
         private ACSC_WAITBLOCK Transaction3Async(string sCmd, ref IntPtr pValues, ref uint uSize)
