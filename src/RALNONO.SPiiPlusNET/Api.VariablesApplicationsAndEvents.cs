@@ -29,7 +29,7 @@ namespace RALNONO.SPiiPlusNET
                 // Normalizes the value into an int[] or double[] and may adjust the range indices
                 // through ref. doubleType reports which array type was produced, and the cast
                 // below must match it.
-                object sendArray = ValidateReadVariableType(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
+                object sendArray = ValidateWriteVariableType(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
                 if (doubleType)
                     this.WriteReal(nBuf, variable, from1, to1, from2, to2, (double[])sendArray);
                 else
@@ -66,7 +66,7 @@ namespace RALNONO.SPiiPlusNET
             {
                 // Same preparation as the synchronous write. The returned wait block is the only
                 // way to observe when the asynchronous write completes.
-                object sendArray = ValidateReadVariableType(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
+                object sendArray = ValidateWriteVariableType(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
                 if (doubleType)
                     return this.WriteRealAsync(nBuf, variable, from1, to1, from2, to2, (double[])sendArray);
                 else
@@ -97,7 +97,7 @@ namespace RALNONO.SPiiPlusNET
             {
                 // Shared memory is addressed by a raw address instead of a name, so there is no
                 // name check before the write.
-                object sendArray = ValidateReadVariableType(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
+                object sendArray = ValidateWriteVariableType(value, ref from1, ref to1, ref from2, ref to2, out doubleType);
                 if (doubleType)
                     this.WriteSharedMemoryReal(address, from1, to1, from2, to2, (double[])sendArray);
                 else

@@ -1092,7 +1092,7 @@ namespace RALNONO.SPiiPlusNET
         /// flat row-major int[] or double[]. asDouble is true for float, double, long and ulong
         /// sources.
         /// </summary>
-        private object ValidateReadVariableType(object value, ref int from1, ref int to1, ref int from2, ref int to2, out bool asDouble)
+        private object ValidateWriteVariableType(object value, ref int from1, ref int to1, ref int from2, ref int to2, out bool asDouble)
         {
             if (value == null)
                 throw new RALNONOException(ErrorNullValue, "Null reference API.Read exception has a null value");
