@@ -1286,7 +1286,7 @@ namespace RALNONO.SPiiPlusNET
 		/// </returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static int ReadString(IntPtr handle, ProgramBuffer nBuf, string var, int from1, int to1,
-			int from2, int to2, string strings, ushort stringSize, ACSC_WAITBLOCK wait)
+			int from2, int to2, StringBuilder strings, ushort stringSize, ACSC_WAITBLOCK wait)
 		{
 			return 0;
 		}

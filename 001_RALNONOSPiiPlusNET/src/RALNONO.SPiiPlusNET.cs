@@ -726,15 +726,15 @@ namespace RALNONO.SPiiPlusNET
 
 		#region acsc_ReadString
 				/// <summary>
-				/// pBuffer is an immutable String here, so any text the native side writes into it
-				/// does not reach the caller.
+				/// pBuffer is a StringBuilder, so the text the native side writes into it reaches
+				/// the caller.
 				/// </summary>
 				[DllImport("ACSCL_x86.dll", EntryPoint = "acsc_ReadString")]
 				private static extern int acsc_ReadString_x86(IntPtr Handle, ProgramBuffer Buffer, String Variable, int Index1, int Index2,
-						int FromElement, int ToElement, String pBuffer, ushort bufferSize, ACSC_WAITBLOCK pWaitBlock);
+						int FromElement, int ToElement, StringBuilder pBuffer, ushort bufferSize, ACSC_WAITBLOCK pWaitBlock);
 				[DllImport("ACSCL_x64.dll", EntryPoint = "acsc_ReadString")]
 				private static extern int acsc_ReadString_x64(IntPtr Handle, ProgramBuffer Buffer, String Variable, int Index1, int Index2,
-						int FromElement, int ToElement, String pBuffer, ushort bufferSize, ACSC_WAITBLOCK pWaitBlock);
+						int FromElement, int ToElement, StringBuilder pBuffer, ushort bufferSize, ACSC_WAITBLOCK pWaitBlock);
 		#endregion
 
 		#region acsc_WriteString

@@ -320,16 +320,16 @@ namespace RALNONO.SPiiPlusNET
         }
 
         public void ReadString(ProgramBuffer nBuf, string var, int from1, int to1,
-                               int from2, int to2, string strings, ushort stringSize)
+                               int from2, int to2, StringBuilder strings, ushort stringSize)
         {
-            // strings is a .NET string passed along with stringSize, and this method returns
+            // The text is read into strings, a buffer of stringSize characters; this method returns
             // nothing.
             CheckError(PInvoke.ReadString(_handle, nBuf, var, from1, to1, from2, to2,
                                           strings, stringSize, null));
         }
 
         public ACSC_WAITBLOCK ReadStringAsync(ProgramBuffer nBuf, string var, int from1, int to1,
-                               int from2, int to2, string strings, ushort stringSize)
+                               int from2, int to2, StringBuilder strings, ushort stringSize)
         {
             ACSC_WAITBLOCK waitBlock = new ACSC_WAITBLOCK();
 

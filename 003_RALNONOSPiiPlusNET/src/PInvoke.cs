@@ -802,10 +802,10 @@ namespace RALNONO.SPiiPlusNET
             }
         }
         /// <summary>
-        /// strings is a managed string, not a StringBuilder, even on the read path. Whatever the
-        /// native side writes is not carried back into a .NET string through this parameter.
+        /// strings is a StringBuilder on the read path, so whatever the native side writes is
+        /// carried back to the caller through this parameter.
         /// </summary>
-        public static int ReadString(IntPtr handle, ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, string strings, ushort stringSize, ACSC_WAITBLOCK wait)
+        public static int ReadString(IntPtr handle, ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, StringBuilder strings, ushort stringSize, ACSC_WAITBLOCK wait)
         {
             if (IntPtr.Size != 4)
             {

@@ -666,12 +666,12 @@ namespace RALNONO.SPiiPlusNET
             return block;
         }
 
-        public void ReadString(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, string strings, ushort stringSize)
+        public void ReadString(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, StringBuilder strings, ushort stringSize)
         {
             ValidateAndThrowException(PInvoke.ReadString(m_Handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, null));
         }
 
-        public ACSC_WAITBLOCK ReadStringAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, string strings, ushort stringSize)
+        public ACSC_WAITBLOCK ReadStringAsync(ProgramBuffer nBuf, string var, int from1, int to1, int from2, int to2, StringBuilder strings, ushort stringSize)
         {
             var block = new ACSC_WAITBLOCK();
             PInvoke.ReadString(m_Handle, nBuf, var, from1, to1, from2, to2, strings, stringSize, block);

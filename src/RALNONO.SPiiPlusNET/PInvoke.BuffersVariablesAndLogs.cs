@@ -280,8 +280,8 @@ namespace RALNONO.SPiiPlusNET
         }
 
 		/// <summary>
-		/// strings is a managed string and stringSize is a ushort, so a single entry size can be at
-		/// most 65535.
+		/// strings is the buffer the text is read into and stringSize is a ushort, so a single entry
+		/// size can be at most 65535.
 		/// </summary>
 		public static int ReadString(IntPtr handle,
 									ProgramBuffer nBuf,
@@ -290,7 +290,7 @@ namespace RALNONO.SPiiPlusNET
 									int to1,
 									int from2,
 									int to2,
-									string strings,
+									StringBuilder strings,
 									ushort stringSize,
 									ACSC_WAITBLOCK wait)
         {
@@ -301,7 +301,7 @@ namespace RALNONO.SPiiPlusNET
         }
 
 		/// <summary>
-		/// This has the same argument shape as ReadString, forwarded unchanged.
+		/// This has the argument shape of ReadString, with the text passed in as a string.
 		/// </summary>
 		public static int WriteString(IntPtr handle,
 									ProgramBuffer nBuf,

@@ -555,9 +555,9 @@ namespace RALNONO.SPiiPlusNET
         [DllImport("ACSCL_x64.dll", EntryPoint = "acsc_WriteReal")]
         private static extern int acsc_WriteReal_x64(nint Handle, ProgramBuffer Buffer, string Name, int StartIndex1, int EndIndex1, int StartIndex2, int EndIndex2, double[] Values, ACSC_WAITBLOCK WaitBlock);
         [DllImport("ACSCL_x86.dll", EntryPoint = "acsc_ReadString")]
-        private static extern int acsc_ReadString_x86(nint Handle, ProgramBuffer Buffer, string Name, int StartIndex1, int EndIndex1, int StartIndex2, int EndIndex2, string Values, ushort BufferLength, ACSC_WAITBLOCK WaitBlock);
+        private static extern int acsc_ReadString_x86(nint Handle, ProgramBuffer Buffer, string Name, int StartIndex1, int EndIndex1, int StartIndex2, int EndIndex2, StringBuilder Values, ushort BufferLength, ACSC_WAITBLOCK WaitBlock);
         [DllImport("ACSCL_x64.dll", EntryPoint = "acsc_ReadString")]
-        private static extern int acsc_ReadString_x64(nint Handle, ProgramBuffer Buffer, string Name, int StartIndex1, int EndIndex1, int StartIndex2, int EndIndex2, string Values, ushort BufferLength, ACSC_WAITBLOCK WaitBlock);
+        private static extern int acsc_ReadString_x64(nint Handle, ProgramBuffer Buffer, string Name, int StartIndex1, int EndIndex1, int StartIndex2, int EndIndex2, StringBuilder Values, ushort BufferLength, ACSC_WAITBLOCK WaitBlock);
         /// <summary>
         /// BufferLength is a ushort, so it tops out at 65535. An int count needs an explicit cast,
         /// which wraps silently in an unchecked context: (ushort)70000 gives 4464, because 70000 -

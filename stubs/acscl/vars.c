@@ -705,7 +705,7 @@ EXPORT int acsc_WriteString(intptr_t handle, int buffer, const char *name, int f
     return wb ? wb_void(wb, r) : r;
 }
 
-/* Reads the characters up to the first zero element; the text is the wait block's result. */
+/* Reads the characters up to the first zero element into text; it is the wait block's result too. */
 EXPORT int acsc_ReadString(intptr_t handle, int buffer, const char *name, int f1, int t1, int f2,
                            int t2, char *text, unsigned short length, WAITBLOCK *wb)
 {
@@ -722,9 +722,8 @@ EXPORT int acsc_ReadString(intptr_t handle, int buffer, const char *name, int f1
     for (; k < n && (int)v[k] != 0; k++)
         s[k] = (char)(int)v[k];
     free(v);
-    /* text arrives as a copy of the caller's string, so the reply is not written into it. */
-    (void)text;
-    (void)length;
+    if (text && length)
+        snprintf(text, length, "%s", s);
     int r = wb ? wb_finish(wb, 1, RT_DEFAULT, s, k) : ok();
     free(s);
     return r;

@@ -64,8 +64,11 @@ namespace RALNONO.SPiiPlusNET.Tests
         {
             api.Command("GLOBAL INT TEXT(8)");
             api.WriteString(ProgramBuffer.ACSC_NONE, "TEXT", 0, 7, -1, -1, "HELLO", 8);
-            var block = api.ReadStringAsync(ProgramBuffer.ACSC_NONE, "TEXT", 0, 7, -1, -1, "", 8);
+            var block = api.ReadStringAsync(ProgramBuffer.ACSC_NONE, "TEXT", 0, 7, -1, -1, new StringBuilder(8), 8);
             Assert.Equal("HELLO", api.GetResult(block, 1000));
+            var text = new StringBuilder(8);
+            api.ReadString(ProgramBuffer.ACSC_NONE, "TEXT", 0, 7, -1, -1, text, 8);
+            Assert.Equal("HELLO", text.ToString());
         }
 
         [Fact]
