@@ -705,7 +705,7 @@ EXPORT int acsc_WriteString(intptr_t handle, int buffer, const char *name, int f
     return wb ? wb_void(wb, r) : r;
 }
 
-/* Reads the characters up to the first zero element into text; it is the wait block's result too. */
+/* Reads the characters up to the first zero element into text, also the wait block's result. */
 EXPORT int acsc_ReadString(intptr_t handle, int buffer, const char *name, int f1, int t1, int f2,
                            int t2, char *text, unsigned short length, WAITBLOCK *wb)
 {
